@@ -13,7 +13,7 @@ using MdlPolizasProcesos;
 using MdlPolizasProcesos.Referencias;
 using ModeloDeDatos;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad_Base;
 
 namespace MdlPolizasEmisionUI.Emision

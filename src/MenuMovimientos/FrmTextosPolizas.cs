@@ -11,7 +11,7 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraTab;
 using ModeloDeDatos;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using UserControls.UI_Abstracts;
 using Utilidad_Base;
 using Utilidad_Vo;

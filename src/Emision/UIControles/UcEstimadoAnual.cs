@@ -4,7 +4,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles
     using System.Windows.Forms;
     using Common;
     using Infragistics.Win;
-    using Utilidad.Enumeradores;
+    using static Utilidad.Enumeradores;
 
     internal partial class UcEstimadoAnual : UserControl
     {

@@ -5,7 +5,7 @@ using Infragistics.Win;
 using MdlPolizasProcesos;
 using MdlPolizasEmisionUI.Properties;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles
 {

@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Data;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinEditors;
 using MdlPolizasProcesos.Patrones.Observer;
 using MdlPolizasProcesos;
 using Infragistics.Win;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Exclusiones
 {

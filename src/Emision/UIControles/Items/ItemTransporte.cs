@@ -8,7 +8,7 @@ using MdlPolizasEmisionUI.Emision.UIControles.Items.DetalleDelItem;
 using MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos;
 using MdlPolizasProcesos;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad_Vo.Enumeradores;
 using static System.Convert;
 

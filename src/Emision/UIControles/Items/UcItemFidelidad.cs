@@ -7,7 +7,7 @@ using Infragistics.Win.UltraWinGrid;
 using MdlPolizasProcesos;
 using MdlPolizasEmisionUI.Properties;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using MdlPolizasReportes.Consultas;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Items

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Common;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.PlanDePagos

@@ -11,7 +11,7 @@ using Infragistics.Win.UltraWinGrid;
 using DevExpress.XtraEditors.Controls;
 using MdlPolizasProcesos;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
 {

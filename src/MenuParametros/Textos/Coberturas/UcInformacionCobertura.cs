@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Common;
 using DevExpress.XtraRichEdit;
 using Infragistics.Win.UltraWinGrid;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
 {

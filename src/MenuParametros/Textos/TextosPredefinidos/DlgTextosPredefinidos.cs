@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Linq;
 
 using Common;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using Utilidad_Base;
 using ModeloDeDatos;
 using Infragistics.Win.UltraWinListView;

@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinTabControl;
 using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasProcesos;
 using Utilidad;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 using ColumnStyle = System.Windows.Forms.ColumnStyle;
 using HAlign = Infragistics.Win.HAlign;
 using SplitterPanel = System.Windows.Forms.SplitterPanel;

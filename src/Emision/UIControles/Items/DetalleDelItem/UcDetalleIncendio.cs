@@ -5,7 +5,7 @@ using MdlPolizasProcesos.Referencias;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Items.DetalleDelItem
 {

@@ -17,7 +17,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Utilidad.Enumeradores;
+using static Utilidad.Enumeradores;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
 {
