@@ -1,0 +1,14 @@
+-- Files attached to policies (archivo_digital), mapped by ModeloDeDatos.archivo_digitalEntities.
+CREATE TABLE IF NOT EXISTS Archivos_EMI (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    cia VARCHAR(5) NOT NULL,
+    suc BIGINT NOT NULL,
+    tipo VARCHAR(5) NOT NULL,
+    poliza VARCHAR(30) NOT NULL,
+    nombre VARCHAR(250) NOT NULL,
+    extension VARCHAR(10) NULL,
+    archivo LONGBLOB NULL,
+    DATE_INSERTA DATETIME NULL, USER_INSERTA VARCHAR(50) NULL, HOST_INSERTA VARCHAR(50) NULL,
+    DATE_MODIFICA DATETIME NULL, USER_MODIFICA VARCHAR(50) NULL, HOST_MODIFICA VARCHAR(50) NULL,
+    KEY (tipo, poliza)
+);
