@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinToolbars;
 using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasEmisionUI.UIControles;
 using MdlPolizasProcesos;
-using MdlPolizasProcesos.Referencias;
+using static MdlPolizasProcesos.Referencias;
 using ModeloDeDatos;
 using Utilidad;
 using static Utilidad.Enumeradores;

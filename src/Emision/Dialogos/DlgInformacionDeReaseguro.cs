@@ -310,8 +310,8 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 }
 
                 cols["razonSocial"].Hidden = false;
-                cols["razonSocial"].ButtonDisplayStyle = ButtonDisplayStyle.Always;
-                cols["razonSocial"].Style = ColumnStyle.EditButton;
+                cols["razonSocial"].ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
+                cols["razonSocial"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
                 cols["razonSocial"].Header.VisiblePosition = 1;
                 // Company name cells can be activated but not typed into. The value only comes
                 // from the search dialog behind the cell button.

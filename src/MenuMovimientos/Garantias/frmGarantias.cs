@@ -107,7 +107,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
             CodigoEntidad = Convert.ToInt32(consultarEntidades.Codigo);
 
             var dsRetorno = TraerFiltrado("SOL_FACTORING_ENTIDAD_DATOS",
-                new[]
+                new object[]
                 {
                     consultarEntidades.Codigo,
                     1

@@ -1,5 +1,6 @@
 using Common;
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using System;

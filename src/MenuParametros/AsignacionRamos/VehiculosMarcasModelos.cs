@@ -55,7 +55,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         /// <param name="ciaId">Código de compañía.</param>
         /// <param name="sucursal">Código de sucursal.</param>
         /// <param name="Transaction">Transacción.</param>
-        public VehiculosMarcasModelos(string ciaId, long sucursal, Common.TransactionHandler Transaction)
+        public VehiculosMarcasModelos(string ciaId, long sucursal, global::Common.TransactionHandler Transaction)
         {
             this.InitializeComponent();
 
@@ -70,7 +70,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 
         #region Transaction
         /// <summary>Evento que se genera en la transacción con el servidor.</summary>
-        public event Common.TransactionHandler Transaction;
+        public event global::Common.TransactionHandler Transaction;
         #endregion Transaction
 
         #region shown

@@ -87,6 +87,7 @@ namespace Infragistics.Win.UltraWinToolbars
         internal virtual void Sincronizar()
         {
             var props = this.SharedProps;
+            this.Item.Name = this.Key;
             this.Item.Text = props.Caption ?? this.Key;
             this.Item.ToolTipText = props.ToolTipText;
             this.Item.Visible = props.Visible;

@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using Common_UI;
+using Estilos = Common_UI.Estilos;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
 using MdlPolizasEmisionUI.Emision.Dialogos;

@@ -16,7 +16,7 @@ using Utilidad;
 using static MdlPolizasProcesos.Referencias;
 using static MdlPolizasProcesos.Referencias.TablasReferencias;
 using static Utilidad.Enumeradores;
-using static TipoAccion;
+using static MdlPolizasEmisionUI.Emision.UIControles.Items.TipoAccion;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Items
 {

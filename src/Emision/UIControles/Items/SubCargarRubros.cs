@@ -14,6 +14,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         private readonly int _tipoDocumento;
         private DataTable _dt;
 
+        private DevExpress.XtraGrid.GridControl gridControl1;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource3;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
         private Infragistics.Win.Misc.UltraGroupBox grpArchivo;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using MdlPolizasProcesos;
 using Utilidad;
-using Common_UI;
+using Estilos = Common_UI.Estilos;
 using MdlPolizasReportes.Consultas;
 using DevExpress.XtraBars.Alerter;
 using System.Linq;

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
-using MdlPolizasEmisionUI.Emision.UIControles.Items.TipoAccion;
+using static MdlPolizasEmisionUI.Emision.UIControles.Items.TipoAccion;
 using Utilidad;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas

@@ -1,7 +1,7 @@
 using Infragistics.Win;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
-using MdlPolizasProcesos.Referencias;
+using static MdlPolizasProcesos.Referencias;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,5 +1,5 @@
 using MdlPolizasProcesos;
-using MdlPolizasProcesos.Referencias;
+using static MdlPolizasProcesos.Referencias;
 using System;
 using System.Collections.Generic;
 using System.Data;
