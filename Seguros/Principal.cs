@@ -18,6 +18,8 @@ namespace Seguros
             this.Conexion = conexion;
             this.Text = "Seguros - Pólizas (" + conexion.SeguroAcceso.CodigoEmpresa + " / " + conexion.SeguroAcceso.NombreSucursal + " / " + conexion.SeguroAcceso.Usuario + ")";
             this.IsMdiContainer = true;
+            this.StartPosition = FormStartPosition.Manual;
+            this.Bounds = Screen.PrimaryScreen.WorkingArea;
             this.WindowState = FormWindowState.Maximized;
             this.MainMenuStrip = this._menu;
             this.Controls.Add(this._menu);
