@@ -3,7 +3,7 @@ using System.Data;
 
 namespace MdlPolizasEmisionUI.Emision
 {
-	public delegate void PolizaHandler(object sender, PolizaEventArgs e);
+	public delegate void PolizaHandler(object sender, MenuMovimientos.Dialogos.PolizaEventArgs e);
 }
 
 namespace MdlPolizasEmisionUI.MenuMovimientos.Dialogos
@@ -58,7 +58,9 @@ namespace MdlPolizasEmisionUI.UIControles
 		None,
 		VistaPrevia,
 		Edicion,
-		Consulta
+		Consulta,
+		NoEdit = Consulta,
+		Edit = Edicion
 	}
 
 	public delegate void VistaPreviaHandler(UcTextEditor2 UcTextEditor);

@@ -116,10 +116,19 @@ namespace Infragistics.Win
         public ValueListItem Add(object dataValue, string displayText)
         {
             var item = new ValueListItem(dataValue, displayText);
-            this.Add(item);
+            base.Add(item);
             return item;
         }
-        public ValueListItem Add(object dataValue) { return this.Add(dataValue, dataValue?.ToString()); }
+        public ValueListItem Add(object dataValue)
+        {
+            var item = dataValue as ValueListItem;
+            if (item == null)
+            {
+                return this.Add(dataValue, dataValue?.ToString());
+            }
+            base.Add(item);
+            return item;
+        }
         public void AddRange(ValueListItem[] items)
         {
             foreach (var item in items)

@@ -174,7 +174,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Clausulas
             // The list is disabled while a new clause is being entered, so a selection change
             // cannot overwrite the fields being typed.
             ultraListView1.Enabled = false;
-            ucClausula1.Estilo = EstadosAcciones.Inactivar;
+            ucClausula1.Estilo = EstadosAcciones.Nuevo;
             ucClausula1.SetData("", "", "");
             AccionesBloqueo(null, AccionEnum.Nuevo);
         }
@@ -254,7 +254,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Clausulas
             if (ultraListView1.SelectedItems.Count == 1)
             {
                 ultraListView1.Enabled = false;
-                ucClausula1.Estilo = EstadosAcciones.Inactivar;
+                ucClausula1.Estilo = EstadosAcciones.Modificar;
                 AccionesBloqueo(null, AccionEnum.Modificar);
             }
         }

@@ -178,7 +178,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
             // The list is disabled while editing so a selection change cannot overwrite the fields
             // being typed into.
             this.ulvCoberturas.Enabled = false;
-            ucCobertura1.Estilo = Utilidad.Enumeradores.EstadosAcciones.Navegacion;
+            ucCobertura1.Estilo = Utilidad.Enumeradores.EstadosAcciones.Crear;
             ucCobertura1.SetData("", "", null, "");
             AccionesBloqueo(null, AccionEnum.Nuevo);
         }
@@ -248,7 +248,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
             if (this.ulvCoberturas.SelectedItems.Count == 1)
             {
                 this.ulvCoberturas.Enabled = false;
-                ucCobertura1.Estilo = Utilidad.Enumeradores.EstadosAcciones.Navegacion;
+                ucCobertura1.Estilo = Utilidad.Enumeradores.EstadosAcciones.Modificar;
                 AccionesBloqueo(null, AccionEnum.Modificar);
             }
         }

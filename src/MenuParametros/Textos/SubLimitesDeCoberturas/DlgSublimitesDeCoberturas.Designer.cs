@@ -356,8 +356,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubLimitesDeCoberturas
                     }
                     else
                     {
-                        btnNuevo.Visible = false;
-                        btnModificar.Visible = true;
+                        btnNuevo.Visible = true;
+                        btnModificar.Visible = false;
                         btnEliminar.Enabled = true;
                     }
                 }

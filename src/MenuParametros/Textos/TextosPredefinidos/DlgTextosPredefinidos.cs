@@ -210,7 +210,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
             // The list stays disabled while editing, so a selection change cannot overwrite the
             // panel or its Tag mid-edit.
             this.ultraListView1.Enabled = false;
-            this.ucCobertura1.Estilo = EstadosAcciones.Agregar;
+            this.ucCobertura1.Estilo = EstadosAcciones.Nuevo;
             this.ucCobertura1.SetData("", "", "");
             this.AccionesBloqueo(null, AccionEnum.Nuevo);
         }
@@ -287,16 +287,16 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
             if (this.ultraListView1.SelectedItems.Count == 1)
             {
                 this.ultraListView1.Enabled = false;
-                this.ucCobertura1.Estilo = EstadosAcciones.Agregar;
+                this.ucCobertura1.Estilo = EstadosAcciones.Modificar;
                 this.AccionesBloqueo(null, AccionEnum.Modificar);
             }
         }
 
         public override void metEliminarFormaBase()
         {
-            // The delete is sent only while in Nuevo or Modificar mode. In any other mode the
+            // The delete is sent only when the toolbar has set Eliminar. In any other mode the
             // method just refreshes and resets the view.
-            if (AccionVar == AccionEnum.Nuevo || AccionVar == AccionEnum.Modificar)
+            if (AccionVar == AccionEnum.Eliminar)
             {
                 DataSet ds = new DataSet();
                 DataTable dt = new DataTable("SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_E");

@@ -1,0 +1,50 @@
+-- Catálogos de textos (MenuParametros/Textos): accesorios, otros servicios, textos predefinidos por ramo, sublímites de
+-- coberturas y su asignación por ramo y cobertura, y los objetos, coberturas y cláusulas de cada exclusión.
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_ACCESORIOS (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, titulo VARCHAR(250) NOT NULL, estado CHAR(1) NOT NULL DEFAULT 'A',
+    UNIQUE KEY (titulo)
+);
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_OTROS_SERVICIOS (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, titulo VARCHAR(250) NOT NULL, valor DECIMAL(18,2) NOT NULL DEFAULT 0,
+    estado CHAR(1) NOT NULL DEFAULT 'A',
+    UNIQUE KEY (titulo)
+);
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, ramo INT NOT NULL, codigo VARCHAR(15), titulo VARCHAR(250) NOT NULL,
+    contenido LONGTEXT, estado CHAR(1) NOT NULL DEFAULT 'A',
+    UNIQUE KEY (ramo, codigo)
+);
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS (
+    id INT NOT NULL AUTO_INCREMENT PRIMARY KEY, titulo VARCHAR(300) NOT NULL,
+    UNIQUE KEY (titulo)
+);
+
+-- proporcionDefault: porcentaje (0 a 100) de la suma de la cobertura.
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS (
+    ciaId VARCHAR(5) NOT NULL, sucursal BIGINT NOT NULL, ramo INT NOT NULL, cobertura INT NOT NULL, id INT NOT NULL,
+    proporcionDefault DECIMAL(9,4) NOT NULL DEFAULT 0,
+    PRIMARY KEY (ciaId, sucursal, ramo, cobertura, id),
+    FOREIGN KEY (id) REFERENCES SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS (id)
+);
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_EXCLUSIONES_OBJETOS (
+    exclusionId INT NOT NULL, objetoId INT NOT NULL,
+    PRIMARY KEY (exclusionId, objetoId),
+    FOREIGN KEY (exclusionId) REFERENCES SOL_SEGURO_REF_EXCLUSIONES (id)
+);
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS (
+    exclusionId INT NOT NULL, coberturaId INT NOT NULL,
+    PRIMARY KEY (exclusionId, coberturaId),
+    FOREIGN KEY (exclusionId) REFERENCES SOL_SEGURO_REF_EXCLUSIONES (id)
+);
+
+CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS (
+    exclusionId INT NOT NULL, clausulaId INT NOT NULL,
+    PRIMARY KEY (exclusionId, clausulaId),
+    FOREIGN KEY (exclusionId) REFERENCES SOL_SEGURO_REF_EXCLUSIONES (id)
+);

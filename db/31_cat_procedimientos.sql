@@ -1,0 +1,406 @@
+-- Procedimientos de los catálogos de textos (MenuParametros/Textos). _C lista (id NULL = todos), _A agrega o, con id,
+-- actualiza, _M modifica, _E elimina. Los textos de error son los que las pantallas buscan en el mensaje.
+DELIMITER $$
+
+-- Accesorios
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_ACCESORIOS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_ACCESORIOS_C(IN id INT)
+BEGIN
+    SELECT a.id, a.titulo, a.estado FROM SOL_SEGURO_REF_ACCESORIOS a WHERE id IS NULL OR a.id = id ORDER BY a.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_ACCESORIOS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_ACCESORIOS_A(IN id INT, IN titulo VARCHAR(250), IN estado CHAR(1))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_ACCESORIOS a WHERE a.titulo = titulo AND a.id <> IFNULL(id, 0)) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deducible duplicada';
+    END IF;
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_ACCESORIOS (titulo, estado) VALUES (titulo, IFNULL(estado, 'A'));
+    ELSE
+        UPDATE SOL_SEGURO_REF_ACCESORIOS a SET a.titulo = titulo, a.estado = IFNULL(estado, a.estado) WHERE a.id = id;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_ACCESORIOS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_ACCESORIOS_E(IN id INT)
+BEGIN
+    DELETE a FROM SOL_SEGURO_REF_ACCESORIOS a WHERE a.id = id;
+END $$
+
+-- Cláusulas: el código repetido lo rechaza la clave única IX_SOL_SEGURO_REF_CLAUSULAS; _A devuelve el id guardado.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_CLAUSULAS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_CLAUSULAS_C(IN id INT)
+BEGIN
+    SELECT c.id, c.codigo, c.titulo, c.contenido, c.estado FROM SOL_SEGURO_REF_CLAUSULAS c
+     WHERE id IS NULL OR c.id = id ORDER BY c.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_CLAUSULAS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_CLAUSULAS_A(IN id INT, IN codigo VARCHAR(20), IN titulo VARCHAR(250), IN contenido LONGTEXT,
+    IN estado CHAR(1))
+BEGIN
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_CLAUSULAS (codigo, titulo, contenido, estado, DATE_INSERTA)
+        VALUES (NULLIF(codigo, ''), titulo, contenido, IFNULL(estado, 'A'), NOW());
+        SET id = LAST_INSERT_ID();
+    ELSE
+        UPDATE SOL_SEGURO_REF_CLAUSULAS c SET c.codigo = NULLIF(codigo, ''), c.titulo = titulo, c.contenido = contenido,
+               c.estado = IFNULL(estado, c.estado), c.DATE_MODIFICA = NOW()
+         WHERE c.id = id;
+    END IF;
+    SELECT id;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_CLAUSULAS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_CLAUSULAS_E(IN id INT)
+BEGIN
+    DELETE c FROM SOL_SEGURO_REF_CLAUSULAS c WHERE c.id = id;
+END $$
+
+-- Coberturas; subCoberturaDe: la cobertura de la que esta es parte (NULL = principal).
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_COBERTURAS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_COBERTURAS_C(IN id INT)
+BEGIN
+    SELECT c.id, c.codigo, c.titulo, c.contenido, c.subCoberturaDe, c.estado FROM SOL_SEGURO_REF_COBERTURAS c
+     WHERE id IS NULL OR c.id = id ORDER BY c.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_COBERTURAS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_COBERTURAS_A(IN id INT, IN codigo VARCHAR(20), IN titulo VARCHAR(250), IN contenido LONGTEXT,
+    IN estado CHAR(1), IN subCoberturaDe INT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_COBERTURAS c WHERE c.codigo = NULLIF(codigo, '') AND c.id <> IFNULL(id, 0)) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Cobertura duplicada';
+    END IF;
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_COBERTURAS (codigo, titulo, contenido, subCoberturaDe, estado, DATE_INSERTA)
+        VALUES (NULLIF(codigo, ''), titulo, contenido, subCoberturaDe, IFNULL(estado, 'A'), NOW());
+    ELSE
+        UPDATE SOL_SEGURO_REF_COBERTURAS c SET c.codigo = NULLIF(codigo, ''), c.titulo = titulo, c.contenido = contenido,
+               c.subCoberturaDe = subCoberturaDe, c.estado = IFNULL(estado, c.estado), c.DATE_MODIFICA = NOW()
+         WHERE c.id = id;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_COBERTURAS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_COBERTURAS_E(IN id INT)
+BEGIN
+    DELETE c FROM SOL_SEGURO_REF_COBERTURAS c WHERE c.id = id;
+END $$
+
+-- Deducibles
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_DEDUCIBLES_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_DEDUCIBLES_C(IN id INT)
+BEGIN
+    SELECT d.id, d.titulo, d.contenido, d.estado FROM SOL_SEGURO_REF_DEDUCIBLES d WHERE id IS NULL OR d.id = id ORDER BY d.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_DEDUCIBLES_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_DEDUCIBLES_A(IN id INT, IN titulo VARCHAR(250), IN estado CHAR(1), IN contenido LONGTEXT)
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_DEDUCIBLES d WHERE d.titulo = titulo AND d.id <> IFNULL(id, 0)) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deducible duplicada';
+    END IF;
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_DEDUCIBLES (titulo, contenido, estado) VALUES (titulo, contenido, IFNULL(estado, 'A'));
+    ELSE
+        UPDATE SOL_SEGURO_REF_DEDUCIBLES d SET d.titulo = titulo, d.contenido = contenido, d.estado = IFNULL(estado, d.estado)
+         WHERE d.id = id;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_DEDUCIBLES_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_DEDUCIBLES_E(IN id INT)
+BEGIN
+    DELETE d FROM SOL_SEGURO_REF_DEDUCIBLES d WHERE d.id = id;
+END $$
+
+-- Giros de negocios
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_C(IN id INT)
+BEGIN
+    SELECT g.id, g.titulo, g.estado FROM SOL_SEGURO_REF_GIROS_DE_NEGOCIOS g WHERE id IS NULL OR g.id = id ORDER BY g.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_A(IN id INT, IN titulo VARCHAR(250), IN estado CHAR(1))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_GIROS_DE_NEGOCIOS g WHERE g.titulo = titulo AND g.id <> IFNULL(id, 0)) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deducible duplicada';
+    END IF;
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_GIROS_DE_NEGOCIOS (titulo, estado) VALUES (titulo, IFNULL(estado, 'A'));
+    ELSE
+        UPDATE SOL_SEGURO_REF_GIROS_DE_NEGOCIOS g SET g.titulo = titulo, g.estado = IFNULL(estado, g.estado) WHERE g.id = id;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_E(IN id INT)
+BEGIN
+    DELETE g FROM SOL_SEGURO_REF_GIROS_DE_NEGOCIOS g WHERE g.id = id;
+END $$
+
+-- Objetos
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OBJETOS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_OBJETOS_C(IN id INT)
+BEGIN
+    SELECT o.id, o.titulo, o.estado FROM SOL_SEGURO_REF_OBJETOS o WHERE id IS NULL OR o.id = id ORDER BY o.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OBJETOS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_OBJETOS_A(IN id INT, IN titulo VARCHAR(250), IN estado CHAR(1))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_OBJETOS o WHERE o.titulo = titulo AND o.id <> IFNULL(id, 0)) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deducible duplicada';
+    END IF;
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_OBJETOS (titulo, estado) VALUES (titulo, IFNULL(estado, 'A'));
+    ELSE
+        UPDATE SOL_SEGURO_REF_OBJETOS o SET o.titulo = titulo, o.estado = IFNULL(estado, o.estado) WHERE o.id = id;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OBJETOS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_OBJETOS_E(IN id INT)
+BEGIN
+    DELETE o FROM SOL_SEGURO_REF_OBJETOS o WHERE o.id = id;
+END $$
+
+-- Otros servicios
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OTROS_SERVICIOS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_OTROS_SERVICIOS_C(IN id INT)
+BEGIN
+    SELECT s.id, s.titulo, s.valor, s.estado FROM SOL_SEGURO_REF_OTROS_SERVICIOS s WHERE id IS NULL OR s.id = id ORDER BY s.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OTROS_SERVICIOS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_OTROS_SERVICIOS_A(IN titulo VARCHAR(250), IN valor DECIMAL(18,2), IN estado CHAR(1))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_OTROS_SERVICIOS s WHERE s.titulo = titulo) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Servicio duplicado';
+    END IF;
+    INSERT INTO SOL_SEGURO_REF_OTROS_SERVICIOS (titulo, valor, estado) VALUES (titulo, IFNULL(valor, 0), IFNULL(estado, 'A'));
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OTROS_SERVICIOS_M $$
+CREATE PROCEDURE SOL_SEGURO_REF_OTROS_SERVICIOS_M(IN id INT, IN titulo VARCHAR(250), IN valor DECIMAL(18,2), IN estado CHAR(1))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_OTROS_SERVICIOS s WHERE s.titulo = titulo AND s.id <> id) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ya existe el servicio con el nombre indicado';
+    END IF;
+    UPDATE SOL_SEGURO_REF_OTROS_SERVICIOS s SET s.titulo = titulo, s.valor = IFNULL(valor, 0), s.estado = IFNULL(estado, s.estado)
+     WHERE s.id = id;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_OTROS_SERVICIOS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_OTROS_SERVICIOS_E(IN id INT)
+BEGIN
+    DELETE s FROM SOL_SEGURO_REF_OTROS_SERVICIOS s WHERE s.id = id;
+END $$
+
+-- Textos predefinidos por ramo; el código no se repite dentro del ramo.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_C(IN id INT, IN ramo INT)
+BEGIN
+    SELECT t.id, t.ramo, t.codigo, t.titulo, t.contenido, t.estado FROM SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS t
+     WHERE (id IS NULL OR t.id = id) AND (ramo IS NULL OR t.ramo = ramo) ORDER BY t.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_A(IN id INT, IN ramo INT, IN codigo VARCHAR(15), IN titulo VARCHAR(250),
+    IN contenido LONGTEXT, IN estado CHAR(1))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS t
+                WHERE t.ramo = ramo AND t.codigo = NULLIF(codigo, '') AND t.id <> IFNULL(id, 0)) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Cobertura duplicada';
+    END IF;
+    IF id IS NULL THEN
+        INSERT INTO SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS (ramo, codigo, titulo, contenido, estado)
+        VALUES (ramo, NULLIF(codigo, ''), titulo, contenido, IFNULL(estado, 'A'));
+    ELSE
+        UPDATE SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS t SET t.ramo = ramo, t.codigo = NULLIF(codigo, ''), t.titulo = titulo,
+               t.contenido = contenido, t.estado = IFNULL(estado, t.estado)
+         WHERE t.id = id;
+    END IF;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_E(IN id INT)
+BEGIN
+    DELETE t FROM SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS t WHERE t.id = id;
+END $$
+
+-- Exclusiones y sus objetos, coberturas y cláusulas. La pantalla guarda todo en una llamada: las exclusiones nuevas
+-- llevan ids negativos provisionales, que _A anota en @exclusionesNuevas para que los enlaces _A de la misma llamada
+-- apunten al id real. Cada procedimiento devuelve TRUE: la pantalla vuelve a leer la lista.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_C(IN id INT)
+BEGIN
+    SELECT e.id, e.titulo FROM SOL_SEGURO_REF_EXCLUSIONES e WHERE id IS NULL OR e.id = id ORDER BY e.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_A(IN id INT, IN titulo VARCHAR(250))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_EXCLUSIONES e WHERE e.titulo = titulo) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deducible duplicada';
+    END IF;
+    INSERT INTO SOL_SEGURO_REF_EXCLUSIONES (titulo, DATE_INSERTA) VALUES (titulo, NOW());
+    SET @exclusionesNuevas = JSON_SET(IFNULL(@exclusionesNuevas, '{}'), CONCAT('$.e', IFNULL(-id, 0)), LAST_INSERT_ID());
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_M $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_M(IN id INT, IN titulo VARCHAR(250))
+BEGIN
+    IF EXISTS (SELECT 1 FROM SOL_SEGURO_REF_EXCLUSIONES e WHERE e.titulo = titulo AND e.id <> id) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Deducible duplicada';
+    END IF;
+    UPDATE SOL_SEGURO_REF_EXCLUSIONES e SET e.titulo = titulo, e.DATE_MODIFICA = NOW() WHERE e.id = id;
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_E(IN id INT)
+BEGIN
+    DELETE e FROM SOL_SEGURO_REF_EXCLUSIONES e WHERE e.id = id;
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_C(IN exclusionId INT)
+BEGIN
+    SELECT l.exclusionId, l.objetoId FROM SOL_SEGURO_REF_EXCLUSIONES_OBJETOS l WHERE exclusionId IS NULL OR l.exclusionId = exclusionId;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_A(IN exclusionId INT, IN objetoId INT)
+BEGIN
+    IF exclusionId < 0 THEN
+        SET exclusionId = JSON_VALUE(@exclusionesNuevas, CONCAT('$.e', -exclusionId));
+    END IF;
+    INSERT IGNORE INTO SOL_SEGURO_REF_EXCLUSIONES_OBJETOS (exclusionId, objetoId) VALUES (exclusionId, objetoId);
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_E(IN exclusionId INT, IN objetoId INT)
+BEGIN
+    DELETE l FROM SOL_SEGURO_REF_EXCLUSIONES_OBJETOS l WHERE l.exclusionId = exclusionId AND l.objetoId = objetoId;
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_C(IN exclusionId INT)
+BEGIN
+    SELECT l.exclusionId, l.coberturaId FROM SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS l
+     WHERE exclusionId IS NULL OR l.exclusionId = exclusionId;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_A(IN exclusionId INT, IN coberturaId INT)
+BEGIN
+    IF exclusionId < 0 THEN
+        SET exclusionId = JSON_VALUE(@exclusionesNuevas, CONCAT('$.e', -exclusionId));
+    END IF;
+    INSERT IGNORE INTO SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS (exclusionId, coberturaId) VALUES (exclusionId, coberturaId);
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_E(IN exclusionId INT, IN coberturaId INT)
+BEGIN
+    DELETE l FROM SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS l WHERE l.exclusionId = exclusionId AND l.coberturaId = coberturaId;
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_C(IN exclusionId INT)
+BEGIN
+    SELECT l.exclusionId, l.clausulaId FROM SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS l
+     WHERE exclusionId IS NULL OR l.exclusionId = exclusionId;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_A $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_A(IN exclusionId INT, IN clausulaId INT)
+BEGIN
+    IF exclusionId < 0 THEN
+        SET exclusionId = JSON_VALUE(@exclusionesNuevas, CONCAT('$.e', -exclusionId));
+    END IF;
+    INSERT IGNORE INTO SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS (exclusionId, clausulaId) VALUES (exclusionId, clausulaId);
+    SELECT TRUE;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_E $$
+CREATE PROCEDURE SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_E(IN exclusionId INT, IN clausulaId INT)
+BEGIN
+    DELETE l FROM SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS l WHERE l.exclusionId = exclusionId AND l.clausulaId = clausulaId;
+    SELECT TRUE;
+END $$
+
+-- Sublímites de coberturas: catálogo de títulos y su proporción por defecto para cada ramo y cobertura de la sucursal.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS_C $$
+CREATE PROCEDURE SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS_C()
+BEGIN
+    SELECT s.id, s.titulo FROM SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS s ORDER BY s.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_DESCRIPCION_C $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_DESCRIPCION_C(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT,
+    IN cobertura INT)
+BEGIN
+    SELECT r.id, s.titulo, r.proporcionDefault
+      FROM SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS r JOIN SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS s ON s.id = r.id
+     WHERE r.ciaId = ciaId AND r.sucursal = sucursal AND r.ramo = ramo AND r.cobertura = cobertura ORDER BY s.titulo;
+END $$
+
+-- Un título nuevo entra también al catálogo. _A, _M y _E devuelven el id: con una respuesta la pantalla vuelve a leer.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_A $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_A(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT, IN cobertura INT,
+    IN titulo VARCHAR(300), IN proporcionDefault DECIMAL(9,4))
+BEGIN
+    INSERT IGNORE INTO SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS (titulo) VALUES (titulo);
+    INSERT INTO SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS (ciaId, sucursal, ramo, cobertura, id, proporcionDefault)
+    SELECT ciaId, sucursal, ramo, cobertura, s.id, IFNULL(proporcionDefault, 0)
+      FROM SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS s WHERE s.titulo = titulo
+    ON DUPLICATE KEY UPDATE proporcionDefault = VALUES(proporcionDefault);
+    SELECT s.id FROM SOL_SEGURO_REF_SUBLIMITES_DE_COBERTURAS s WHERE s.titulo = titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_M $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_M(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT, IN cobertura INT,
+    IN id INT, IN proporcionDefault DECIMAL(9,4))
+BEGIN
+    UPDATE SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS r SET r.proporcionDefault = IFNULL(proporcionDefault, 0)
+     WHERE r.ciaId = ciaId AND r.sucursal = sucursal AND r.ramo = ramo AND r.cobertura = cobertura AND r.id = id;
+    SELECT id;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_E $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS_E(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT, IN cobertura INT,
+    IN id INT)
+BEGIN
+    DELETE r FROM SOL_SEGURO_RAMOS_SUBLIMITES_DE_COBERTURAS r
+     WHERE r.ciaId = ciaId AND r.sucursal = sucursal AND r.ramo = ramo AND r.cobertura = cobertura AND r.id = id;
+    SELECT id;
+END $$
+
+-- Ramos habilitados en la sucursal y coberturas asignadas al ramo, para los combos de la pantalla de sublímites.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_DESCRIPCION_C $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_DESCRIPCION_C(IN ciaId VARCHAR(5), IN sucursal BIGINT)
+BEGIN
+    SELECT f.id, f.titulo FROM SOL_SEGURO_RAMOS r JOIN SOL_SEGURO_REF_RAMOS f ON f.id = r.id
+     WHERE r.ciaId = ciaId AND r.sucursal = sucursal AND r.estado = 'A' ORDER BY f.titulo;
+END $$
+
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_COBERTURAS_DESCRIPCION_C $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_COBERTURAS_DESCRIPCION_C(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT)
+BEGIN
+    SELECT f.id, f.titulo AS descripcion
+      FROM SOL_SEGURO_RAMOS_COBERTURAS c JOIN SOL_SEGURO_REF_COBERTURAS f ON f.id = c.id
+     WHERE c.ciaId = ciaId AND c.sucursal = sucursal AND c.ramoId = ramo AND c.estado = 'A' ORDER BY f.titulo;
+END $$
+
+DELIMITER ;
