@@ -62,10 +62,7 @@ namespace MdlPolizasEmisionUI.MenuParametros
                     cmbSubseccion.Value = null;
                     cmbSubseccion.Enabled = false;
                     var opt = _context.SOL_SEGURO_POLIZAS_CONSECUTIVOS.FirstOrDefault(c => c.ramo == ramoId && c.sucursal == _sucursal);
-                    // When no consecutive exists for this ramo and branch, the fields keep
-                    // whatever they showed before.
-                    if (opt == null) return;
-                    txtConsecutivoActual.Value = opt.consecutivo;
+                    txtConsecutivoActual.Value = opt?.consecutivo;
                     txtConsecutivoNuevo.Value = string.Empty;
                     break;
             }
@@ -77,8 +74,7 @@ namespace MdlPolizasEmisionUI.MenuParametros
             var ramoId = int.Parse(cmbRamo.Value.ToString());
             var subseccion = (cmbSubseccion.Value == null) ? "" : cmbSubseccion.Value.ToString();
             var opt = _context.SOL_SEGURO_POLIZAS_CONSECUTIVOS.FirstOrDefault(c => c.ramo == ramoId && c.sucursal == _sucursal && c.subseccion == subseccion);
-            if (opt == null) return;
-            txtConsecutivoActual.Value = opt.consecutivo;
+            txtConsecutivoActual.Value = opt?.consecutivo;
             txtConsecutivoNuevo.Value = string.Empty;
         }
         public override void metNuevoFormaBase()

@@ -369,7 +369,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales
                                 NombreValor = "Proporción",
                                 MsgFaltaCategoría = "No ha ingresado los Días.",
                                 MsgFaltaValor = "No ha ingresado la Proporción.",
-                                ParametrosGenerales = ParametrosGenerales
+                                ParametrosGenerales = ParametrosGenerales,
+                                TraerFiltrado = _connectionInformation.TraerFiltrado
                             };
                             _userControls[index] = ucProporcionalACortoI;
                             break;
@@ -417,7 +418,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales
                                 MsgFaltaCategoría = "No ha ingresado el Número de Cuotas.",
                                 MsgFaltaValor = "No ha ingresado la Tasa de Financiamiento.",
                                 TipoCategoria = TipoDeDato.Entero,
-                                ParametrosGenerales = ParametrosGenerales
+                                ParametrosGenerales = ParametrosGenerales,
+                                TraerFiltrado = _connectionInformation.TraerFiltrado
                             };
                             _userControls[index] = ucTasaPorCuota;
                             break;
@@ -475,7 +477,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales
                                 NombreValor = "Rango Final",
                                 MsgFaltaCategoría = "No ha ingresado el Número de Cuotas.",
                                 MsgFaltaValor = "No ha ingresado la Tasa de Financiamiento.",
-                                ParametrosGenerales = ParametrosGenerales
+                                ParametrosGenerales = ParametrosGenerales,
+                                TraerFiltrado = _connectionInformation.TraerFiltrado
                             };
                             _userControls[index] = ucRanPerfilCartera;
                             break;
@@ -488,7 +491,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales
                                 NombreValor = "Rango Final",
                                 MsgFaltaCategoría = "No ha ingresado el Número de Cuotas.",
                                 MsgFaltaValor = "No ha ingresado la Tasa de Financiamiento.",
-                                ParametrosGenerales = ParametrosGenerales
+                                ParametrosGenerales = ParametrosGenerales,
+                                TraerFiltrado = _connectionInformation.TraerFiltrado
                             };
                             _userControls[index] = ucRanPerfilSiniestro;
                             break;

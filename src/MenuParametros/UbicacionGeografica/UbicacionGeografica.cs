@@ -167,7 +167,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica{
             DataRow row = ucParroquias1.Parroquias.NewRow();
             row["CodigoPais"] = e.CodigoPais;
             row["CodigoProvincia"] = e.CodigoProvincia;
-            row["CodigoCanton"] = e.CodigoCanton;
+            row["codigoCiudad"] = e.CodigoCanton;
             row["Codigo"] = e.Codigo;
             row["Descripcion"] = e.Descripcion;
             row["Estado"] = e.Estado;

@@ -149,6 +149,8 @@ namespace Infragistics.Win.UltraWinTree
             set
             {
                 if (this.TreeView == null) return;
+                // Before the window exists no select event comes, so the active node is set here too.
+                if (value && this.TreeView is UltraTree arbol) arbol.ActiveNode = this;
                 if (value) this.TreeView.SelectedNode = this;
                 else if (this.Selected) this.TreeView.SelectedNode = null;
             }

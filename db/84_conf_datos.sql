@@ -1,0 +1,32 @@
+-- Parámetros generales que un usuario nuevo necesita (compañía POR, sucursal 1): los grupos del árbol de Parámetros
+-- Generales (tablaCodigo 0; cada id es la tablaCodigo de su grupo), impuestos (2: id 1 IVA, 2 SIB, 3 SSC, en %),
+-- derechos de emisión (4: descripcion = prima desde, valor = derecho), frecuencias (6: valor = meses), formas (7) y
+-- tipos de pago (8), y las filas que los editores de Generales (10) e Información del Sistema (27) esperan.
+INSERT IGNORE INTO SOL_SEGURO_PARAMETROS_GENERALES (ciaId, sucursal, tablaCodigo, id, codigo, descripcion, valor) VALUES
+('POR', 1, 0, 1, NULL, 'DIRECTORIOS DEL SISTEMA', NULL), ('POR', 1, 0, 2, NULL, 'IMPUESTOS', NULL),
+('POR', 1, 0, 4, NULL, 'DERECHO DE EMISIÓN', NULL), ('POR', 1, 0, 6, NULL, 'FRECUENCIA DE PAGO', NULL),
+('POR', 1, 0, 7, NULL, 'FORMA DE PAGO', NULL), ('POR', 1, 0, 8, NULL, 'TIPO DE PAGO', NULL),
+('POR', 1, 0, 10, NULL, 'GENERALES', NULL), ('POR', 1, 0, 11, NULL, 'PROPORCIÓN A CORTO PLAZO', NULL),
+('POR', 1, 0, 12, NULL, 'PROPORCIÓN A CORTO PLAZO (INVERSA)', NULL), ('POR', 1, 0, 15, NULL, 'DOCUMENTOS', NULL),
+('POR', 1, 0, 16, NULL, 'LOCACIÓN GEOGRÁFICA', NULL), ('POR', 1, 0, 17, NULL, 'TASA DE FINANCIAMIENTO POR CUOTAS', NULL),
+('POR', 1, 0, 18, NULL, 'TIPO DE LÍMITE', NULL), ('POR', 1, 0, 20, NULL, 'ESTADOS DE LA PÓLIZA', NULL),
+('POR', 1, 0, 21, NULL, 'TIPOS DE EMISIÓN', NULL), ('POR', 1, 0, 22, NULL, 'RANGOS PARA PERFILES DE CARTERA', NULL),
+('POR', 1, 0, 23, NULL, 'RANGOS PARA PERFILES DE SINIESTRO', NULL), ('POR', 1, 0, 24, NULL, 'VÍAS DE TRANSPORTE', NULL),
+('POR', 1, 0, 27, NULL, 'INFORMACIÓN DEL SISTEMA', NULL), ('POR', 1, 0, 28, NULL, 'CONTRIBUCIÓN DE AGENTES PARA SIB', NULL),
+('POR', 1, 2, 1, NULL, 'IVA', '15'), ('POR', 1, 2, 2, NULL, 'SUPERINTENDENCIA DE BANCOS', '3.5'),
+('POR', 1, 2, 3, NULL, 'SEGURO SOCIAL CAMPESINO', '0.5'),
+('POR', 1, 4, 1, NULL, '0', '0.5'), ('POR', 1, 4, 2, NULL, '251', '1'), ('POR', 1, 4, 3, NULL, '501', '3'),
+('POR', 1, 4, 4, NULL, '1001', '5'), ('POR', 1, 4, 5, NULL, '2001', '7'), ('POR', 1, 4, 6, NULL, '4001', '9'),
+('POR', 1, 6, 1, NULL, 'MENSUAL', '1'), ('POR', 1, 6, 2, NULL, 'BIMESTRAL', '2'), ('POR', 1, 6, 3, NULL, 'TRIMESTRAL', '3'),
+('POR', 1, 6, 4, NULL, 'SEMESTRAL', '6'), ('POR', 1, 6, 5, NULL, 'ANUAL', '12'),
+('POR', 1, 7, 1, 'C', 'CONTADO', 'C'), ('POR', 1, 7, 2, 'FL', 'LETRAS', 'FL'), ('POR', 1, 7, 3, 'FC', 'CUOTAS', 'FC'),
+('POR', 1, 8, 1, '1', 'EFECTIVO', '1'), ('POR', 1, 8, 2, '2', 'CHEQUE', '2'), ('POR', 1, 8, 3, '3', 'TARJETA DE CRÉDITO', '3'),
+('POR', 1, 8, 4, '4', 'DÉBITO BANCARIO', '4'),
+('POR', 1, 10, 1, NULL, 'DECIMALES', '2'), ('POR', 1, 10, 2, NULL, 'RESERVA SECUENCIA SIB', '0'),
+('POR', 1, 10, 3, NULL, 'VALOR ASEGURADO MAXIMO POLIZA FIANZAS', '0'),
+('POR', 1, 10, 26, NULL, 'CARGOS POR DERECHO DE EMISION DE ANEXO (GENERALES)', '0'),
+('POR', 1, 10, 27, NULL, 'CARGOS POR DERECHO DE EMISION DE ANEXO (FIANZAS)', '0'),
+('POR', 1, 27, 1, NULL, 'CODIGO DEL OBJETO EDIFICIO', '0'), ('POR', 1, 27, 2, NULL, 'CODIGO DE LA COBERTURA RESPONSABILIDAD CIVIL', '0'),
+('POR', 1, 27, 3, NULL, 'CODIGO DEL OBJETO CASCO', '0'), ('POR', 1, 27, 10, NULL, 'IMPRESION EN CALIENTE', '0'),
+('POR', 1, 27, 11, NULL, 'HABILITAR AUTORIZACIONES', '0'), ('POR', 1, 27, 12, NULL, 'HABILITAR INGRESO DE SECUENCIAS', '0'),
+('POR', 1, 27, 20, NULL, 'NUMERO MAXIMO DE DIAS PARA MODIFICACION DE POLIZAS EMITIDAS', '20');

@@ -1,0 +1,83 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace MdlPolizas.Tests.Parametros.Configuracion
+{
+    /// <summary>Parámetros generales (POR, sucursal 1, seeded by db/84_conf_datos.sql): a group of the tree is edited in its
+    /// panel and saved with the toolbar. The parameters of POR are put back as they were at the end.</summary>
+    public class ParametrosGeneralesTests : IDisposable
+    {
+        private const string Tramo = "7777";
+        private const string Columnas = "ciaId, sucursal, tablaCodigo, id, codigo, descripcion, valor, estado";
+        private readonly DataTable _antes = Bd.Tabla("SELECT " + Columnas + " FROM SOL_SEGURO_PARAMETROS_GENERALES WHERE ciaId = 'POR'");
+        private readonly Form _form = Pantallas.Abrir("Parámetros generales");
+
+        public void Dispose()
+        {
+            _form.Close();
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_PARAMETROS_GENERALES WHERE ciaId = 'POR'");
+            foreach (DataRow fila in _antes.Rows)
+                Bd.Ejecutar("INSERT INTO SOL_SEGURO_PARAMETROS_GENERALES (" + Columnas + ") VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)", fila.ItemArray);
+        }
+
+        private void Grupo(string nombre)
+        {
+            var arbol = Pantallas.Control<TreeView>(_form, "tvwListaDeGruposDeParametros");
+            arbol.SelectedNode = arbol.Nodes[nombre];
+            Application.DoEvents();
+        }
+
+        private static object Valor(int tabla, string condicion, params object[] valores)
+        {
+            return Bd.Escalar("SELECT valor FROM SOL_SEGURO_PARAMETROS_GENERALES WHERE ciaId = 'POR' AND tablaCodigo = " + tabla + " AND " + condicion, valores);
+        }
+
+        [Fact]
+        public void UnImpuestoCambiadoSeGuarda()
+        {
+            Grupo("IMPUESTOS");
+            var iva = Pantallas.Control<UltraNumericEditor>(_form, "uneIVA");
+            Assert.Equal(15m, Convert.ToDecimal(iva.Value));
+
+            iva.Value = 12.5;
+            Pantallas.Herramienta(_form, "btonGuardar");
+
+            Assert.Contains("Los cambios han sido guardados", Pantallas.Mensajes);
+            Assert.Equal(12.5m, decimal.Parse(Convert.ToString(Valor(2, "sucursal = 1 AND id = 1")), CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void UnTramoDeDerechoDeEmisionSeAgregaParaAmbasSucursalesYSeQuita()
+        {
+            Grupo("DERECHO DE EMISIÓN");
+            var desde = Pantallas.Control<UltraNumericEditor>(_form, "txtDesde");
+            var valor = Pantallas.Control<UltraNumericEditor>(_form, "uneValor");
+            var agregar = Pantallas.Control<UltraButton>(_form, "ubtnAgregar");
+            desde.Value = null;
+            valor.Value = 4m;
+            agregar.PerformClick();
+            Assert.Equal(new[] { "No ha ingresado la Prima." }, Pantallas.Mensajes);
+
+            desde.Value = decimal.Parse(Tramo);
+            agregar.PerformClick();
+            Pantallas.Herramienta(_form, "btonGuardar");
+            Assert.Equal(4m, decimal.Parse(Convert.ToString(Valor(4, "sucursal = 1 AND descripcion = @p0", Tramo)), CultureInfo.InvariantCulture));
+            Assert.NotNull(Valor(4, "sucursal = 2 AND descripcion = @p0", Tramo));
+            // The bracket before it now ends where this one starts.
+            var grid = Pantallas.Control<UltraGrid>(_form, "ugListaDeDatos");
+            Assert.Equal(7776m, grid.Rows.Single(f => Convert.ToDecimal(f.Cells["Desde"].Value) == 4001m).Cells["Hasta"].Value);
+
+            Pantallas.Control<UltraButton>(_form, "ubtnRemover").PerformClick();
+            Pantallas.Herramienta(_form, "btonGuardar");
+            Assert.Null(Valor(4, "sucursal = 1 AND descripcion = @p0", Tramo));
+            Assert.DoesNotContain(grid.Rows, f => Convert.ToDecimal(f.Cells["Desde"].Value) == 7777m);
+        }
+    }
+}
