@@ -33,9 +33,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 
         private void DlgOtrosServicios_Load(object sender, EventArgs e)
         {
-            ugRamos.DataSource = GetRamos();
             GetOtrosServicios();
             UpdateListData();
+            ugRamos.DataSource = GetRamos();
         }
 
         void UpdateListData()

@@ -100,9 +100,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 ds.Tables.Remove(dt);
                 _clausulasGeneral = dt;
 
-                // The line grid is bound only after the clause titles are loaded. Selecting a line
-                // builds the free list from _clausulasGeneral.
-                ugRamos.DataSource = _ramosSucursal;
                 #endregion
                 #region SOL_SEGURO_RAMOS_CLAUSULAS_C
                 ds = new DataSet();
@@ -124,6 +121,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 dt = ds.Tables[0];
                 ds.Tables.Remove(dt);
                 _clausulasSucursal = dt;
+                // The line grid is bound only after the clause titles and assignments are loaded.
+                // Binding selects the first line, which builds the free list from both.
+                ugRamos.DataSource = _ramosSucursal;
                 #endregion
             }
             catch (Exception exception)
@@ -211,7 +211,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             {
                 // Look for a pending removal of this clause first. Select with
                 // DataViewRowState.Deleted matches on the row's original values.
-                var dRow = _clausulasSucursal.Select("id=" + uRow.Cells["id"].Value, "", DataViewRowState.Deleted);
+                var dRow = _clausulasSucursal.Select("id=" + uRow.Cells["id"].Value + " AND ramoId=" + ugRamos.Selected.Rows[0].Cells["id"].Value, "", DataViewRowState.Deleted);
 
                 if (dRow.Length != 0)
                 {
@@ -321,7 +321,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         #region Metodos
         /// <summary>
         /// Sends pending removals as "_E" rows and pending additions as "_A" rows in one call.
-        /// Local row states are not accepted afterwards.
+        /// Local row states are accepted afterwards, so the next save sends only new edits.
         /// </summary>
         public override void metGuardarFormaBase()
         {
@@ -358,6 +358,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 
                 // No call is made when nothing changed. The success message is still shown.
                 if (dsNew.Tables.Count > 0) Transaction(dsNew);
+                _clausulasSucursal.AcceptChanges();
                 MessageBox.Show(@"Datos Guardados con Exito", @"Administrador", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception exception)

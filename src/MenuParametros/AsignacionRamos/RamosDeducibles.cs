@@ -95,12 +95,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 				ds.Tables.Remove(dtReference);
 				_coberturasGeneral = dtReference;
 
-				ugRamos.DataSource = _ramosSucursal;
-
-				foreach (UltraGridColumn ugcolumn in ugRamos.DisplayLayout.Bands[0].Columns)
-				{
-					ugcolumn.CellActivation = Activation.NoEdit;
-				} 
 				#endregion
 
 				#region Filtro de las coberturas
@@ -123,6 +117,12 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 				dtReference = ds.Tables[0];
 				ds.Tables.Remove(dtReference);
 				_coberturasSucursal = dtReference;
+				ugRamos.DataSource = _ramosSucursal;
+
+				foreach (UltraGridColumn ugcolumn in ugRamos.DisplayLayout.Bands[0].Columns)
+				{
+					ugcolumn.CellActivation = Activation.NoEdit;
+				} 
 				#endregion
 
 			}
@@ -369,6 +369,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 
 				if (ds.Tables.Count > 0)
 					Transaction(ds);
+				_coberturasSucursal.AcceptChanges();
 
 				MessageBox.Show("Datos Guardados con Exito", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}

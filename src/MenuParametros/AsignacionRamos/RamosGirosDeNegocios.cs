@@ -66,8 +66,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 // select a row and rebuild the free list from this table.
                 exclusionsGeneral = dataTable;
 
-                ugRamos.DataSource = ramosSucursal;
-
                 dataSource = new DataSet();
                 dataTable = new DataTable("SOL_SEGURO_RAMOS_GIROS_DE_NEGOCIOS_C");
                 dataTable.Columns.Add("ciaId", typeof(string));
@@ -85,6 +83,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 // Loaded after the line grid is bound, so a selection change raised while binding
                 // would reach a linked table that is still null.
                 exclusionsSucursal = dataTable;
+                ugRamos.DataSource = ramosSucursal;
             }
             catch (Exception exception)
             {

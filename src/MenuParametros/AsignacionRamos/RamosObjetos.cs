@@ -100,10 +100,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                     dt = ds.Tables[0];
                     ds.Tables.Remove(dt);
                     _objetosGeneral = dt;
-                    // Binding the lines grid may raise the selection handler, which reads
-                    // _objetosGeneral, so the catalogue is loaded first.
-                    ugRamos.DataSource = _ramosSucursal;
-
                     ds = new DataSet();
                     dt = new DataTable("SOL_SEGURO_RAMOS_OBJETOS_C");
 
@@ -129,6 +125,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 dt = ds.Tables[0];
                 ds.Tables.Remove(dt);
                 _objetosSucursal = dt;
+                // Binding the lines grid may raise the selection handler, which reads
+                // _objetosGeneral and _objetosSucursal, so both are loaded first.
+                ugRamos.DataSource = _ramosSucursal;
             
             }
             catch (Exception ex)
@@ -227,7 +226,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             {
                 // If the object was removed earlier in this session, its deleted row is restored
                 // instead of adding a duplicate, so the save sends nothing for it.
-                var row = _objetosSucursal.Select(string.Format("id={0}", nRow.Cells["id"].Value), "", DataViewRowState.Deleted);
+                var row = _objetosSucursal.Select(string.Format("id={0} AND ramoId={1}", nRow.Cells["id"].Value, ugRamos.Selected.Rows[0].Cells["id"].Value), "", DataViewRowState.Deleted);
                 if (row.Length > 0)
                 {
                     row[0].RejectChanges();

@@ -91,8 +91,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                     ds.Tables.Remove(dt);
                     _objetosGeneral = dt;
 
-                    ugRamos.DataSource = _ramosSucursal;
-
                     ds = new DataSet();
                     dt = new DataTable("SOL_SEGURO_RAMOS_OBJETOS_C");
                     dt.Columns.Add("ciaId", typeof(string));
@@ -129,6 +127,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 foreach (DataRow row in ds.Tables[0].Rows)
                     uceDegloseRamo.Items.Add(row["id"], row["descrip_Larga"].ToString());
                 _ramosDesglose = ds.Tables[1];
+                ugRamos.DataSource = _ramosSucursal;
             }
             catch (Exception ex)
             {
@@ -242,7 +241,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 // An object removed earlier in this session is still held as a Deleted row.
                 // Rejecting its changes restores the original row instead of adding a duplicate
                 // key, so the save sends neither a delete nor an add for it.
-                DataRow[] drs = _objetosSucursal.Select("id=" + row.Cells["id"].Value?.ToString(),"",DataViewRowState.Deleted);
+                DataRow[] drs = _objetosSucursal.Select("id=" + row.Cells["id"].Value?.ToString() + " AND ramoId=" + ugRamos.Selected.Rows[0].Cells["id"].Value?.ToString(),"",DataViewRowState.Deleted);
                 if (drs.Length != 0)
                 {
                     drs[0].RejectChanges();
@@ -558,6 +557,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 if (ds.Tables.Count > 0)
                     if (Transaction != null)
                         Transaction(ds);
+                _objetosSucursal.AcceptChanges();
+                _ramosDesglose.AcceptChanges();
                 MessageBox.Show("Se actualizó los registros.");
             }
             catch (Exception ex)

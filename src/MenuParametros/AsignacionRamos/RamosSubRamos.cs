@@ -88,8 +88,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 ds.Tables.Remove(table);
                 _subRamosGeneral = table;
 
-                ugRamos.DataSource = _ramosSucursal;
-
                 ds = new DataSet();
                 table = new DataTable("SOL_SEGURO_RAMOS_SUBRAMOS_C");
                 table.Columns.Add("ciaId", typeof(string));
@@ -105,6 +103,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 table = ds.Tables[0];
                 ds.Tables.Remove(table);
                 _subRamosSucursal = table;
+                ugRamos.DataSource = _ramosSucursal;
             }
             catch (Exception ex)
             {
@@ -189,7 +188,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                     // A sub-line removed earlier in this session is still in the table as a
                     // Deleted row. Restoring it with RejectChanges, instead of adding a new row,
                     // keeps the save from sending both a removal and an insert for the same id.
-                    var r = _subRamosSucursal.Select("id='" + rows.Cells["id"].Value + "'", "", DataViewRowState.Deleted);
+                    var r = _subRamosSucursal.Select("id='" + rows.Cells["id"].Value + "' AND ramoId=" + ugRamos.Selected.Rows[0].Cells["id"].Value, "", DataViewRowState.Deleted);
                     if (r.Length != 0)
                     {
                         r[0].RejectChanges();
@@ -342,6 +341,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 if (del.Rows.Count > 0) ds.Tables.Add(del);
                 if (t1.Rows.Count > 0) ds.Tables.Add(t1);
                 if (ds.Tables.Count > 0) Transaction(ds);
+                _subRamosSucursal.AcceptChanges();
 
                 MessageBox.Show("Datos Guardado con Exito", "Mensaje del Sistema", MessageBoxButtons.OK,
                     MessageBoxIcon.Information);

@@ -117,10 +117,6 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 rsGeneral.Tables.Remove(dtGeneral);
 
                 this.exclusionsGeneral = dtGeneral;
-                // Binding ugRamos can raise its selection events, which read exclusionsGeneral and
-                // exclusionsSucursal; at this point exclusionsGeneral is already loaded.
-                this.ugRamos.DataSource = this.ramosSucursal;
-
                 // exclusionsSucursal
                 DataSet rsRamosXSucursal = new DataSet();
                 DataTable dtRamosXSucursal = new DataTable("SOL_SEGURO_RAMOS_GIROS_DE_NEGOCIOS_C");
@@ -138,6 +134,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 rsRamosXSucursal.Tables.Remove(dtRamosXSucursal);
 
                 this.exclusionsSucursal = dtRamosXSucursal;
+                // Binding ugRamos can raise its selection events, which read exclusionsGeneral and
+                // exclusionsSucursal, so both are loaded first.
+                this.ugRamos.DataSource = this.ramosSucursal;
             }
             catch (Exception ex)
             {
