@@ -71,11 +71,11 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
                 ds.Tables.Remove(dt);
 
                 ramosSucursal = dt;
-                ugRamos.DataSource = ramosSucursal;
 
-                // Loads the sub-lines right after the lines, so the second grid has data before
-                // anything is selected.
+                // Loads the sub-lines before the lines are bound, so the second grid has data before
+                // anything is selected (binding activates and selects the first line).
                 ugRamos_ItemSelectionChanged();
+                ugRamos.DataSource = ramosSucursal;
               
             }
             catch (Exception ex)
@@ -269,6 +269,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
             Codigo.Value = "";
             uteTitulo.ReadOnly = false;
             uteTitulo.Value = "";
+            uteTitulo.Tag = null;
             Resolucion.ReadOnly = false;
             Resolucion.Value = "";
 
@@ -321,9 +322,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
                 row["titulo"] = uteTitulo.Text;
                 row["Resolucion"] = Resolucion.Text;
                 // idOld carries the sub-line id that was stored in uteTitulo.Tag by modify, so an
-                // edited code can still find the old row. After a new entry nothing in this form
-                // sets the Tag, so it may still hold the id of an earlier edit; when it is null it
-                // is sent as DBNull.
+                // edited code can still find the old row. A new entry clears the Tag, so it is sent
+                // as DBNull.
                 row["idOld"] = Common.Common.NullToDBNull(uteTitulo.Tag);
 
                 dt.Rows.Add(row);

@@ -266,8 +266,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosCarroceriaDe
             ultraListView1_ItemSelectionChanged();
 
             uteTitulo.ReadOnly = true;
-            // Assumes a row is still selected; with an empty grid the Rows[0] access throws.
-            uteTitulo.Value = ugCarrocerias.Selected.Rows[0].Cells["CARROCERIA"].Value;
+            // With an empty grid no row is selected and the editor keeps the value set above.
+            if (ugCarrocerias.Selected.Rows.Count > 0)
+                uteTitulo.Value = ugCarrocerias.Selected.Rows[0].Cells["CARROCERIA"].Value;
 
             AccionesBloqueo(null, AccionEnum.Limpiar);
         }

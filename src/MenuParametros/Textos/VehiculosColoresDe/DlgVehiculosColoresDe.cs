@@ -358,7 +358,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosColoresDe
             this.ugColores.Enabled = true;
             this.ultraListView1_ItemSelectionChanged();
             this.uteTitulo.ReadOnly = true;
-            this.uteTitulo.Value = this.ugColores.Selected.Rows[0].Cells["titulo"].Value;
+            if (this.ugColores.Selected.Rows.Count > 0)
+                this.uteTitulo.Value = this.ugColores.Selected.Rows[0].Cells["titulo"].Value;
             this.AccionesBloqueo(null, frm_Base.AccionEnum.Limpiar);
         }
 

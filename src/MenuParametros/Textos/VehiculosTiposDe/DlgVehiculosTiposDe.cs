@@ -263,8 +263,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosTiposDe
             this.ugTipos.Enabled = true;
             this.ultraListView1_ItemSelectionChanged();
             this.uteTitulo.ReadOnly = true;
-            // Reads the first selected row directly, so this throws when nothing is selected.
-            this.uteTitulo.Value = this.ugTipos.Selected.Rows[0].Cells["tipo"].Value;
+            // With nothing selected the editor keeps the value set above.
+            if (this.ugTipos.Selected.Rows.Count > 0)
+                this.uteTitulo.Value = this.ugTipos.Selected.Rows[0].Cells["tipo"].Value;
             AccionesBloqueo(null, AccionEnum.Limpiar);
         }
 
