@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraPrinting and DevExpress.XtraReports: export options, and reports printed through System.Drawing.Printing.
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -41,6 +43,30 @@ namespace DevExpress.XtraReports.UI
         public virtual void CreateDocument()
         {
         }
+
+        /// <summary>Draws the pages into A4 images, for a preview on a machine without a printer.</summary>
+        internal List<Bitmap> Paginas()
+        {
+            var paginas = new List<Bitmap>();
+            var hoja = new Rectangle(0, 0, 827, 1169);
+            var margenes = new Rectangle(50, 50, 727, 1069);
+            this.OnBeginPrint(new PrintEventArgs());
+            PrintPageEventArgs pagina;
+            do
+            {
+                var imagen = new Bitmap(hoja.Width, hoja.Height);
+                using (var g = Graphics.FromImage(imagen))
+                {
+                    g.Clear(Color.White);
+                    pagina = new PrintPageEventArgs(g, margenes, hoja, new PageSettings());
+                    this.OnPrintPage(pagina);
+                }
+                paginas.Add(imagen);
+            }
+            while (pagina.HasMorePages && !pagina.Cancel);
+            this.OnEndPrint(new PrintEventArgs());
+            return paginas;
+        }
     }
 
     public class ReportPrintTool
@@ -56,7 +82,22 @@ namespace DevExpress.XtraReports.UI
 
         public void ShowPreview()
         {
-            using (var vista = new PrintPreviewDialog { Document = reporte }) vista.ShowDialog();
+            if (reporte.PrinterSettings.IsValid)
+            {
+                using (var vista = new PrintPreviewDialog { Document = reporte }) vista.ShowDialog();
+                return;
+            }
+            // Without an installed printer the pages are drawn as images and shown one under the other.
+            using (var vista = new Form { Text = "Vista previa", Width = 880, Height = 700, StartPosition = FormStartPosition.CenterScreen })
+            {
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
+                foreach (var pagina in reporte.Paginas())
+                {
+                    panel.Controls.Add(new PictureBox { Image = pagina, SizeMode = PictureBoxSizeMode.AutoSize, BorderStyle = BorderStyle.FixedSingle });
+                }
+                vista.Controls.Add(panel);
+                vista.ShowDialog();
+            }
         }
     }
 }

@@ -25,7 +25,22 @@ namespace Infragistics.Win.UltraWinEditors
         public IFormatProvider FormatProvider { get; set; }
         public string MaskInput { get; set; }
         public char PromptChar { get; set; }
-        public bool Nullable { get; set; } = true;
+        private bool nullable = true;
+
+        /// <summary>An editor that may not be empty starts at today's date.</summary>
+        public bool Nullable
+        {
+            get { return this.nullable; }
+            set
+            {
+                this.nullable = value;
+                if (!value && this.valor == null)
+                {
+                    this.Value = DateTime.Today;
+                }
+            }
+        }
+
         public bool ReadOnly { get; set; }
         public new DateTime MinDate { get; set; } = DateTime.MinValue;
         public new DateTime MaxDate { get; set; } = DateTime.MaxValue;
