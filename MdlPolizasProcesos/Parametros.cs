@@ -8,9 +8,10 @@ using Common;
 namespace MdlPolizasProcesos
 {
     /// <summary>
-    /// Parámetros generales de la compañía y sucursal (SOL_SEGURO_PARAMETROS_GENERALES por tablaCodigo: 6 frecuencias de
-    /// pago en meses, 7 formas de pago, 8 tipos de pago, 9 tasas de financiamiento por meses, 10 impuestos SIB/SSC/IVA en %,
-    /// 11 parámetros de emisión por nombre, 12 derechos de emisión por tramo de prima), tipos de documento y de contragarantía.
+    /// Parámetros generales de la compañía y sucursal, en SOL_SEGURO_PARAMETROS_GENERALES como los guarda la pantalla
+    /// Parámetros generales (tablaCodigo: 2 impuestos en % por id, 4 derechos de emisión por tramo de prima, 6 frecuencias
+    /// de pago en meses, 7 formas de pago, 8 tipos de pago, 17 tasas de financiamiento por tramo de cuotas) y 9 parámetros
+    /// de emisión por nombre (codigo), que la pantalla no edita; tipos de documento y de contragarantía.
     /// </summary>
     public class Parametros
     {
@@ -22,7 +23,10 @@ namespace MdlPolizasProcesos
             _parametros = ds.Tables[0];
             FormaDePago = Filas(7).ToDictionary(f => Convert.ToString(f["valor"]), f => Convert.ToString(f["descripcion"]));
             FrecuenciaDePago = Filas(6).ToDictionary(f => Convert.ToInt32(f["valor"]), f => Convert.ToString(f["descripcion"]));
-            TipoDePago = Filas(8).ToDictionary(f => Convert.ToInt32(f["valor"]), f => Convert.ToString(f["descripcion"]));
+            // El editor de tipos de pago acepta cualquier texto como código: solo los numéricos son tipos de pago.
+            foreach (var f in Filas(8))
+                if (int.TryParse(Convert.ToString(f["valor"]), out var tipo))
+                    TipoDePago[tipo] = Convert.ToString(f["descripcion"]);
             TipoDeDocumentosDescripcion = ds.Tables[1].Rows.Cast<DataRow>().ToDictionary(f => Convert.ToInt32(f["id"]), f => Convert.ToString(f["titulo"]));
             TiposDeContragarantia = ds.Tables[2];
             TablaViasDeTransporte = new DataTable("ViasDeTransporte");
@@ -37,51 +41,52 @@ namespace MdlPolizasProcesos
 
         public Dictionary<string, string> FormaDePago { get; }
         public Dictionary<int, string> FrecuenciaDePago { get; }
-        public Dictionary<int, string> TipoDePago { get; }
+        public Dictionary<int, string> TipoDePago { get; } = new Dictionary<int, string>();
         public Dictionary<int, string> TipoDeDocumentosDescripcion { get; }
         public DataTable TiposDeContragarantia { get; }
         public DataTable TablaViasDeTransporte { get; }
         public int? IdCoberturaIncendio { get; }
         public int? IdCoberturaTerremoto { get; }
 
-        public int BloqueoOpcionValorAseguradoyPrimaItemDefault => Convert.ToInt32(Emision("BloqueoOpcionValorAseguradoyPrimaItemDefault") ?? "0");
-        public int BloqueoClausulaOpcionValorAseguradoyPrimaItemDefault => Convert.ToInt32(Emision("BloqueoClausulaOpcionValorAseguradoyPrimaItemDefault") ?? "0");
+        public int BloqueoOpcionValorAseguradoyPrimaItemDefault => (int)(Numero(Emision("BloqueoOpcionValorAseguradoyPrimaItemDefault")) ?? 0);
+        public int BloqueoClausulaOpcionValorAseguradoyPrimaItemDefault => (int)(Numero(Emision("BloqueoClausulaOpcionValorAseguradoyPrimaItemDefault")) ?? 0);
         public string TipoValorClasificacionCliente => Emision("TipoValorClasificacionCliente") ?? "";
-        public int CodigoListadoBeneficiario => Convert.ToInt32(Emision("CodigoListadoBeneficiario") ?? "0");
-        public decimal ValorOporcentajetasaTerremotoDefault => Convert.ToDecimal(Emision("ValorOporcentajetasaTerremotoDefault") ?? "0", CultureInfo.InvariantCulture);
+        public int CodigoListadoBeneficiario => (int)(Numero(Emision("CodigoListadoBeneficiario")) ?? 0);
+        public decimal ValorOporcentajetasaTerremotoDefault => Numero(Emision("ValorOporcentajetasaTerremotoDefault")) ?? 0;
         public TipoTasaterremoto TipoTasaVPterremoto => GetTipoTasaterremoto(Emision("TipoTasaVPterremoto"));
 
-        internal decimal TasaSib => Impuesto("SIB");
-        internal decimal TasaSsc => Impuesto("SSC");
-        internal decimal TasaIva => Impuesto("IVA");
+        internal decimal TasaSib => Impuesto(2);
+        internal decimal TasaSsc => Impuesto(3);
+        internal decimal TasaIva => Impuesto(1);
 
         /// <summary>
-        /// Tasa (%) de financiamiento para los meses financiados: la del mayor tramo que no supera los meses.
+        /// Tasa (%) de financiamiento del último tramo de la tabla 17 cuyo inicio (descripcion, número de cuotas) no supera
+        /// el número dado.
         /// </summary>
-        public double TasaFinanciamiento(int meses)
-        {
-            var tramo = Filas(9).Where(f => Convert.ToInt32(f["codigo"]) <= meses).OrderBy(f => Convert.ToInt32(f["codigo"])).LastOrDefault();
-            return tramo == null ? 0 : Convert.ToDouble(tramo["valor"], CultureInfo.InvariantCulture);
-        }
+        public double TasaFinanciamiento(int meses) => (double)Tramo(17, meses);
 
         public TipoTasaterremoto GetTipoTasaterremoto(string tipo) =>
             Enum.TryParse(tipo, true, out TipoTasaterremoto valor) ? valor : TipoTasaterremoto.PORCENTAJE;
 
         /// <summary>
-        /// Derecho de emisión del tramo (tabla 12: codigo = prima hasta la que aplica, valor = derecho) de la prima dada.
+        /// Derecho de emisión del último tramo de la tabla 4 cuyo inicio (descripcion, prima desde) no supera la prima.
         /// </summary>
-        internal decimal DerechoDeEmision(decimal prima)
-        {
-            var tramos = Filas(12).OrderBy(f => Convert.ToDecimal(f["codigo"], CultureInfo.InvariantCulture)).ToList();
-            var tramo = tramos.FirstOrDefault(f => prima <= Convert.ToDecimal(f["codigo"], CultureInfo.InvariantCulture)) ?? tramos.LastOrDefault();
-            return tramo == null ? 0 : Convert.ToDecimal(tramo["valor"], CultureInfo.InvariantCulture);
-        }
+        internal decimal DerechoDeEmision(decimal prima) => Tramo(4, prima);
 
         private IEnumerable<DataRow> Filas(int tablaCodigo) => _parametros.Select("tablaCodigo = " + tablaCodigo);
 
-        private string Emision(string nombre) => Filas(11).Where(f => Convert.ToString(f["codigo"]) == nombre).Select(f => Convert.ToString(f["valor"])).FirstOrDefault();
+        private string Emision(string nombre) => Filas(9).Where(f => Convert.ToString(f["codigo"]) == nombre).Select(f => Convert.ToString(f["valor"])).FirstOrDefault();
 
-        private decimal Impuesto(string codigo) =>
-            Filas(10).Where(f => Convert.ToString(f["codigo"]) == codigo).Select(f => Convert.ToDecimal(f["valor"], CultureInfo.InvariantCulture)).FirstOrDefault();
+        private decimal Impuesto(int id) => Numero(Filas(2).FirstOrDefault(f => Convert.ToInt32(f["id"]) == id)?["valor"]) ?? 0;
+
+        private decimal Tramo(int tablaCodigo, decimal monto) =>
+            Numero(Filas(tablaCodigo).Where(f => Numero(f["descripcion"]) <= monto).OrderBy(f => Numero(f["descripcion"])).LastOrDefault()?["valor"]) ?? 0;
+
+        /// <summary>
+        /// Número guardado como texto: los editores lo escriben con la cultura del equipo (coma o punto decimal, sin
+        /// separador de miles) y los datos iniciales con punto. Null si no es un número.
+        /// </summary>
+        private static decimal? Numero(object texto) =>
+            decimal.TryParse(Convert.ToString(texto).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var n) ? n : (decimal?)null;
     }
 }

@@ -112,9 +112,11 @@ CREATE TABLE IF NOT EXISTS SOL_SEGURO_REF_UBICGEOG_SECTOR (
     PRIMARY KEY (codigoPais, codigoProvincia, codigoCanton, codigo)
 );
 
--- tablaCodigo: 6 frecuencias de pago (valor = meses), 7 formas de pago (valor C/FL/FC), 8 tipos de pago,
--- 9 tasas de financiamiento (codigo = meses desde, valor = %), 10 impuestos (codigo SIB/SSC/IVA, valor = %),
--- 11 parámetros de emisión (codigo = nombre), 12 derechos de emisión (codigo = prima hasta, valor = derecho).
+-- tablaCodigo (como los escribe la pantalla Parámetros generales; 0 son sus grupos): 2 impuestos (id 1 IVA, 2 SIB, 3 SSC,
+-- valor = %), 4 derechos de emisión (descripcion = prima desde, valor = derecho), 6 frecuencias de pago (valor = meses),
+-- 7 formas de pago (valor C/FL/FC), 8 tipos de pago (valor = código), 17 tasas de financiamiento (descripcion = cuotas
+-- desde, valor = %); 9 parámetros de emisión de la póliza (codigo = nombre), fuera de la pantalla. Los números van como
+-- texto con punto o coma decimal.
 CREATE TABLE IF NOT EXISTS SOL_SEGURO_PARAMETROS_GENERALES (
     ciaId VARCHAR(5) NOT NULL, sucursal BIGINT NOT NULL, tablaCodigo INT NOT NULL, id INT NOT NULL, codigo VARCHAR(60),
     descripcion VARCHAR(250), valor VARCHAR(250), estado CHAR(1) NOT NULL DEFAULT 'A',

@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using Common;
 using MdlPolizasProcesos;
@@ -12,7 +13,8 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
 {
     /// <summary>
     /// Poliza contra sc_test: crear, guardar, recargar, acumular y eliminar un anexo, y los cálculos de prima, impuestos y
-    /// cuotas. Cada prueba crea su ramo 901 en la sucursal 901 con sus parámetros y borra todo al terminar.
+    /// cuotas con los parámetros generales como los guarda su pantalla. Cada prueba crea su ramo 901 en la sucursal 901 con
+    /// sus parámetros y borra todo al terminar.
     /// </summary>
     public class PolizaTests : IDisposable
     {
@@ -27,10 +29,14 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
             Sql("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (901, 'Ramo de prueba', 'GE', 'GENERALES')",
                 "INSERT IGNORE INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 901, 901)",
                 "INSERT IGNORE INTO SOL_SEGURO_REF_TIPODOCUMENTO_EMISION (id, titulo) VALUES (1, 'Emisión'), (2, 'Incremento')",
+                // Como los guarda la pantalla Parámetros generales (números con coma o punto decimal), más un tramo de
+                // proporción a corto plazo y un tipo de pago no numérico que la póliza no lee, y un parámetro de emisión.
                 "INSERT INTO SOL_SEGURO_PARAMETROS_GENERALES (ciaId, sucursal, tablaCodigo, id, codigo, descripcion, valor) VALUES " +
-                "('POR', 901, 10, 1, 'SIB', 'Superintendencia', '3.5'), ('POR', 901, 10, 2, 'SSC', 'Seguro campesino', '0.5'), " +
-                "('POR', 901, 10, 3, 'IVA', 'IVA', '15'), ('POR', 901, 12, 1, '250', 'Derecho', '0.50'), ('POR', 901, 12, 2, '1000', 'Derecho', '3'), " +
-                "('POR', 901, 12, 3, '99999999', 'Derecho', '9'), ('POR', 901, 9, 1, '1', 'Financiamiento', '6'), " +
+                "('POR', 901, 2, 1, NULL, 'IVA', '15'), ('POR', 901, 2, 2, NULL, 'SUPERINTENDENCIA DE BANCOS', '3,5'), " +
+                "('POR', 901, 2, 3, NULL, 'SEGURO SOCIAL CAMPESINO', '0.5'), ('POR', 901, 4, 1, NULL, '0', '0,5'), " +
+                "('POR', 901, 4, 2, NULL, '251', '1'), ('POR', 901, 4, 3, NULL, '501', '3'), ('POR', 901, 4, 4, NULL, '1001', '5'), " +
+                "('POR', 901, 17, 1, NULL, '1', '6'), ('POR', 901, 17, 2, NULL, '12', '8'), ('POR', 901, 12, 1, NULL, '30', '0,25'), " +
+                "('POR', 901, 8, 1, 'TR', 'TRANSFERENCIA', 'TR'), ('POR', 901, 9, 1, 'TipoTasaVPterremoto', 'Tipo de tasa', 'DIFERENCIA'), " +
                 "('POR', 901, 7, 1, 'C', 'Contado', 'C'), ('POR', 901, 7, 2, 'FC', 'Cuotas', 'FC')");
         }
 
@@ -69,9 +75,9 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
         [Fact]
         public void PrimaImpuestosYCuotasDanLasCifrasCalculadasAMano()
         {
-            // 10.000 al 10 % por un año: prima 1.000; SIB 3,5 % = 35; SSC 0,5 % = 5; derecho (hasta 1.000) = 3;
+            // 10.000 al 10 % por un año: prima 1.000; SIB 3,5 % = 35; SSC 0,5 % = 5; derecho (tramo desde 501) = 3;
             // IVA 15 % de 43 = 6,45; base 1.043; contado 1.049,45. En 3 cuotas sin cuota inicial: impuestos 49,45 al inicio,
-            // 1.000 financiados al 6 % = 60; cuotas de 353,33, 353,33 y 353,34.
+            // 1.000 financiados al 6 % (tramo desde 1 cuota) = 60; cuotas de 353,33, 353,33 y 353,34.
             var poliza = PolizaConUnObjeto(0, 10000, 10);
             var a = poliza.AnexoPrincipal;
             Assert.Equal(new[] { 1000m, 35m, 5m, 3m, 6.45m, 1043m, 1049.45m },
@@ -86,6 +92,30 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
                 poliza.DatosDePoliza.Tables["PlanDePagosDescripcion"].Rows.Cast<DataRow>().Select(c => (decimal)c["valor"]));
             Assert.Equal(60m, a.CargosFinanciacion);
             Assert.Equal(1109.45m, a.Total);
+            Assert.Equal(TipoTasaterremoto.DIFERENCIA, poliza.ParametrosGenerales.TipoTasaVPterremoto);
+        }
+
+        [Fact]
+        public void UnParametroCambiadoEnParametrosGeneralesCambiaLosImpuestosDeLaPoliza()
+        {
+            // Guardado como la pantalla en un equipo con coma decimal: IVA (tabla 2, id 1) a 12,50 y un tramo nuevo de
+            // derecho de emisión desde 1.000 (tabla 4, sin id ni código) de 4. IVA = 12,5 % de (35 + 5 + 4) = 5,50.
+            var coma = new NumberFormatInfo { NumberDecimalSeparator = "," };
+            var tabla = new DataTable("SOL_SEGURO_PARAMETROS_GENERALES_A");
+            tabla.Columns.Add("ciaId");
+            tabla.Columns.Add("sucursal", typeof(long));
+            tabla.Columns.Add("tablaCodigo", typeof(int));
+            tabla.Columns.Add("id", typeof(int));
+            foreach (var columna in new[] { "codigo", "descripcion", "valor" })
+                tabla.Columns.Add(columna);
+            tabla.Rows.Add("POR", 901L, 2, 1, null, "IVA", 12.5m.ToString("F2", coma));
+            tabla.Rows.Add("POR", 901L, 4, null, null, 1000m.ToString(coma), 4m.ToString(coma));
+            var ds = new DataSet();
+            ds.Tables.Add(tabla);
+            _ci.Transaction(ds);
+
+            var a = PolizaConUnObjeto(0, 10000, 10).AnexoPrincipal;
+            Assert.Equal(new[] { 12.5m, 4m, 5.5m, 1049.5m }, new[] { (decimal)a.TasaIva, a.DerechoDeEmision, a.Iva, a.TotalContado });
         }
 
         [Fact]
