@@ -331,9 +331,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                             }
                         }
 
-                        // Deleted rows still count in Rows.Count until AcceptChanges. Rows[0] may
-                        // therefore be a deleted row, and reading it throws; the catch below shows
-                        // that message.
+                        // Matched headers are removed, so only the unlisted ones are left.
+                        dtValidar.AcceptChanges();
                         if (dtValidar.Rows.Count > 0)
                         {
                             // Leftover columns are accepted only when the first remaining entry is

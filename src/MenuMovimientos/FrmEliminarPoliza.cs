@@ -60,9 +60,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                     .Include(t => t.SOL_SEGURO_REF_TIPODOCUMENTO_EMISION)
                     .FirstOrDefault(a => a.ciaId == ciaId && a.sucursal == sucursal && a.ramo == ramo && a.poliza == idPol && a.anexo == anexo);
 
-                // When no row matches, the form keeps its previous policy and the splash stays
-                // shown, since OcultarSplash is never reached on this path.
-                if (_poliza == null) return;
+                // When no row matches, the form keeps its previous policy.
+                if (_poliza == null) { OcultarSplash(); return; }
 
                 txtPoliza.Text = _poliza.poliza.ToString();
                 txtAnexo.Text = _poliza.anexo;

@@ -72,7 +72,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
         #region Métodos
 
         /// <summary>
-        /// Loads the seven stored texts into the editors in read mode. Each text is turned into
+        /// Loads the seven stored texts into the editors, ready to be edited. Each text is turned into
         /// UTF-8 bytes and read as a document. A null or empty text becomes an empty stream, so
         /// that editor is cleared. If the policy has no texts record, the method returns and every
         /// editor keeps whatever it already showed.
@@ -84,39 +84,39 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 
             var byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto1) ? "" : textos.texto1);
             var stream = new MemoryStream(byteArray);
-            ucEditorTexto1.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto1.Estilo = EstadosAcciones.Modificar;
             // Save writes back RtfText, so the stored value is expected to be RTF. The document
             // format is left for the editor to detect from the stream.
             ucEditorTexto1.richText.LoadDocument(stream);
 
             byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto2) ? "" : textos.texto2);
             stream = new MemoryStream(byteArray);
-            ucEditorTexto2.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto2.Estilo = EstadosAcciones.Modificar;
             ucEditorTexto2.richText.LoadDocument(stream);
 
             byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto3) ? "" : textos.texto3);
             stream = new MemoryStream(byteArray);
-            ucEditorTexto3.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto3.Estilo = EstadosAcciones.Modificar;
             ucEditorTexto3.richText.LoadDocument(stream);
 
             byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto4) ? "" : textos.texto4);
             stream = new MemoryStream(byteArray);
-            ucEditorTexto4.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto4.Estilo = EstadosAcciones.Modificar;
             ucEditorTexto4.richText.LoadDocument(stream);
 
             byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto5) ? "" : textos.texto5);
             stream = new MemoryStream(byteArray);
-            ucEditorTexto5.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto5.Estilo = EstadosAcciones.Modificar;
             ucEditorTexto5.richText.LoadDocument(stream);
 
             byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto6) ? "" : textos.texto6);
             stream = new MemoryStream(byteArray);
-            ucEditorTexto6.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto6.Estilo = EstadosAcciones.Modificar;
             ucEditorTexto6.richText.LoadDocument(stream);
 
             byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto7) ? "" : textos.texto7);
             stream = new MemoryStream(byteArray);
-            ucEditorTexto7.Estilo = EstadosAcciones.Ver;
+            ucEditorTexto7.Estilo = EstadosAcciones.Modificar;
             ucEditorTexto7.richText.LoadDocument(stream);
         }
 

@@ -213,7 +213,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 			long sucursal = Convert.ToInt64(dt.Rows[0]["sucursalId"]);
 			int ramo = (int)dt.Rows[0]["ramoId"];
 			int poliza = (int)dt.Rows[0]["poliza"];
-			int anexo = (int)dt.Rows[0]["anexo"];
+			int anexo = Convert.ToInt32(dt.Rows[0]["anexo"]);
 			RespuestaBusqueda(sucursal, ramo, poliza, anexo);
 		}
 

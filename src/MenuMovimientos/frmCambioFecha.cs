@@ -60,8 +60,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
             _poliza = _context.SOL_SEGURO_POLIZAS.FirstOrDefault(
                 a => a.ciaId == ciaId && a.sucursal == sucursal && a.ramo == ramo && a.poliza == idPol && a.anexo == anexo);
 
-            // With no match the splash is left showing and the form stays as it was.
-            if (_poliza == null) return;
+            // With no match the form stays as it was.
+            if (_poliza == null) { OcultarSplash(); return; }
 
             txtPoliza.Text = _poliza.poliza.ToString();
             txtAnexo.Text = _poliza.anexo;

@@ -106,7 +106,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Dialogos
 
         /// <summary>
         /// Builds the policy from the public fields, which the caller must set before the form
-        /// loads. It applies the reference defaults and, if cession limits exist for the branch,
+        /// loads. It applies the reference defaults and, if catastrophic cession limits exist for the branch,
         /// sets the reinsurance code, year and summed limit before consolidating the accumulated
         /// data.
         /// </summary>
@@ -143,14 +143,12 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Dialogos
                 _mPoliza.AnexoPrincipal.SubseccionCodigo
             };
             var dsDatos = _mPoliza.Traer_Filtrado("SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO_C", filtro);
-            if (dsDatos.Tables[0].Rows.Count > 0)
+            if (dsDatos.Tables[0].Select("tipo_contratoFK = 53").Length > 0)
             {
                 var dtDatos = dsDatos.Tables[0];
                 var drPoliza = _mPoliza.DatosDePoliza.Tables["Poliza"].Rows[0];
                 var drCatastrales = dtDatos.Select("tipo_contratoFK = 53");
-                // Only rows with tipo_contratoFK = 53 are used here. If the limits query returns
-                // rows but none of them match, drCatastrales is empty and indexing [0] throws, so
-                // the load fails with that message.
+                // Only rows with tipo_contratoFK = 53 (catastrophic limits) are used here.
                 drPoliza["reaseguro_codigo"] = int.Parse(drCatastrales[0]["id_reaseguro_cedido"].ToString());
                 drPoliza["reaseguro_ejercicio"] = drCatastrales[0]["ejercicio"].ToString();
 

@@ -99,9 +99,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
 
                 }
 
-                // This reads ultimoSaldo of the new row, while the saved amount below comes from
-                // monto; the two fields are not the same value.
-                var montoMaximoAdicionar = detalle.FirstOrDefault(c => c.operacion == "A")?.ultimoSaldo;
+                var montoMaximoAdicionar = detalle.FirstOrDefault(c => c.operacion == "A")?.monto;
                 // Lifted comparison: when either side is null (no "A" row, or MontoMaximo never
                 // set because Detalle was empty) the result is false and the check passes. Only
                 // the first "A" row is checked, and metNuevoFormaBase allows just one before
@@ -493,8 +491,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
             this.colobservaciones.Caption = "Observaciones";
             this.colobservaciones.FieldName = "observaciones";
             this.colobservaciones.Name = "colobservaciones";
-            this.colobservaciones.OptionsColumn.AllowEdit = false;
-            this.colobservaciones.OptionsColumn.ReadOnly = true;
+            this.colobservaciones.OptionsColumn.AllowEdit = true;
+            this.colobservaciones.OptionsColumn.ReadOnly = false;
             this.colobservaciones.Visible = true;
             this.colobservaciones.VisibleIndex = 1;
             this.colobservaciones.Width = 470;

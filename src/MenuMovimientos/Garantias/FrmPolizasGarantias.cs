@@ -251,9 +251,9 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
                         newRow["modo"] = accion;
                     else
                         newRow["modo"] = accion;
-                    // A seven-character anexo sends an empty subsection code; any other length
+                    // An anexo of up to seven characters sends an empty subsection code; a longer one
                     // sends its first two characters, so "AB12345X" gives "AB".
-                    newRow["codigo_subseccion"] = anexo.Length == 7 ? "" : anexo.Substring(0, 2);
+                    newRow["codigo_subseccion"] = anexo.Length <= 7 ? "" : anexo.Substring(0, 2);
                     message.Rows.Add(newRow);
                 }
 

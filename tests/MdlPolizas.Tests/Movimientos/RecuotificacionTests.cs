@@ -1,0 +1,51 @@
+using System;
+using System.Windows.Forms;
+using MdlPolizasEmisionUI.MenuMovimientos;
+using Xunit;
+
+namespace MdlPolizas.Tests.Movimientos
+{
+    /// <summary>Recuotificación de una póliza emitida y facturada (ramo 931).</summary>
+    public class RecuotificacionTests : IDisposable
+    {
+        private const int Ramo = 931;
+
+        public RecuotificacionTests()
+        {
+            Movimiento.Preparar(Ramo);
+        }
+
+        public void Dispose()
+        {
+            Movimiento.Limpiar(Ramo);
+        }
+
+        [Fact]
+        public void UnNuevoPlanEnCuotasReemplazaLasCuotasYLosMovimientosPorCobrar()
+        {
+            var p = Movimiento.Emitir(Ramo);
+            Movimiento.Facturar(p);
+            var form = (Recuotificacion)Pantallas.Abrir("Recuotificación");
+            Movimiento.BuscarPoliza(() => Pantallas.Herramienta(form, "btonBuscar"), p);
+
+            form.NuevaFormaDePago.Value = "FC";
+            form.NuevaFrecuenciaDePagos.Value = "1";
+            form.NuevoNumeroDePagos.Value = 3;
+            form.NuevoPagoInicial.Value = 0m;
+            form.GenerarPlan.PerformClick();
+            Pantallas.Herramienta(form, "btonGuardar");
+            Assert.Equal("", Pantallas.Control<Control>(form, "stb_mensages").Text);
+
+            var plan = Bd.Tabla("SELECT forma, numeroPagos FROM SOL_SEGURO_PLAN_PAGOS WHERE id = @p0", p.AnexoPrincipal.PlanDePagosId).Rows[0];
+            Assert.Equal("FC", plan["forma"]);
+            Assert.Equal(3, plan["numeroPagos"]);
+            Assert.Equal("FC", Movimiento.Valor(p, "forma_pago"));
+            var total = Convert.ToDecimal(Movimiento.Valor(p, "total"));
+            Assert.Equal(4L, Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_PLAN_PAGOS_DETALLE WHERE planDePagosId = @p0", p.AnexoPrincipal.PlanDePagosId));
+            Assert.Equal(total, Bd.Escalar("SELECT SUM(valor) FROM SOL_SEGURO_PLAN_PAGOS_DETALLE WHERE planDePagosId = @p0", p.AnexoPrincipal.PlanDePagosId));
+            Assert.Equal(total, Bd.Escalar("SELECT SUM(a.MOV_VALOR) FROM SOL_CXC_MOV_AUXILIARES a JOIN SOL_CXC_MOV m ON m.MOV_ID = a.MOV_ID " +
+                                           "WHERE m.MOV_CODDOCGEN = @p0 HAVING COUNT(*) = 4", Movimiento.Valor(p, "codigo_poliza")));
+            form.Close();
+        }
+    }
+}
