@@ -35,6 +35,24 @@ BEGIN
      LIMIT vMax;
 END $$
 
+-- Exclusiones asignadas al ramo en la sucursal, para la búsqueda de la emisión: lo escrito busca por id o por título;
+-- excluirXml (<root><excluir exclusionId="…"/></root>) deja fuera las que el documento ya tiene.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_EXCLUSIONES_CI $$
+CREATE PROCEDURE SOL_SEGURO_RAMOS_EXCLUSIONES_CI(IN campo VARCHAR(5), IN valor VARCHAR(250), IN soloActivos VARCHAR(5),
+    IN maxRegistros INT, IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT, IN excluirXml LONGTEXT)
+BEGIN
+    DECLARE vMax INT DEFAULT IFNULL(maxRegistros, 1000000);
+    DECLARE vExcluir TEXT DEFAULT REPLACE(TRIM(ExtractValue(IFNULL(excluirXml, '<root/>'), '//excluir/@exclusionId')), ' ', ',');
+    SELECT e.ciaId, e.sucursal, e.ramoId, e.exclusionId AS id, f.titulo AS descripcion
+      FROM SOL_SEGURO_RAMOS_EXCLUSIONES e JOIN SOL_SEGURO_REF_EXCLUSIONES f ON f.id = e.exclusionId
+     WHERE e.ciaId = ciaId AND e.sucursal = sucursal AND e.ramoId = ramo
+       AND (IFNULL(soloActivos, '') NOT IN ('1', 'True') OR (e.estado = 'A' AND f.estado = 'A'))
+       AND FIND_IN_SET(e.exclusionId, vExcluir) = 0
+       AND (IFNULL(valor, '') = '' OR e.exclusionId = valor OR f.titulo LIKE CONCAT('%', valor, '%'))
+     ORDER BY f.titulo
+     LIMIT vMax;
+END $$
+
 -- Ramos habilitados en la sucursal; estado NULL = todos.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_RAMOS_SUCURSAL_C $$
 CREATE PROCEDURE SOL_SEGURO_RAMOS_SUCURSAL_C(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN estado CHAR(1))

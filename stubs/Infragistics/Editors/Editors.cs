@@ -112,6 +112,13 @@ namespace Infragistics.Win.UltraWinEditors
     {
         private NumericType tipo;
 
+        /// <summary>A numeric editor is not nullable unless the form says so, and starts at 0.</summary>
+        public UltraNumericEditor()
+        {
+            this.Nullable = false;
+            this.Value = 0;
+        }
+
         public NumericType NumericType
         {
             get { return this.tipo; }

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Common;
-using MdlPolizasEmisionUI.Emision.UIControles.Emision;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
 using Infragistics.Win.UltraWinGrid;
@@ -363,7 +362,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Brokers
                     // is charged at the earthquake rate; all other non-basic coverages are charged
                     // at the fire rate. Basic coverages are skipped because they are already in
                     // the endorsement premiums.
-                    var coberturas = Poliza.DatosDePoliza.Tables[Utilidad.Enumeradores.TablasPoliza.PolizaCobertura.ToString()];
+                    var coberturas = Poliza.DatosDePoliza.Tables["PolizaCoberturas"];
                     var idParSabotaje = 36;
                     var parametroSabotaje = _context.genParametros.First(c => c.gen_codigo == idParSabotaje);
                     var coberturaSabotaje = int.Parse(parametroSabotaje.gen_contenido1);

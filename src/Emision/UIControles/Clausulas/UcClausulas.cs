@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using MdlPolizasEmisionUI.Utilidades;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
 using System;

@@ -9,7 +9,6 @@ using Estilos = Common_UI.Estilos;
 using Infragistics.Win.UltraWinCalcManager;
 using Infragistics.Win.UltraWinGrid;
 using MdlPolizasEmisionUI.Emision.Dialogos;
-using MdlPolizasEmisionUI.Emision.UIControles.UserControl;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
 using Utilidad;

@@ -282,10 +282,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.PlanDePagos
 			var vNoPagos = Convert.ToInt32(Common.Common.DBNullToNull(txtNoCuotas.Value));
 			var vMesesPagos = Convert.ToInt32(_planDePagos.Frecuencia)*vNoPagos;
 
-			// The new count is assigned before the recalculation, so the check below compares the
-			// value read back after recalculation with what was typed. The date-limit block runs
-			// only if those differ.
-			_planDePagos.NumeroPagos = vNoPagos;
+			// A typed count that differs from the plan's is checked against the end of the term and
+			// then applied with the financing rate of its months.
 			RecalculoFormasPago(false);
 
 			if (_planDePagos.NumeroPagos != vNoPagos)
