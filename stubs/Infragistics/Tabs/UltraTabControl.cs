@@ -191,11 +191,26 @@ namespace Infragistics.Win.UltraWinTabControl
                 var seleccionada = base.SelectedTab;
                 this.ajustando = true;
                 this.SuspendLayout();
-                this.TabPages.Clear();
-                this.TabPages.AddRange(paginas.ToArray());
-                if (seleccionada != null && paginas.Contains(seleccionada)) base.SelectedTab = seleccionada;
-                this.ResumeLayout();
-                this.ajustando = false;
+                try
+                {
+                    // Only the pages that change are removed or inserted: removing the page that holds the focus
+                    // (as clearing all would) leaves Mono's tab control without pages.
+                    foreach (var pagina in this.TabPages.Cast<TabPage>().Except(paginas).ToList()) this.TabPages.Remove(pagina);
+                    for (var i = 0; i < paginas.Count; i++)
+                    {
+                        if (i >= this.TabPages.Count || this.TabPages[i] != paginas[i])
+                        {
+                            if (this.TabPages.Contains(paginas[i])) this.TabPages.Remove(paginas[i]);
+                            this.TabPages.Insert(i, paginas[i]);
+                        }
+                    }
+                    if (seleccionada != null && paginas.Contains(seleccionada)) base.SelectedTab = seleccionada;
+                }
+                finally
+                {
+                    this.ResumeLayout();
+                    this.ajustando = false;
+                }
             }
             this.MoverCompartidos();
         }

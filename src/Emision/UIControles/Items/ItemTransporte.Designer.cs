@@ -157,7 +157,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             ultraTab1.TabPage = this.ultraTabPageControl1;
             ultraTab1.Text = "Transporte";
             this.utcObjetos.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            ultraTab1});
+            ultraTab1,
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Incendio", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Desglose", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Vida", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Normal", Visible = false }});
             // 
             // ultraTabSharedControlsPage2
             // 
@@ -188,7 +192,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             ultraTab2.TabPage = this.ultraTabPageControl13;
             ultraTab2.Text = "tab2";
             this.utcInformacionAdicional.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
-            ultraTab2});
+            ultraTab2,
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "tabRobo", Visible = false }});
             this.utcInformacionAdicional.TextOrientation = Infragistics.Win.UltraWinTabs.TextOrientation.Horizontal;
             // 
             // ultraTabSharedControlsPage4
@@ -391,7 +396,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             ultraTab4.Text = "Información funcional";
             this.utcItems.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTab3,
-            ultraTab4});
+            ultraTab4,
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemCoberturasBasicas", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemCoberturas", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemVehiculo", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Accesorios", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemUbicacion", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "DetalleBeneficiarios", Visible = false }});
             this.utcItems.TextOrientation = Infragistics.Win.UltraWinTabs.TextOrientation.Horizontal;
             // 
             // ultraTabSharedControlsPage1

@@ -666,6 +666,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 case EstadosAcciones.Agregando:
                 case EstadosAcciones.Editando:
                 case EstadosAcciones.Borrando:
+                case EstadosAcciones.Nuevo:
+                case EstadosAcciones.Modificar:
                     ubtnAceptar.Visible = true;
                     break;
                 default:

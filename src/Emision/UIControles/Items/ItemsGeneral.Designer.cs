@@ -48,7 +48,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             this.ugbInformacionFuncional = new Infragistics.Win.Misc.UltraGroupBox();
             this.ucDetalleRobo = new MdlPolizasEmisionUI.Emision.UIControles.Items.DetalleDelItem.UcDetalleRobo();
             this.utpcItemUbicacion = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
-            this.ucUbicacion1 = new MdlPolizasEmisionUI.Emision.UIControles.UcUbicacion();
+            this.ucUbicacion1 = new MdlPolizasEmisionUI.Emision.UIControles.Items.UcUbicacion();
             this.ultraTabPageControl2 = new Infragistics.Win.UltraWinTabControl.UltraTabPageControl();
             this.utcObjetos = new Infragistics.Win.UltraWinTabControl.UltraTabControl();
             this.ultraTabSharedControlsPage2 = new Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage();
@@ -127,7 +127,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             this.ucObjetos1.Secuencia = 0;
             this.ucObjetos1.Size = new System.Drawing.Size(675, 470);
             this.ucObjetos1.TabIndex = 0;
-            this.ucObjetos1.Tipo = MdlPolizasEmisionUI.TipoAccion.Accion.Consulta;
+            this.ucObjetos1.Tipo = MdlPolizasEmisionUI.Emision.UIControles.Items.TipoAccion.Accion.Consulta;
             // 
             // ultraTabPageControl9
             // 
@@ -218,7 +218,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             ultraTab2.Text = "Desglose";
             this.utcObjetos.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTab1,
-            ultraTab2});
+            ultraTab2,
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Incendio", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Transporte", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Vida", Visible = false }});
             // 
             // ultraTabSharedControlsPage2
             // 
@@ -469,7 +472,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             this.utcItems.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTab3,
             ultraTab4,
-            ultraTab5});
+            ultraTab5,
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemVehiculo", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "Accesorios", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "DetalleBeneficiarios", Visible = false }});
             this.utcItems.TextOrientation = Infragistics.Win.UltraWinTabs.TextOrientation.Horizontal;
             // 
             // ultraTabSharedControlsPage1

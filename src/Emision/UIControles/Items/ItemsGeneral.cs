@@ -180,8 +180,6 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
                 ucUbicacion1.DrItem = drn;
             }
 
-            _dtItems = poliza.DatosParcialesDePoliza.Tables["Items"].Copy();
-
             var dr = poliza.DatosParcialesDePoliza.Tables["Items"].Rows[0];
             dr["anexo"] = poliza.AnexoPrincipal.Anexo;
             dr["secuencia"] = secuencia;
@@ -191,6 +189,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             if (tipo == TipoAccion.Accion.Incrementar) dr["estado"] = "I";
             if (tipo == TipoAccion.Accion.Reducir) dr["estado"] = "R";
             if (tipo == TipoAccion.Accion.Excluir) dr["estado"] = "E";
+            _dtItems = poliza.DatosParcialesDePoliza.Tables["Items"].Copy();
+            DsDatosTemporales.Tables["Items"].ImportRow(dr);
             #endregion
 
             // In this constructor _dtObjetos and _dtObjetosDetalle are never assigned, so the
@@ -318,8 +318,6 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             if (DsDatosTemporales.Tables["Items"].Rows.Count == 0)
                 DsDatosTemporales.Tables["Items"].ImportRow(drfilas[0]);
 
-            _dtItems = DsDatosTemporales.Tables["Items"].Copy();
-
             dr = DsDatosTemporales.Tables["Items"].Rows[0];
             dr["anexo"] = poliza.AnexoPrincipal.Anexo;
             dr["secuencia"] = secuencia;
@@ -327,6 +325,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             if (tipo == TipoAccion.Accion.Incrementar) dr["estado"] = "I";
             if (tipo == TipoAccion.Accion.Reducir) dr["estado"] = "R";
             if (tipo == TipoAccion.Accion.Excluir) dr["estado"] = "E";
+            _dtItems = DsDatosTemporales.Tables["Items"].Copy();
 
             ucUbicacion1.DrItem = dr;
             #endregion
@@ -511,6 +510,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
                 case Utilidad.Enumeradores.EstadosAcciones.Editar:
                 case Utilidad.Enumeradores.EstadosAcciones.Agregar:
                 case Utilidad.Enumeradores.EstadosAcciones.Eliminar:
+                case Utilidad.Enumeradores.EstadosAcciones.Modificar:
+                case Utilidad.Enumeradores.EstadosAcciones.Nuevo:
                     ubtnAceptar.Visible = true;
                     break;
                 default:
@@ -692,7 +693,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
                 }
 
                 if (caracteristicasRamo.ContainsKey(CaracteristicasDelRamo.ItemObjeto))
-                    if (DsDatosTemporales.Tables["ItemObjetos"].Rows.Count < 1) {
+                    if (ucObjetos1.DtObjetos.Rows.Count < 1) {
                         MessageBox.Show("Ingrese los objetos de Riesgo.", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                         return;
                     }

@@ -254,6 +254,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 case EstadosAcciones.Insercion:
                 case EstadosAcciones.Modificacion:
                 case EstadosAcciones.Eliminacion:
+                case EstadosAcciones.Nuevo:
+                case EstadosAcciones.Modificar:
                     ubtnAceptar.Visible = true;
                     break;
                 default:

@@ -522,7 +522,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             this.utcItems.Tabs.AddRange(new Infragistics.Win.UltraWinTabControl.UltraTab[] {
             ultraTabItemCoberturasBasicas,
             ultraTabItemObjetos,
-            ultraTabItemFuncional});
+            ultraTabItemFuncional,
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemCoberturas", Visible = false },
+            new Infragistics.Win.UltraWinTabControl.UltraTab { Key = "ItemValores", Visible = false }});
             this.utcItems.TextOrientation = Infragistics.Win.UltraWinTabs.TextOrientation.Horizontal;
             // 
             // ultraTabSharedControlsPage1

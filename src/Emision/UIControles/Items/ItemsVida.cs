@@ -487,6 +487,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 case Utilidad.Enumeradores.EstadosAcciones.Modificando:
                 case Utilidad.Enumeradores.EstadosAcciones.Agregando:
                 case Utilidad.Enumeradores.EstadosAcciones.AgregandoItems:
+                case Utilidad.Enumeradores.EstadosAcciones.Nuevo:
+                case Utilidad.Enumeradores.EstadosAcciones.Modificar:
                     ubtnAceptar.Visible = true;
                     break;
                 default:

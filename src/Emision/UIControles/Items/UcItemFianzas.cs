@@ -108,9 +108,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
 
                     break;
                 case Estilos.Modos.Modificar:
+                case Estilos.Modos.Aumentar:
                     Estilo = Enumeradores.EstadosAcciones.Modificar;
 
                     break;
+                case Estilos.Modos.Alta:
                 case Estilos.Modos.Agregar:
 
                     switch (PolizaDatos.AnexoPrincipal.TipoDocumento)

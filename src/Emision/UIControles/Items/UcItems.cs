@@ -181,6 +181,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                     tsbAgregar.Visible = false;
                     break;
                 case Enumeradores.EstadosAcciones.Buscar:
+                case Enumeradores.EstadosAcciones.Nuevo:
                     toolStrip1.Visible = true;
                     break;
                 default:

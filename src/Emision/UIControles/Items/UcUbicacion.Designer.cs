@@ -151,6 +151,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 case Utilidad.Enumeradores.EstadosAcciones.Insert:
                 case Utilidad.Enumeradores.EstadosAcciones.Update:
                 case Utilidad.Enumeradores.EstadosAcciones.Renew:
+                case Utilidad.Enumeradores.EstadosAcciones.Nuevo:
+                case Utilidad.Enumeradores.EstadosAcciones.Modificar:
                     uceProvincia.ReadOnly = false;
                     uceCiudad.ReadOnly = false;
                     uceParroquia.ReadOnly = false;

@@ -142,6 +142,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                 case Enumeradores.EstadosAcciones.ModificarInformacionGeneral:
                 case Enumeradores.EstadosAcciones.ConsultarInformacionOperaciones:
                 case Enumeradores.EstadosAcciones.ModificarInformacionOperaciones:
+                case Enumeradores.EstadosAcciones.Nuevo:
+                case Enumeradores.EstadosAcciones.Modificar:
                     {
                         panel1.Visible = true;
                         break;

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
 using Common;
+using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
 {

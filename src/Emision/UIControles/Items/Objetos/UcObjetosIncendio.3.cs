@@ -476,6 +476,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
             {
                 case EstadosAcciones.MODIFICAR:
                 case EstadosAcciones.SUSPENDER:
+                case EstadosAcciones.Nuevo:
                     ugbInformacion.Enabled = true;
                     break;
                 default:

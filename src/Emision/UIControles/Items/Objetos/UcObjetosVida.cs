@@ -760,7 +760,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
         {
             // The edit panel shows only in Add or Modify mode. Any other style leaves the grids
             // view-only.
-            panel1.Visible = _estilo == Utilidad.Enumeradores.EstadosAcciones.Modificar || _estilo == Utilidad.Enumeradores.EstadosAcciones.Agregar;
+            panel1.Visible = _estilo == Utilidad.Enumeradores.EstadosAcciones.Modificar || _estilo == Utilidad.Enumeradores.EstadosAcciones.Agregar || _estilo == Utilidad.Enumeradores.EstadosAcciones.Nuevo;
         }
 
         /// <summary>

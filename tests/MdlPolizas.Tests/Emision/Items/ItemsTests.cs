@@ -1,0 +1,236 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Common_UI.Estilos;
+using DocumentFormat.OpenXml.Packaging;
+using Infragistics.Win.UltraWinEditors;
+using MdlPolizasEmisionUI.Emision;
+using MdlPolizasEmisionUI.Emision.Dialogos;
+using MdlPolizasEmisionUI.Emision.UIControles.Items;
+using MdlPolizasProcesos;
+using Xunit;
+using static Utilidad.Enumeradores;
+using C = MdlPolizasProcesos.Referencias.CaracteristicasDelRamo;
+using Xl = DocumentFormat.OpenXml.Spreadsheet;
+
+namespace MdlPolizas.Tests.Emision.Items
+{
+    /// <summary>
+    /// Los items de una póliza nueva en PolizaVista (como la abre el inicio, en modo Nuevo): el botón Agregar de UcItems abre
+    /// el diálogo del grupo del ramo y lo aceptado pasa a Poliza.DatosDePoliza con sus valores recalculados. Usa los ramos
+    /// 951-955 de la sucursal 1 con los objetos 951-952 y borra al terminar lo que creó.
+    /// </summary>
+    public class ItemsTests : IDisposable
+    {
+        private const int Objeto = 951;
+
+        public ItemsTests()
+        {
+            Dispose();
+            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_OBJETOS (id, titulo) VALUES (951, 'BIEN DE PRUEBA'), (952, 'OTRO BIEN DE PRUEBA')");
+            Pantallas.Mensajes.Clear();
+            Pantallas.Respuesta = DialogResult.Yes;
+        }
+
+        public void Dispose()
+        {
+            foreach (var forma in Application.OpenForms.Cast<Form>().Where(f => f is PolizaVista || f.GetType().Namespace == typeof(ItemsGeneral).Namespace).ToList())
+                forma.Close();
+            foreach (DataRow tabla in Bd.Tabla("SELECT tabla FROM SOL_SEGURO_POLIZAS_TABLAS").Rows)
+                Bd.Ejecutar("DELETE FROM " + tabla[0] + " WHERE sucursal = 1 AND ramo BETWEEN 951 AND 955");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE sucursal = 1 AND ramo BETWEEN 951 AND 955");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS_OBJETOS WHERE ramoId BETWEEN 951 AND 955");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS_CARACTERISTICAS WHERE ramo BETWEEN 951 AND 955");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS WHERE id BETWEEN 951 AND 955");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id BETWEEN 951 AND 955");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_OBJETOS WHERE id IN (951, 952)");
+        }
+
+        // Un item de 10.000 en cada grupo, por un año: generales y transporte al 1,5 % (150); vida e incendio por mil, al 1,5 y
+        // al 2 (15 y 20).
+        [Theory]
+        [InlineData(951, "GE", 150)]
+        [InlineData(952, "VI", 15)]
+        [InlineData(953, "TR", 150)]
+        [InlineData(954, "IT", 20)]
+        public void ElItemAceptadoEnElDialogoDelGrupoDaSuValorYPrimaAlItemYALaPoliza(int ramo, string grupo, decimal prima)
+        {
+            var poliza = Nueva(ramo, grupo);
+            var dialogo = Agregar(poliza);
+
+            if (grupo == "IT")
+            {
+                Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = Objeto;
+                Pantallas.Control<UltraNumericEditor>(dialogo, "txtTasaPaquete").Value = 2m;
+                Pantallas.Control<Button>(dialogo, "btnAplicarTasapaquete").PerformClick();
+                Pantallas.Control<UltraNumericEditor>(dialogo, "txtMontoAsegurado").Value = 10000m;
+                Pantallas.Control<Button>(dialogo, "ubtnAgregar").PerformClick();
+            }
+            else
+                AgregarObjeto(dialogo, 10000m, 1.5m);
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Empty(Pantallas.Mensajes);
+            Assert.True(dialogo.IsDisposed);
+            var item = poliza.DatosDePoliza.Tables["Items"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 1, 10000m, prima }, new object[] { item["secuencia"], Convert.ToDecimal(item["valor"]), Convert.ToDecimal(item["prima"]) });
+            Assert.Equal(Objeto, poliza.DatosDePoliza.Tables["ItemObjetos"].Rows.Cast<DataRow>().Single()["objetoId"]);
+            Assert.Equal(new[] { 10000m, prima }, new[] { (decimal)poliza.AnexoPrincipal.SumaAsegurada, (decimal)poliza.AnexoPrincipal.PrimaNeta });
+        }
+
+        [Fact]
+        public void ItemsGeneralNoAceptaUnItemSinObjetosYNoLoPasaALaPoliza()
+        {
+            var poliza = Nueva(951, "GE");
+            var dialogo = Agregar(poliza);
+
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Contains("No ha ingresado objetos en el ítem", Pantallas.Mensajes.Single());
+            Assert.False(dialogo.IsDisposed);
+            Assert.Empty(poliza.DatosDePoliza.Tables["Items"].Rows);
+        }
+
+        // En fianzas el item se ingresa en UcItemFianzas: 50.000 al 2 % dan una prima de 1.000.
+        [Fact]
+        public void EnFianzasElValorYLaTasaDeUcItemFianzasDanElItemYLaPrimaDeLaPoliza()
+        {
+            var poliza = Nueva(955, "FI");
+            var vista = Application.OpenForms.OfType<PolizaVista>().Single();
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            var fianzas = Pantallas.Control<UserControl>(vista, "ucItemFianzas1");
+
+            foreach (var (editor, valor) in new[] { ("txtValorAsegurado", 50000m), ("txtTasa", 2m) })
+            {
+                var control = Pantallas.Control<UltraNumericEditor>(fianzas, editor);
+                Assert.False(control.ReadOnly);
+                control.Value = valor;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            }
+
+            var item = poliza.DatosDePoliza.Tables["Items"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 50000m, 1000m }, new[] { Convert.ToDecimal(item["valor"]), Convert.ToDecimal(item["prima"]) });
+            Assert.Equal(new[] { 50000m, 1000m }, new[] { (decimal)poliza.AnexoPrincipal.SumaAsegurada, (decimal)poliza.AnexoPrincipal.PrimaNeta });
+        }
+
+        // La hoja da la participación en %: el anexo la guarda como fracción y Poliza.xmlbeneficiarios lleva las filas leídas.
+        [Fact]
+        public void LaCargaDeBeneficiariosDesdeExcelReemplazaLosDelAnexo()
+        {
+            var poliza = Nueva(952, "VI", false);
+            poliza.DatosDePoliza.Tables["ItemVidaBeneficiario"].Rows.Add(poliza.DatosDePoliza.Tables["ItemVidaBeneficiario"].NewRow());
+            var archivo = Path.Combine(Path.GetTempPath(), "beneficiarios_items.xlsx");
+            using (var documento = SpreadsheetDocument.Create(archivo, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+            {
+                var libro = documento.AddWorkbookPart();
+                libro.Workbook = new Xl.Workbook();
+                var hoja = libro.AddNewPart<WorksheetPart>();
+                hoja.Worksheet = new Xl.Worksheet(new Xl.SheetData(new[] { new[] { "apellidos", "nombres", "participacion" }, new[] { "PEREZ", "ANA", "60" }, new[] { "PEREZ", "LUIS", "40" } }
+                    .Select(f => new Xl.Row(f.Select(v => new Xl.Cell { DataType = Xl.CellValues.InlineString, InlineString = new Xl.InlineString(new Xl.Text(v)) })))));
+                libro.Workbook.AppendChild(new Xl.Sheets(new Xl.Sheet { Id = libro.GetIdOfPart(hoja), SheetId = 1, Name = "Hoja1" }));
+            }
+            var dialogo = new FrmCargaArchivoExcel(poliza, "BENEFICIARIO");
+            dialogo.Show();
+            Pantallas.Control<TextBox>(dialogo, "txtArchivo").Text = archivo;
+
+            Pantallas.Control<Button>(dialogo, "btnAceptar").PerformClick();
+            File.Delete(archivo);
+
+            Assert.Equal(DialogResult.OK, dialogo.DialogResult);
+            Assert.Equal(new[] { "ANA 0.6", "LUIS 0.4" }, poliza.DatosDePoliza.Tables["ItemVidaBeneficiario"].Rows.Cast<DataRow>()
+                .Select(b => b["nombres"] + " " + Convert.ToDecimal(b["participacion"]).ToString(CultureInfo.InvariantCulture)));
+            Assert.Contains("participacion=\"60\"", poliza.DatosDePoliza.Tables["Poliza"].Rows[0]["xmlbeneficiarios"].ToString());
+        }
+
+        // En un anexo de todo riesgo extendido (documento 11) la prima del objeto modificado es su valor asegurado acumulado por
+        // la nueva tasa (%) y el prorrateo: 10.000 al 3 % por un año, 300.
+        [Fact]
+        public void ItemsTodoRiesgoExtRecalculaLaPrimaDelObjetoSobreSuValorAcumulado()
+        {
+            var emision = Nueva(951, "GE", false);
+            var item = emision.DatosDePoliza.Tables["Items"].NewRow();
+            item["secuencia"] = 1;
+            emision.DatosDePoliza.Tables["Items"].Rows.Add(item);
+            var objeto = emision.DatosDePoliza.Tables["ItemObjetos"].NewRow();
+            objeto["secuenciaItem"] = 1;
+            objeto["objetoId"] = Objeto;
+            objeto["valorAsegurado"] = 10000;
+            objeto["tasa"] = 1.5m;
+            objeto["incluirValor"] = objeto["incluirPrima"] = true;
+            emision.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
+            emision.CalcularValoresItemObjetos();
+            emision.Guardar();
+            var anexo = new Poliza(Pantallas.Principal.Conexion, 951, 11);
+            anexo.Nuevo(emision.AnexoPrincipal.Poliza, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1));
+            anexo.PolizaAcumuladaSoloLectura = anexo.ConsolidarAcumulado();
+            foreach (var tabla in new[] { "Items", "ItemObjetos" })
+                foreach (DataRow fila in anexo.DatosAcumuladosDePoliza.Tables[tabla].Rows)
+                    anexo.DatosDePoliza.Tables[tabla].ImportRow(fila);
+            var padre = new Form();
+            padre.Show();
+            var dialogo = new ItemsTodoRiesgoExt(padre, anexo, 1);
+            DataSet aceptado = null;
+            dialogo.AceptarClick += (s, e) => aceptado = dialogo.DsDatosTemporales;
+            dialogo.Show();
+            Application.DoEvents();
+
+            Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = Objeto;
+            Pantallas.Control<UltraNumericEditor>(dialogo, "uneTasa1").Value = 3m;
+            Pantallas.Control<Button>(dialogo, "ubtnModificar").PerformClick();
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            padre.Close();
+
+            var modificado = aceptado.Tables["ItemObjetos"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 3m, 300m }, new[] { Convert.ToDecimal(modificado["tasa"]), Convert.ToDecimal(modificado["prima"]) });
+        }
+
+        // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
+        private static Poliza Nueva(int ramo, string grupo, bool mostrar = true)
+        {
+            var caracteristicas = grupo == "VI" ? new[] { C.ObjetoVida, C.RamoVida, C.Vida }
+                : grupo == "TR" ? new[] { C.ObjetoTransporte, C.Transporte }
+                : grupo == "IT" ? new[] { C.Incendio, C.ObjetoNormal, C.Ubicacion }
+                : grupo == "FI" ? new C[0]
+                : new[] { C.ItemObjeto, C.ObjetoNormal };
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (@p0, 'RAMO DE ITEMS', @p1, 'GENERALES')", ramo, grupo);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 1, @p0)", ramo);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_OBJETOS (ciaId, sucursal, ramoId, id) VALUES ('POR', 1, @p0, 951), ('POR', 1, @p0, 952)", ramo);
+            foreach (var caracteristica in caracteristicas)
+                Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_RAMOS_CARACTERISTICAS (ramo, caracteristica) VALUES (@p0, @p1)", ramo, (int)caracteristica);
+            var poliza = new Poliza(Pantallas.Principal.Conexion, ramo, (int)TipoDeAnexo.Emision) { Modo = Modos.Alta };
+            poliza.Nuevo(0, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1));
+            if (mostrar)
+                new PolizaVista(poliza, EstadosAcciones.Nuevo).Show();
+            Application.DoEvents();
+            return poliza;
+        }
+
+        // Agregar de la barra de UcItems: abre el diálogo de items del grupo del ramo.
+        private static Form Agregar(Poliza poliza)
+        {
+            var vista = Application.OpenForms.OfType<PolizaVista>().Single();
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Namespace == typeof(ItemsGeneral).Namespace);
+        }
+
+        // Objeto, monto y tasa en el control de objetos del diálogo y su botón Agregar.
+        private static void AgregarObjeto(Form dialogo, decimal monto, decimal tasa)
+        {
+            var tasaEditor = dialogo.Controls.Find("uneTasa1", true).FirstOrDefault() ?? dialogo.Controls.Find("uneTasa", true).Single();
+            Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = Objeto;
+            Pantallas.Control<UltraNumericEditor>(dialogo, "uneMonto").Value = monto;
+            ((UltraNumericEditor)tasaEditor).Value = tasa;
+            Pantallas.Control<Button>(dialogo, "ubtnAgregar").PerformClick();
+            Application.DoEvents();
+        }
+    }
+}
