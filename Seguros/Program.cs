@@ -16,6 +16,8 @@ namespace Seguros
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error in a screen's event is shown to the user instead of ending the program.
+            Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "Seguros", MessageBoxButtons.OK, MessageBoxIcon.Error);
             var principal = new Principal(CrearConexion());
             if (args.Length > 0)
             {

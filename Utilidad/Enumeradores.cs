@@ -10,14 +10,14 @@ namespace Utilidad
         public enum EstadosAcciones
         {
             Ninguno = 0, NINGUNO = Ninguno, Ninguna = Ninguno,
-            Nuevo, NUEVO = Nuevo, nuevo = Nuevo,
+            Nuevo, NUEVO = Nuevo, nuevo = Nuevo, Emision = Nuevo, Insertar = Nuevo,
             Modificar, MODIFICAR = Modificar,
             Editar, EDITAR = Editar, editar = Editar,
             Consultar, Consulta = Consultar,
             Actualizar, Administracion, Agregando, AgregandoItems, Agregar, Aumentar, AumentarConModificacion,
             Bloquear, Borrando, Buscar, CancelacionTotal, Cargar, CargarConModificacion, eCargarConModificacion,
             ConsultarInformacionGeneral, ConsultarInformacionOperaciones, Crear, Detallar, Edicion, Editando,
-            Eliminacion, Eliminar, Emision, Guardar, Inactivar, Incrementar, Inicio, Insercion, Insert, Insertar,
+            Eliminacion, Eliminar, Guardar, Inactivar, Incrementar, Inicio, Insercion, Insert,
             Modificacion, Modificando, ModificarInformacionGeneral, ModificarInformacionOperaciones, Nada, Navegacion,
             Normal, Procesar, Renew, SUSPENDER, Sin_movimiento, Update, Vacio, Ver, VerGrid, Visualizar,
             iniciarvalores, pretarifado, sinDatos

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Common_UI.Estilos;
 using Infragistics.Win.UltraWinToolbars;
 using MdlPolizasEmisionUI.Emision.Dialogos;
+using MdlPolizasEmisionUI.MenuMovimientos.Dialogos;
 using MdlPolizasEmisionUI.UIControles;
 using MdlPolizasProcesos;
 using static MdlPolizasProcesos.Referencias;
@@ -947,7 +948,7 @@ namespace MdlPolizasEmisionUI.Emision
 							var totalParticipacion = dtBenef.AsEnumerable().Where(d => d.Field<string>("idAsegurado") == numIdAsegurado).Select(d => d.Field<decimal>("PARTICIPACION")).Sum();
 							if (beneficiarios == 0)
 							{
-								MessageBox.Show($"No ha ingresado Beneficiarios para el Asegurado {row["nombresAsegurado"]} {row["apellidoAsegurado"]}", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+								MessageBox.Show($"No ha ingresado Beneficiarios para el Asegurado {row["nombresAsegurado"]} {row["apellidosAsegurado"]}", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 								return;
 							}
 							String errorMsg = null;

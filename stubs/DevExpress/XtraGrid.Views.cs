@@ -204,6 +204,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Moves the value being typed into the cell's row.</summary>
         public void PostEditor() => control?.Grilla.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        public void CloseEditor() => PostEditor();
 
         /// <summary>Ends the edit of the focused row, so its values reach the data source.</summary>
         public void UpdateCurrentRow()

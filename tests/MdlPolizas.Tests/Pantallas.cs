@@ -24,6 +24,9 @@ namespace MdlPolizas.Tests
         /// <summary>Texts of the message boxes shown, in order.</summary>
         public static readonly List<string> Mensajes = new List<string>();
 
+        /// <summary>Errors raised in the forms' events (as the start shows them, they don't end the program).</summary>
+        public static readonly List<Exception> Errores = new List<Exception>();
+
         /// <summary>How message boxes are answered: OK/Yes (affirmative) unless set to No or Cancel.</summary>
         public static DialogResult Respuesta = DialogResult.Yes;
 
@@ -33,6 +36,7 @@ namespace MdlPolizas.Tests
             {
                 if (_principal == null || _principal.IsDisposed)
                 {
+                    Application.ThreadException += (s, e) => Errores.Add(e.Exception);
                     _principal = new Principal(Program.CrearConexion());
                     _principal.Show();
                     _respondedor = new Timer { Interval = 50 };
@@ -47,6 +51,7 @@ namespace MdlPolizas.Tests
         public static Form Abrir(string caption)
         {
             Mensajes.Clear();
+            Errores.Clear();
             Respuesta = DialogResult.Yes;
             var form = Principal.AbrirEntrada(caption);
             Application.DoEvents();

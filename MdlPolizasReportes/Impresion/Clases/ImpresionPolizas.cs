@@ -75,7 +75,9 @@ namespace MdlPolizasReportes.Impresion.Clases
             {
                 documento.BeginPrint += (s, e) => _juego = _bloque = _pagina = 0;
                 documento.PrintPage += Pagina;
-                if (mostrar)
+                if (mostrar && !PrinterSettings.IsValid)
+                    MostrarPaginas(nombre);
+                else if (mostrar)
                     using (var vista = new PrintPreviewDialog { Document = documento, Width = 900, Height = 700 })
                         vista.ShowDialog();
                 else if (carpeta == null && PrinterSettings.IsValid)
@@ -90,23 +92,48 @@ namespace MdlPolizasReportes.Impresion.Clases
             VistaPrevia(false);
         }
 
-        // Stand-in for a printer on this machine: each page goes as "{documento} {página}.png" (A4, 100 dpi) to the folder.
+        // Stand-in for a printer on this machine: each page goes as "{documento} {página}.png" to the folder.
         private void ImprimirEnCarpeta(string carpeta, string documento)
         {
             Directory.CreateDirectory(carpeta);
+            var paginas = Paginas();
+            for (var i = 0; i < paginas.Count; i++)
+                using (paginas[i])
+                    paginas[i].Save(Path.Combine(carpeta, $"{documento} {i + 1:000}.png"), ImageFormat.Png);
+        }
+
+        // Preview without a printer (PrintPreviewDialog needs one): the pages, one under the other, in a window.
+        private void MostrarPaginas(string documento)
+        {
+            var paginas = Paginas();
+            using (var vista = new Form { Text = "Vista previa - " + documento, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen })
+            {
+                var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
+                panel.Controls.AddRange(paginas.Select(p => (Control)new PictureBox { Image = p, SizeMode = PictureBoxSizeMode.AutoSize }).ToArray());
+                vista.Controls.Add(panel);
+                vista.ShowDialog();
+            }
+            paginas.ForEach(p => p.Dispose());
+        }
+
+        // The pages as A4 images at 100 dpi.
+        private List<Bitmap> Paginas()
+        {
             _juego = _bloque = _pagina = 0;
             var hoja = new Rectangle(0, 0, 827, 1169);
-            for (var numero = 1; _juego < _juegos.Count; numero++)
-                using (var imagen = new Bitmap(hoja.Width, hoja.Height))
+            var paginas = new List<Bitmap>();
+            while (_juego < _juegos.Count)
+            {
+                var imagen = new Bitmap(hoja.Width, hoja.Height);
+                imagen.SetResolution(100, 100);
+                using (var graficos = Graphics.FromImage(imagen))
                 {
-                    imagen.SetResolution(100, 100);
-                    using (var graficos = Graphics.FromImage(imagen))
-                    {
-                        graficos.Clear(Color.White);
-                        Pagina(this, new PrintPageEventArgs(graficos, hoja, hoja, null));
-                    }
-                    imagen.Save(Path.Combine(carpeta, $"{documento} {numero:000}.png"), ImageFormat.Png);
+                    graficos.Clear(Color.White);
+                    Pagina(this, new PrintPageEventArgs(graficos, hoja, hoja, null));
                 }
+                paginas.Add(imagen);
+            }
+            return paginas;
         }
 
         private List<Bloque> Contenido(DataSet ds)

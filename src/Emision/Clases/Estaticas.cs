@@ -4,6 +4,12 @@ namespace MdlPolizasEmisionUI.Emision.Clases
 {
     public class Estaticas
     {
+        /// <summary>
+        /// Document types DlgVencimiento tells apart: Emision is type 1 of SOL_SEGURO_REF_TIPODOCUMENTO_EMISION; quotes and
+        /// receipts are not issued here, so their values match no document type.
+        /// </summary>
+        public enum Documentos { Emision = 1, Cotizacion = -2, Recibo = -1 }
+
         public DateTime FechaDesde { get; set; }
 
         public Estaticas() { }

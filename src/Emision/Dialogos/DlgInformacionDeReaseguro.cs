@@ -552,11 +552,11 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                     cierre = false;
                 }
             }
-            // The dialog stays open on any failed check. Close is reached only when every check
+            // The dialog stays open on any failed check. It closes with OK only when every check
             // for the selected tab passed.
             if (!cierre)
                 return;
-            Close();
+            DialogResult = DialogResult.OK;
         }
 
         private void btnCancelar_Click(object sender, EventArgs e)

@@ -4,6 +4,7 @@ using MdlPolizasProcesos;
 using Infragistics.Win.UltraWinEditors;
 using Common;
 using Infragistics.Win.Misc;
+using MdlPolizasEmisionUI.Emision.Clases;
 
 namespace MdlPolizasEmisionUI.Emision.Dialogos
 {
