@@ -13,6 +13,7 @@ using MdlPolizasProcesos;
 using Infragistics.Win.Printing;
 using MdlPolizasEmisionUI.Emision.UIControles.Intervinientes;
 using MdlPolizasEmisionUI.UIControles;
+using MdlPolizasEmisionUI.MenuMovimientos.Dialogos;
 
 namespace MdlPolizasEmisionUI.Emision
 {

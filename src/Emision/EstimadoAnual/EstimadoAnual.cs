@@ -89,6 +89,7 @@ namespace MdlPolizasEmisionUI.Emision.EstimadoAnual
 
                 // Argument order is company, branch, line, policy, endorsement.
                 DataSet ds = Traer_Filtrado("SOL_SEGURO_POL_GEN_AJUSTE_OPERACIONES_VENCIDAS", new object[] {ciaId, sucursal, ramoId, poliza, anexo });
+                ugAnexos.DataSource = ds.Tables[0];
             }
         }
 
