@@ -91,8 +91,8 @@ namespace MdlPolizasEmisionUI.Entidad
 			_contragarantia["registro"] = udteFechaRegistro.Value;
 			_contragarantia["valor"] = uneValorContragarantia.Value;
 			_contragarantia["vence"] = udteFechaVencimiento.Value;
-			_contragarantia["avaluo"] = Common.Common.DBNullToNull(uneValorAvaluo.Value);
-			_contragarantia["avaluoFecha"] = Common.Common.DBNullToNull(udteFechaAvaluo.Value);
+			_contragarantia["avaluo"] = Common.Common.NullToDBNull(uneValorAvaluo.Value);
+			_contragarantia["avaluoFecha"] = Common.Common.NullToDBNull(udteFechaAvaluo.Value);
 			_contragarantia["avaluoPerito"] = Common.Common.DBNullToNull(utePerito.Value);
 
 			// Setting DialogResult closes the modal dialog and reports OK to the caller.

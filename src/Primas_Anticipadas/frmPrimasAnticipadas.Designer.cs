@@ -162,6 +162,7 @@ namespace MdlPolizasEmisionUI.Primas_Anticipadas
             this.ubtn_salir.Size = new System.Drawing.Size(105, 26);
             this.ubtn_salir.TabIndex = 125;
             this.ubtn_salir.Text = "Salir";
+            this.ubtn_salir.Click += new System.EventHandler(this.ubtn_salir_Click);
             // 
             // ubtn_imprimir
             // 
@@ -183,7 +184,7 @@ namespace MdlPolizasEmisionUI.Primas_Anticipadas
             this.ubtn_imprimir.Size = new System.Drawing.Size(105, 26);
             this.ubtn_imprimir.TabIndex = 124;
             this.ubtn_imprimir.Text = "Procesar";
-            this.ubtn_imprimir.Click += new System.EventHandler(this.ubtn_imprimir_Click_1);
+            this.ubtn_imprimir.Click += new System.EventHandler(this.ubtn_imprimir_Click);
             // 
             // frmPrimasAnticipadas
             // 
