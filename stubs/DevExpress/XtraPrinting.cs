@@ -88,8 +88,9 @@ namespace DevExpress.XtraReports.UI
                 return;
             }
             // Without an installed printer the pages are drawn as images and shown one under the other.
-            using (var vista = new Form { Text = "Vista previa", Width = 880, Height = 700, StartPosition = FormStartPosition.CenterScreen })
+            using (var vista = new PrintPreviewDialog { Width = 880, Height = 700 })
             {
+                vista.Controls.Clear();
                 var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
                 foreach (var pagina in reporte.Paginas())
                 {
