@@ -349,6 +349,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.ContraGarantias
 
         private void CambiarEstilo()
         {
+            // Only Insertar disables the group; every other style enables it again.
+            ugbContraGarantia.Enabled = true;
             switch (_estilo)
             {
                 case Enumeradores.EstadosAcciones.Insertar:
