@@ -37,11 +37,6 @@ namespace Sri
             new System.Threading.Thread(Escuchar) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            _escucha.Close();
-        }
-
         private void Escuchar()
         {
             while (true)

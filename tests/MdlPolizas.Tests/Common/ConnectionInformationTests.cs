@@ -1,8 +1,6 @@
 using System;
-using System.Configuration;
 using System.Data;
 using Common;
-using MySqlConnector;
 using Xunit;
 
 namespace MdlPolizas.Tests.Common
@@ -13,12 +11,11 @@ namespace MdlPolizas.Tests.Common
     /// </summary>
     public class ConnectionInformationTests : IDisposable
     {
-        private static readonly string Cadena = ConfigurationManager.ConnectionStrings["sc"].ConnectionString;
-        private readonly ConnectionInformation _ci = new ConnectionInformation(Cadena, new SeguroAcceso());
+        private readonly ConnectionInformation _ci = new ConnectionInformation(Bd.Cadena, new SeguroAcceso());
 
         public ConnectionInformationTests()
         {
-            Sql("DROP TABLE IF EXISTS ci_prueba",
+            Bd.Sql("DROP TABLE IF EXISTS ci_prueba",
                 "CREATE TABLE ci_prueba (id INT, nombre VARCHAR(20), valor DECIMAL(18,2)) ENGINE=InnoDB",
                 "DROP PROCEDURE IF EXISTS ci_prueba_A",
                 "CREATE PROCEDURE ci_prueba_A(IN id INT, IN nombre VARCHAR(20), IN valor DECIMAL(18,2)) INSERT INTO ci_prueba VALUES (id, nombre, valor)",
@@ -30,7 +27,7 @@ namespace MdlPolizas.Tests.Common
 
         public void Dispose()
         {
-            Sql("DROP PROCEDURE ci_prueba_A", "DROP PROCEDURE ci_prueba_C", "DROP PROCEDURE ci_prueba_F", "DROP TABLE ci_prueba");
+            Bd.Sql("DROP PROCEDURE ci_prueba_A", "DROP PROCEDURE ci_prueba_C", "DROP PROCEDURE ci_prueba_F", "DROP TABLE ci_prueba");
         }
 
         [Fact]
@@ -88,22 +85,8 @@ namespace MdlPolizas.Tests.Common
         // The rows of ci_prueba as "id|nombre|valor", joined by ";", highest valor first.
         private static string Filas()
         {
-            using (var conexion = new MySqlConnection(Cadena))
-            {
-                conexion.Open();
-                return Convert.ToString(new MySqlCommand("SELECT GROUP_CONCAT(CONCAT_WS('|', IFNULL(id, ''), IFNULL(nombre, ''), IFNULL(valor, '')) " +
-                    "ORDER BY valor DESC SEPARATOR ';') FROM ci_prueba", conexion).ExecuteScalar());
-            }
-        }
-
-        private static void Sql(params string[] sentencias)
-        {
-            using (var conexion = new MySqlConnection(Cadena))
-            {
-                conexion.Open();
-                foreach (var sentencia in sentencias)
-                    new MySqlCommand(sentencia, conexion).ExecuteNonQuery();
-            }
+            return Convert.ToString(Bd.Escalar("SELECT GROUP_CONCAT(CONCAT_WS('|', IFNULL(id, ''), IFNULL(nombre, ''), IFNULL(valor, '')) " +
+                                               "ORDER BY valor DESC SEPARATOR ';') FROM ci_prueba"));
         }
     }
 }

@@ -1,10 +1,8 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
 using Common;
 using Common_UI.Busqueda;
-using MySqlConnector;
 using Xunit;
 
 namespace MdlPolizas.Tests.Common_UI
@@ -15,13 +13,12 @@ namespace MdlPolizas.Tests.Common_UI
     /// </summary>
     public class BusquedaTests : IDisposable
     {
-        private static readonly string Cadena = ConfigurationManager.ConnectionStrings["sc"].ConnectionString;
-        private readonly ConnectionInformation _ci = new ConnectionInformation(Cadena, new SeguroAcceso());
+        private readonly ConnectionInformation _ci = new ConnectionInformation(Bd.Cadena, new SeguroAcceso());
 
         public BusquedaTests()
         {
             Dispose();
-            Sql("CREATE TABLE cui_prueba (id INT, nombre VARCHAR(50))",
+            Bd.Sql("CREATE TABLE cui_prueba (id INT, nombre VARCHAR(50))",
                 "INSERT INTO cui_prueba VALUES (1, 'ALFA SEGUROS'), (2, 'BETA REASEGUROS'), (3, 'GAMMA SEGUROS')",
                 "CREATE PROCEDURE cui_prueba_CI(IN campo VARCHAR(5), IN valor VARCHAR(50), IN soloActivos VARCHAR(5), IN maxRegistros INT) " +
                 "SELECT id AS Codigo, nombre AS `Razon Social` FROM cui_prueba WHERE nombre LIKE CONCAT('%', IFNULL(valor, ''), '%') ORDER BY id LIMIT maxRegistros",
@@ -33,7 +30,7 @@ namespace MdlPolizas.Tests.Common_UI
 
         public void Dispose()
         {
-            Sql("DROP PROCEDURE IF EXISTS cui_prueba_CI", "DROP TABLE IF EXISTS cui_prueba", "DELETE FROM SOL_SEGURO_POLIZAS WHERE sucursal = 962",
+            Bd.Sql("DROP PROCEDURE IF EXISTS cui_prueba_CI", "DROP TABLE IF EXISTS cui_prueba", "DELETE FROM SOL_SEGURO_POLIZAS WHERE sucursal = 962",
                 "DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id = 962");
         }
 
@@ -48,9 +45,9 @@ namespace MdlPolizas.Tests.Common_UI
             busqueda.Show();
             Assert.Equal(3, busqueda.sp_bus.Rows.Count);
 
-            Control<TextBox>(busqueda, "txtBuscar").Text = "A SEG";
+            Pantallas.Control<TextBox>(busqueda, "txtBuscar").Text = "A SEG";
             busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows[1];
-            Control<Button>(busqueda, "btnAceptar").PerformClick();
+            Pantallas.Control<Button>(busqueda, "btnAceptar").PerformClick();
 
             Assert.Equal(2, busqueda.sp_bus.Rows.Count);
             Assert.Equal("GAMMA SEGUROS", elegida.Tables[0].Rows[0]["Razon Social"]);
@@ -68,8 +65,8 @@ namespace MdlPolizas.Tests.Common_UI
             busqueda.Show();
             Assert.Equal(2, busqueda.sp_bus.Rows.Count);
 
-            Control<TextBox>(busqueda, "txtBuscar").Text = "beta";
-            Control<Button>(busqueda, "btnAceptar").PerformClick();
+            Pantallas.Control<TextBox>(busqueda, "txtBuscar").Text = "beta";
+            Pantallas.Control<Button>(busqueda, "btnAceptar").PerformClick();
 
             Assert.Equal(2, elegida.Tables[0].Rows[0]["Codigo"]);
         }
@@ -86,24 +83,9 @@ namespace MdlPolizas.Tests.Common_UI
             busqueda.Show();
 
             Assert.Equal(1, busqueda.sp_bus.Rows.Count);
-            Control<Button>(busqueda, "btnAceptar").PerformClick();
+            Pantallas.Control<Button>(busqueda, "btnAceptar").PerformClick();
             Assert.Equal(1, elegida.Rows[0]["poliza"]);
             Assert.Equal("Ramo de búsqueda", elegida.Rows[0]["ramo"]);
-        }
-
-        private static T Control<T>(Form form, string nombre) where T : Control
-        {
-            return (T)form.Controls.Find(nombre, true)[0];
-        }
-
-        private static void Sql(params string[] sentencias)
-        {
-            using (var conexion = new MySqlConnection(Cadena))
-            {
-                conexion.Open();
-                foreach (var sentencia in sentencias)
-                    new MySqlCommand(sentencia, conexion).ExecuteNonQuery();
-            }
         }
     }
 }

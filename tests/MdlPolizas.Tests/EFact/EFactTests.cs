@@ -1,15 +1,8 @@
-using System;
-using System.Configuration;
-using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Xml;
 using EFact;
 using EFact.EnvioWS;
 using EFact.FirmaXml;
-using MySqlConnector;
-using Sri;
 using Utilidad;
 using Xunit;
 
@@ -20,62 +13,25 @@ namespace MdlPolizas.Tests.EFact
     /// certificado de stubs/Sri/certificado, recepción y autorización en el servicio stubs/Sri, sobre filas propias
     /// (compañía EFT) en sc_test.
     /// </summary>
-    public class EFactTests : IDisposable
+    public class EFactTests
     {
         private const string Factura = "001-001-000990001";
         private const string NotaCredito = "001-001-000990002";
-        private readonly ServicioSri _sri;
 
         public EFactTests()
         {
-            var raiz = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
-            var script = Process.Start(new ProcessStartInfo("bash", Path.Combine(raiz, "stubs/Sri/certificado"))
-                { UseShellExecute = false, RedirectStandardOutput = true });
-            var certificado = script.StandardOutput.ReadToEnd().Trim();
-            script.WaitForExit();
-            var puerto = new TcpListener(IPAddress.Loopback, 0);
-            puerto.Start();
-            var direccion = "http://localhost:" + ((IPEndPoint)puerto.LocalEndpoint).Port + "/";
-            puerto.Stop();
-            _sri = new ServicioSri(direccion);
-            _sri.Start();
-
+            Pantallas.IniciarSri();
             const string poliza = "INSERT INTO SOL_SEGURO_POLIZAS (ciaId, sucursal, ramo, poliza, anexo, anexo_referencia, tipo_documento, signo, "
                 + "codigo_pagador, prima_neta, superintendencia_bancos, seguro_social_campesino, derecho_de_emision, tasa_iva, base_imponible, "
                 + "base_imponible_iva, iva) SELECT 'EFT', 1, 1, 990001, @anexo, @referencia, 1, @signo, codigo, @signo * 100, @signo * 3.5, "
                 + "@signo * 0.5, @signo * 3, 15, @signo * 107, @signo * 7, @signo * 1.05 FROM SOL_SEGURO_ENTIDAD WHERE numeroDeIdentificacion = '1790099999001'";
-            Sql("INSERT INTO SOL_DOCELECTRONICOS_PARAMETROS (DOCE_CODIGO, DOCE_SUCURSAL, DOCE_CONTENIDO1, DOCE_CONTENIDO2) VALUES "
-                + "(4, 1, @carpeta, NULL), (5, 1, @certificado, 'prueba'), (6, 1, @recepcion, @autorizacion) ON DUPLICATE KEY UPDATE "
-                + "DOCE_CONTENIDO1 = VALUES(DOCE_CONTENIDO1), DOCE_CONTENIDO2 = VALUES(DOCE_CONTENIDO2)",
-                "DELETE FROM SOL_SEGURO_FACTURAS WHERE ciaId = 'EFT'",
+            Bd.Sql("DELETE FROM SOL_SEGURO_FACTURAS WHERE ciaId = 'EFT'",
                 "DELETE FROM SOL_SEGURO_POLIZAS WHERE ciaId = 'EFT'",
                 "INSERT IGNORE INTO SOL_SEGURO_ENTIDAD (numeroDeIdentificacion, razonSocial) VALUES ('1790099999001', 'CLIENTE EFACT S.A.')",
                 poliza.Replace("@anexo", "'0'").Replace("@referencia", "NULL").Replace("@signo", "1"),
                 poliza.Replace("@anexo", "'1'").Replace("@referencia", "'0'").Replace("@signo", "-1"),
                 "INSERT INTO SOL_SEGURO_FACTURAS (numero, tipo_comprobante, fecha_factura, ciaId, sucursal, ramo, poliza, anexo) VALUES "
                 + "('" + Factura + "', 'F', '2024-03-01', 'EFT', 1, 1, 990001, '0'), ('" + NotaCredito + "', 'NC', '2024-03-10', 'EFT', 1, 1, 990001, '1')");
-
-            void Sql(params string[] sentencias)
-            {
-                using (var conexion = new MySqlConnection(ConfigurationManager.ConnectionStrings["sc"].ConnectionString))
-                {
-                    conexion.Open();
-                    foreach (var sentencia in sentencias)
-                    {
-                        var comando = new MySqlCommand(sentencia, conexion);
-                        comando.Parameters.AddWithValue("@carpeta", Path.Combine(Path.GetTempPath(), "efact_pruebas"));
-                        comando.Parameters.AddWithValue("@certificado", certificado);
-                        comando.Parameters.AddWithValue("@recepcion", direccion + "RecepcionComprobantesOffline");
-                        comando.Parameters.AddWithValue("@autorizacion", direccion + "AutorizacionComprobantesOffline");
-                        comando.ExecuteNonQuery();
-                    }
-                }
-            }
-        }
-
-        public void Dispose()
-        {
-            _sri.Stop();
         }
 
         [Fact]
@@ -118,13 +74,7 @@ namespace MdlPolizas.Tests.EFact
 
         private static string Estado(string numero = Factura)
         {
-            using (var conexion = new MySqlConnection(ConfigurationManager.ConnectionStrings["sc"].ConnectionString))
-            {
-                conexion.Open();
-                var comando = new MySqlCommand("SELECT CONCAT(estado, '|', COALESCE(numero_autorizacion, '')) FROM SOL_DOCELECTRONICOS_COMPROBANTES WHERE numero = @n", conexion);
-                comando.Parameters.AddWithValue("@n", numero);
-                return (string)comando.ExecuteScalar();
-            }
+            return (string)Bd.Escalar("SELECT CONCAT(estado, '|', COALESCE(numero_autorizacion, '')) FROM SOL_DOCELECTRONICOS_COMPROBANTES WHERE numero = @p0", numero);
         }
     }
 }

@@ -1,12 +1,10 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Globalization;
 using System.Linq;
 using Common;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
-using MySqlConnector;
 using Xunit;
 
 namespace MdlPolizas.Tests.MdlPolizasProcesos
@@ -19,14 +17,13 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
     public class PolizaTests : IDisposable
     {
         private const int Ramo = 901;
-        private static readonly string Cadena = ConfigurationManager.ConnectionStrings["sc"].ConnectionString;
-        private readonly ConnectionInformation _ci = new ConnectionInformation(Cadena,
+        private readonly ConnectionInformation _ci = new ConnectionInformation(Bd.Cadena,
             new SeguroAcceso { CodigoEmpresa = "POR", CodigoSucursal = 901, Usuario = "prueba" });
 
         public PolizaTests()
         {
             Dispose();
-            Sql("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (901, 'Ramo de prueba', 'GE', 'GENERALES')",
+            Bd.Sql("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (901, 'Ramo de prueba', 'GE', 'GENERALES')",
                 "INSERT IGNORE INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 901, 901)",
                 "INSERT IGNORE INTO SOL_SEGURO_REF_TIPODOCUMENTO_EMISION (id, titulo) VALUES (1, 'Emisión'), (2, 'Incremento')",
                 // Como los guarda la pantalla Parámetros generales (números con coma o punto decimal), más un tramo de
@@ -44,8 +41,8 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
         {
             foreach (var tabla in new[] { "SOL_SEGURO_PLAN_PAGOS_DETALLE", "SOL_SEGURO_PLAN_PAGOS", "SOL_SEGURO_ITEMS_OBJETOS", "SOL_SEGURO_ITEMS",
                          "SOL_SEGURO_POLIZAS_TEXTOS", "SOL_SEGURO_POLIZAS", "SOL_SEGURO_POLIZAS_CONSECUTIVOS", "SOL_SEGURO_PARAMETROS_GENERALES", "SOL_SEGURO_RAMOS" })
-                Sql("DELETE FROM " + tabla + " WHERE sucursal = 901");
-            Sql("DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id = 901");
+                Bd.Sql("DELETE FROM " + tabla + " WHERE sucursal = 901");
+            Bd.Sql("DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id = 901");
         }
 
         [Fact]
@@ -163,22 +160,7 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
         // Anexo de un año (prorrateo 1) con un item y un objeto del valor y tasa dados, ya calculado.
         private Poliza PolizaConUnObjeto(int numero, double valor, decimal tasa)
         {
-            var poliza = new Poliza(_ci, Ramo, numero == 0 ? 1 : 2);
-            poliza.Nuevo(numero, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1));
-            var item = poliza.DatosDePoliza.Tables["Items"].NewRow();
-            item["secuencia"] = 1;
-            poliza.DatosDePoliza.Tables["Items"].Rows.Add(item);
-            var objeto = poliza.DatosDePoliza.Tables["ItemObjetos"].NewRow();
-            objeto["secuenciaItem"] = 1;
-            objeto["objetoId"] = 1;
-            objeto["valorAsegurado"] = valor;
-            objeto["tasa"] = tasa;
-            objeto["incluirValor"] = true;
-            objeto["incluirPrima"] = true;
-            poliza.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-            poliza.CalcularValoresItemObjetos();
-            poliza.CalcularValorDePoliza();
-            return poliza;
+            return Pantallas.PolizaConUnObjeto(_ci, Ramo, numero == 0 ? 1 : 2, numero, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1), valor, tasa);
         }
 
         private static string Cifras(Poliza poliza)
@@ -187,17 +169,6 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
             var importes = new[] { a.SuperIntendenciaBancos, a.SeguroSocialCampesino, a.DerechoDeEmision, a.Iva, a.TotalContado, a.Total, a.Prorrateo };
             return string.Join("|", importes.Select(i => (double)i)) + "|" + string.Join("|", a.SumaAsegurada, a.PrimaNeta, a.VigenciaDesde,
                 a.VigenciaHasta, poliza.DatosDePoliza.Tables["Items"].Rows[0]["valor"], poliza.DatosDePoliza.Tables["PlanDePagosDescripcion"].Rows.Count);
-        }
-
-        private static void Sql(params string[] sentencias)
-        {
-            using (var conexion = new MySqlConnection(Cadena))
-            {
-                conexion.Open();
-                foreach (var sentencia in sentencias)
-                    using (var comando = new MySqlCommand(sentencia, conexion))
-                        comando.ExecuteNonQuery();
-            }
         }
     }
 }

@@ -10,7 +10,6 @@ using Common;
 using MdlPolizasReportes;
 using MdlPolizasReportes.Consultas;
 using MdlPolizasReportes.Impresion.Clases;
-using MySqlConnector;
 using Utilidad;
 using Xunit;
 
@@ -21,25 +20,26 @@ namespace MdlPolizas.Tests.MdlPolizasReportes
     /// </summary>
     public class MdlPolizasReportesTests : IDisposable
     {
-        private static readonly string Cadena = ConfigurationManager.ConnectionStrings["sc"].ConnectionString;
-        private readonly ConnectionInformation _ci = new ConnectionInformation(Cadena, new SeguroAcceso());
+        private readonly ConnectionInformation _ci = new ConnectionInformation(Bd.Cadena, new SeguroAcceso());
         private const string Clave = "ciaId = 'POR' AND sucursal = 1 AND ramo = 6 AND poliza = 990001";
 
         public MdlPolizasReportesTests()
         {
             Dispose();
-            Sql("INSERT INTO SOL_SEGURO_ENTIDAD (codigo, razonSocial) VALUES (990001, 'Constructora Prueba S.A.')",
+            Bd.Sql("INSERT INTO SOL_SEGURO_ENTIDAD (codigo, razonSocial) VALUES (990001, 'Constructora Prueba S.A.')",
                 "INSERT INTO SOL_SEGURO_POLIZAS (ciaId, sucursal, ramo, poliza, anexo, codigo_poliza, tipo_documento, fecha_emision, vigencia_desde, vigencia_hasta, codigo_solicitante, codigo_asegurado, suma_asegurada, prima_neta, total) " +
                 "VALUES ('POR', 1, 6, 990001, '0', 'POR-990001', 1, NOW(), NOW(), NOW() + INTERVAL 1 YEAR, 990001, 990001, 10000, 35, 40.25)",
                 "INSERT INTO SOL_SEGURO_ITEMS (ciaId, sucursal, ramo, poliza, anexo, secuencia, descripcion, valorAsegurado, tasa, prima) VALUES ('POR', 1, 6, 990001, '0', 1, 'Edificio', 10000, 0.35, 35)",
                 "INSERT INTO SOL_SEGURO_POLIZAS_COBERTURAS (ciaId, sucursal, ramo, poliza, anexo, coberturaId, descripcion, montoMaximo, tasa, prima) VALUES ('POR', 1, 6, 990001, '0', 1, 'Incendio', 10000, 0.35, 35)",
-                "INSERT INTO SOL_SEGURO_POLIZAS_TEXTOS (ciaId, sucursal, ramo, poliza, anexo, texto2) VALUES ('POR', 1, 6, 990001, '0', @texto)",
                 "INSERT INTO SEGURI_CORREOS_GRUPO (seguri_empresa, seguri_grupo, seguri_email) VALUES ('POR', 'PRUEBA_ALERTA', 'uno@prueba.ec'), ('POR', 'PRUEBA_ALERTA', 'dos@prueba.ec')");
+            // Un texto RTF de 120 párrafos, más largo que una página.
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_POLIZAS_TEXTOS (ciaId, sucursal, ramo, poliza, anexo, texto2) VALUES ('POR', 1, 6, 990001, '0', @p0)",
+                @"{\rtf1\ansi " + string.Concat(Enumerable.Range(1, 120).Select(i => "Condición número " + i + @"\par ")) + "}");
         }
 
         public void Dispose()
         {
-            Sql("DELETE FROM SOL_SEGURO_POLIZAS WHERE " + Clave, "DELETE FROM SOL_SEGURO_ITEMS WHERE " + Clave,
+            Bd.Sql("DELETE FROM SOL_SEGURO_POLIZAS WHERE " + Clave, "DELETE FROM SOL_SEGURO_ITEMS WHERE " + Clave,
                 "DELETE FROM SOL_SEGURO_POLIZAS_COBERTURAS WHERE " + Clave, "DELETE FROM SOL_SEGURO_POLIZAS_TEXTOS WHERE " + Clave,
                 "DELETE FROM SOL_SEGURO_ENTIDAD WHERE codigo = 990001", "DELETE FROM SEGURI_CORREOS_GRUPO WHERE seguri_grupo = 'PRUEBA_ALERTA'");
         }
@@ -88,7 +88,7 @@ namespace MdlPolizas.Tests.MdlPolizasReportes
             var carpeta = ConfigurationManager.AppSettings["CarpetaImpresion"] ?? Path.GetTempPath();
             const string patron = "Poliza POR-1-6-990001-0 *.png";
             if (Directory.Exists(carpeta)) Array.ForEach(Directory.GetFiles(carpeta, patron), File.Delete);
-            var ci = new ConnectionInformation(Cadena, new SeguroAcceso());
+            var ci = new ConnectionInformation(Bd.Cadena, new SeguroAcceso());
             var impresion = new ImpresionPolizas(ci.TraerFiltrado, ci.Transaction)
             {
                 Seccion = seccion, CopiasDePoliza = copias
@@ -96,22 +96,6 @@ namespace MdlPolizas.Tests.MdlPolizasReportes
             impresion.Polizas.Add(new CodigoPoliza("POR", 1, 6, 990001, "0"));
             impresion.VistaPrevia(false);
             return Directory.GetFiles(carpeta, patron).Length;
-        }
-
-        // @texto: un texto RTF de 120 párrafos, más largo que una página.
-        private static void Sql(params string[] sentencias)
-        {
-            var texto = @"{\rtf1\ansi " + string.Concat(Enumerable.Range(1, 120).Select(i => "Condición número " + i + @"\par ")) + "}";
-            using (var conexion = new MySqlConnection(Cadena))
-            {
-                conexion.Open();
-                foreach (var sentencia in sentencias)
-                    using (var comando = new MySqlCommand(sentencia, conexion))
-                    {
-                        comando.Parameters.AddWithValue("@texto", texto);
-                        comando.ExecuteNonQuery();
-                    }
-            }
         }
     }
 }

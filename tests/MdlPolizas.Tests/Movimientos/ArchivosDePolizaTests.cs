@@ -35,7 +35,7 @@ namespace MdlPolizas.Tests.Movimientos
             var form = (FrmAdjuntosPolizas)Pantallas.Abrir("Documentos adjuntos de pólizas");
             Pantallas.Herramienta(form, "btonNuevo");
             Movimiento.BuscarPoliza(() => Pantallas.Control<Button>(form, "btnBuscar").PerformClick(), p);
-            var grilla = Movimiento.Descendiente<DataGridView>(Pantallas.Control<GridControl>(form, "gcDocumentos"));
+            var grilla = Pantallas.Descendiente<DataGridView>(Pantallas.Control<GridControl>(form, "gcDocumentos"));
             var fila = grilla.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Documento.Equals(c.Value)));
             grilla.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             Movimiento.ElegirArchivo(() => Movimiento.Llamar(form, "btnAgregar_ButtonClick", null, null), _archivo);

@@ -1,13 +1,8 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using MdlPolizasEmisionUI.MenuMovimientos;
-using Sri;
 using Xunit;
 
 namespace MdlPolizas.Tests.Movimientos
@@ -19,29 +14,15 @@ namespace MdlPolizas.Tests.Movimientos
     public class FacturacionTests : IDisposable
     {
         private const int Ramo = 938;
-        private readonly ServicioSri _sri;
 
         public FacturacionTests()
         {
             Movimiento.Preparar(Ramo);
-            var script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Raiz(), "stubs/Sri/certificado")) { UseShellExecute = false, RedirectStandardOutput = true });
-            var certificado = script.StandardOutput.ReadToEnd().Trim();
-            script.WaitForExit();
-            var puerto = new TcpListener(IPAddress.Loopback, 0);
-            puerto.Start();
-            var direccion = "http://localhost:" + ((IPEndPoint)puerto.LocalEndpoint).Port + "/";
-            puerto.Stop();
-            _sri = new ServicioSri(direccion);
-            _sri.Start();
-            Bd.Ejecutar("INSERT INTO SOL_DOCELECTRONICOS_PARAMETROS (DOCE_CODIGO, DOCE_SUCURSAL, DOCE_CONTENIDO1, DOCE_CONTENIDO2) VALUES " +
-                        "(1, 1, '1', NULL), (4, 1, @p0, NULL), (5, 1, @p1, 'prueba'), (6, 1, @p2, @p3) ON DUPLICATE KEY UPDATE " +
-                        "DOCE_CONTENIDO1 = VALUES(DOCE_CONTENIDO1), DOCE_CONTENIDO2 = VALUES(DOCE_CONTENIDO2)",
-                Path.Combine(Path.GetTempPath(), "efact_pruebas"), certificado, direccion + "RecepcionComprobantesOffline", direccion + "AutorizacionComprobantesOffline");
+            Pantallas.IniciarSri();
         }
 
         public void Dispose()
         {
-            _sri.Stop();
             Movimiento.Limpiar(Ramo);
         }
 
@@ -76,12 +57,6 @@ namespace MdlPolizas.Tests.Movimientos
             Assert.Equal("El registro seleccionado ya posee un numero de factura/nota de credito", Pantallas.Mensajes[0]);
             Assert.Equal(1L, Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_FACTURAS WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0", Ramo));
             Assert.Equal(factura, Movimiento.Valor(p, "numero_documento_comercial"));
-        }
-
-        // La carpeta del repositorio, desde la de este archivo fuente.
-        private static string Raiz([System.Runtime.CompilerServices.CallerFilePath] string archivo = "")
-        {
-            return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(archivo), "../../.."));
         }
 
         private static void Facturar(global::MdlPolizasProcesos.Poliza p)

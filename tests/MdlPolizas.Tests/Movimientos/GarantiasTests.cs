@@ -50,7 +50,7 @@ namespace MdlPolizas.Tests.Movimientos
             File.WriteAllText(pagare, "letra");
             var form = Abrir("Garantías personales");
 
-            Movimiento.EnVentana<FrmGarantiaDetalle>(() => Pantallas.Control<Button>(form, "btnNuevo").PerformClick(), detalle =>
+            Pantallas.EnVentana<FrmGarantiaDetalle>(() => Pantallas.Control<Button>(form, "btnNuevo").PerformClick(), detalle =>
             {
                 Pantallas.Control<ComboBox>(detalle, "cmbTipo").SelectedValue = 17;
                 Pantallas.Control<TextBox>(detalle, "txtDescripcion").Text = "LETRA DE CAMBIO 939";
@@ -119,7 +119,7 @@ namespace MdlPolizas.Tests.Movimientos
         private static frmGarantias Abrir(string caption)
         {
             var form = (frmGarantias)Pantallas.Abrir(caption);
-            Movimiento.EnVentana<ConsultarEntidades>(() => Pantallas.Herramienta(form, "btonBuscar"), consulta =>
+            Pantallas.EnVentana<ConsultarEntidades>(() => Pantallas.Herramienta(form, "btonBuscar"), consulta =>
             {
                 Pantallas.Control<TextBox>(consulta, "txtBuscar").Text = "1799999930001";
                 consulta.AcceptButton.PerformClick();
@@ -139,10 +139,10 @@ namespace MdlPolizas.Tests.Movimientos
 
         private static void Fideicomiso(frmGarantias form, decimal valor, string observacion)
         {
-            Movimiento.EnVentana<FrmFideicomiso>(() => Boton(form, "btnModificar"), fideicomiso =>
+            Pantallas.EnVentana<FrmFideicomiso>(() => Boton(form, "btnModificar"), fideicomiso =>
             {
                 Pantallas.Herramienta(fideicomiso, "btonNuevo");
-                var detalle = Movimiento.Campo<GridView>(fideicomiso, "gvDetalle");
+                var detalle = Pantallas.Campo<GridView>(fideicomiso, "gvDetalle");
                 detalle.SetRowCellValue(detalle.RowCount - 1, "monto", valor);
                 detalle.SetRowCellValue(detalle.RowCount - 1, "observaciones", observacion);
                 Pantallas.Herramienta(fideicomiso, "btonGuardar");

@@ -47,12 +47,12 @@ namespace MdlPolizas.Tests.Movimientos
                 clausulas.Rows.Add(fila);
             }).AnexoPrincipal.Poliza;
 
-            Movimiento.EnVentana<FrmBusquedaFlotante>(() => Pantallas.Abrir("Liquidación de pólizas flotantes"), busqueda =>
+            Pantallas.EnVentana<FrmBusquedaFlotante>(() => Pantallas.Abrir("Liquidación de pólizas flotantes"), busqueda =>
             {
                 Pantallas.Control<UltraNumericEditor>(busqueda, "txtPoliza").Value = _poliza;
                 Pantallas.Control<Button>(busqueda, "btnBuscar").PerformClick();
                 busqueda.ugResultado.ActiveRow = busqueda.ugResultado.Rows[0];
-                Movimiento.EnVentana<Form>(() => Movimiento.EnVentana<frmAnexoLiqFlotante>(() => Pantallas.Control<Button>(busqueda, "btnConsultar").PerformClick(),
+                Pantallas.EnVentana<Form>(() => Pantallas.EnVentana<frmAnexoLiqFlotante>(() => Pantallas.Control<Button>(busqueda, "btnConsultar").PerformClick(),
                     liquidacion =>
                     {
                         Assert.Equal(250m, Convert.ToDecimal(Pantallas.Control<UltraNumericEditor>(liquidacion, "txtPrima").Value));

@@ -56,9 +56,9 @@ namespace MdlPolizas.Tests.Movimientos
                 new[] { "1700000001", "PEREZ", "ANA", "1980-05-15", "GERENTE" }, new[] { "1700000002", "LOPEZ", "LUIS", "1990-01-31", "CHOFER" });
 
             var form = (FrmActualizaListadosAp)Pantallas.Abrir("Listado de asegurados de accidentes personales");
-            Movimiento.EnVentana<FrmBuscador>(() => Pantallas.Control<Button>(form, "btnPoliza").PerformClick(), buscador =>
+            Pantallas.EnVentana<FrmBuscador>(() => Pantallas.Control<Button>(form, "btnPoliza").PerformClick(), buscador =>
             {
-                var filas = Movimiento.Descendiente<DataGridView>(buscador);
+                var filas = Pantallas.Descendiente<DataGridView>(buscador);
                 filas.CurrentCell = filas.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["poliza"].Equals(_poliza)).Cells[0];
                 Pantallas.Control<Button>(buscador, "btnAceptar").PerformClick();
             });

@@ -1,14 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Common;
 using Common_UI.Busqueda;
 using MdlPolizasProcesos;
 using MySqlConnector;
-using Xunit;
 
 namespace MdlPolizas.Tests.Movimientos
 {
@@ -71,27 +70,21 @@ namespace MdlPolizas.Tests.Movimientos
         /// </summary>
         public static Poliza Emitir(int ramo, int tipoDocumento = 1, int poliza = 0, Action<Poliza> completar = null)
         {
-            var p = new Poliza(Ci, ramo, tipoDocumento);
-            p.Nuevo(poliza, DateTime.Today, DateTime.Today.AddYears(1));
-            p.AnexoPrincipal.SolicitanteCodigo = p.AnexoPrincipal.AseguradoCodigo = p.AnexoPrincipal.AfianzadoCodigo = Cliente;
-            var item = p.DatosDePoliza.Tables["Items"].NewRow();
-            item["secuencia"] = 1;
-            p.DatosDePoliza.Tables["Items"].Rows.Add(item);
-            var objeto = p.DatosDePoliza.Tables["ItemObjetos"].NewRow();
-            objeto["secuenciaItem"] = 1;
-            objeto["objetoId"] = 1;
-            objeto["valorAsegurado"] = 10000d;
-            objeto["tasa"] = 1m;
-            objeto["incluirValor"] = true;
-            objeto["incluirPrima"] = true;
-            p.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-            completar?.Invoke(p);
-            p.CalcularValoresItemObjetos();
-            p.CalcularValorDePoliza();
+            return Guardar(Pantallas.PolizaConUnObjeto(Ci, ramo, tipoDocumento, poliza, DateTime.Today, DateTime.Today.AddYears(1), 10000, 1m, p =>
+            {
+                p.AnexoPrincipal.SolicitanteCodigo = p.AnexoPrincipal.AseguradoCodigo = p.AnexoPrincipal.AfianzadoCodigo = Cliente;
+                completar?.Invoke(p);
+            }));
+        }
+
+        /// <summary>Guarda el anexo calculado con su plan de pagos y, si emitido, lo deja emitido (status E).</summary>
+        public static Poliza Guardar(Poliza p, bool emitido = true)
+        {
             p.CalcularFinanciacionYPlanDePagos();
             p.Guardar();
-            Bd.Ejecutar("UPDATE SOL_SEGURO_POLIZAS SET status = 'E' WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1 AND anexo = @p2",
-                ramo, p.AnexoPrincipal.Poliza, p.AnexoPrincipal.Anexo);
+            if (emitido)
+                Bd.Ejecutar("UPDATE SOL_SEGURO_POLIZAS SET status = 'E' WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1 AND anexo = @p2",
+                    p.AnexoPrincipal.Ramo, p.AnexoPrincipal.Poliza, p.AnexoPrincipal.Anexo);
             return p;
         }
 
@@ -104,9 +97,13 @@ namespace MdlPolizas.Tests.Movimientos
 
         public static object Valor(Poliza p, string columna)
         {
-            var a = p.AnexoPrincipal;
+            return Valor(p.AnexoPrincipal.Ramo, p.AnexoPrincipal.Poliza, p.AnexoPrincipal.Anexo, columna);
+        }
+
+        public static object Valor(int ramo, int poliza, string anexo, string columna)
+        {
             return Bd.Escalar("SELECT " + columna + " FROM SOL_SEGURO_POLIZAS WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1 AND anexo = @p2",
-                a.Ramo, a.Poliza, a.Anexo);
+                ramo, poliza, anexo);
         }
 
         /// <summary>Una sentencia en archivo_digital; devuelve el primer valor.</summary>
@@ -122,33 +119,6 @@ namespace MdlPolizas.Tests.Movimientos
             }
         }
 
-        /// <summary>
-        /// Hace lo que abrir muestra (modal o no) y, cuando aparece la ventana T (de ese nombre, si se da), le aplica accion,
-        /// que la cierra o la deja.
-        /// </summary>
-        public static void EnVentana<T>(Action abrir, Action<T> accion, string nombre = null) where T : Form
-        {
-            var listo = false;
-            var reloj = new Timer { Interval = 50 };
-            reloj.Tick += (s, e) =>
-            {
-                var ventana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (nombre == null || f.Name == nombre));
-                if (ventana == null || listo)
-                    return;
-                listo = true;
-                reloj.Stop();
-                accion(ventana);
-            };
-            reloj.Start();
-            abrir();
-            var limite = DateTime.Now.AddSeconds(20);
-            while (!listo && DateTime.Now < limite)
-                Application.DoEvents();
-            reloj.Dispose();
-            Assert.True(listo, "No se abrió la ventana " + typeof(T).Name);
-            Application.DoEvents();
-        }
-
         /// <summary>Elige en la búsqueda de pólizas el anexo de la póliza dada.</summary>
         public static void Elegir(Busqueda_Avanzada_Polizas busqueda, Poliza p)
         {
@@ -162,7 +132,7 @@ namespace MdlPolizas.Tests.Movimientos
         /// <summary>Busca y elige el anexo al hacer abrir (que muestra la búsqueda de pólizas).</summary>
         public static void BuscarPoliza(Action abrir, Poliza p)
         {
-            EnVentana<Busqueda_Avanzada_Polizas>(abrir, b => Elegir(b, p));
+            Pantallas.EnVentana<Busqueda_Avanzada_Polizas>(abrir, b => Elegir(b, p));
         }
 
         /// <summary>Contesta con el archivo dado el diálogo de abrir archivo que muestra abrir.</summary>
@@ -175,7 +145,7 @@ namespace MdlPolizas.Tests.Movimientos
                 if (dialogo == null)
                     return;
                 reloj.Stop();
-                Todos(dialogo).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = ruta;
+                Pantallas.Todos(dialogo).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = ruta;
                 ((Button)dialogo.AcceptButton).PerformClick();
             };
             reloj.Start();
@@ -187,14 +157,8 @@ namespace MdlPolizas.Tests.Movimientos
         /// <summary>Llama al manejador privado de un evento del formulario (un clic de botón de grilla o de un editor).</summary>
         public static void Llamar(object form, string metodo, params object[] argumentos)
         {
-            form.GetType().GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, argumentos);
+            form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, argumentos);
             Application.DoEvents();
-        }
-
-        public static T Campo<T>(object form, string nombre)
-        {
-            return (T)form.GetType().GetField(nombre, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public
-                                                       | System.Reflection.BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>Muestra la pestaña de ese nombre del tabControl del formulario.</summary>
@@ -203,21 +167,6 @@ namespace MdlPolizas.Tests.Movimientos
             var pestanas = Pantallas.Control<DevExpress.XtraTab.XtraTabControl>(form, "tabControl");
             pestanas.SelectedTabPage = pestanas.TabPages.First(t => t.Name == nombre);
             Application.DoEvents();
-        }
-
-        public static T Descendiente<T>(Control raiz) where T : Control
-        {
-            return Todos(raiz).OfType<T>().First();
-        }
-
-        private static IEnumerable<Control> Todos(Control raiz)
-        {
-            foreach (Control c in raiz.Controls)
-            {
-                yield return c;
-                foreach (var hijo in Todos(c))
-                    yield return hijo;
-            }
         }
     }
 }

@@ -39,15 +39,15 @@ namespace MdlPolizas.Tests.Movimientos
             Pantallas.Herramienta(form, "btonNuevo");
             Pantallas.Control<ComboBox>(form, "comboBoxRamos").SelectedValue = Ramo;
             Pantallas.Control<UltraNumericEditor>(form, "txtPoliza").Value = p.AnexoPrincipal.Poliza;
-            Movimiento.EnVentana<SegurosBusqueda>(() => Pantallas.Control<Button>(form, "btnBuscarPolizas").PerformClick(), busqueda =>
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<Button>(form, "btnBuscarPolizas").PerformClick(), busqueda =>
             {
                 busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows[0];
                 Pantallas.Control<Button>(busqueda, "btnAceptar").PerformClick();
             });
-            Movimiento.EnVentana<DlgListadoDeContragarantias>(() => Pantallas.Herramienta(form, "tsbAgregar"), lista =>
-                Movimiento.EnVentana<DlgContragarantiaMontoMaximo>(() =>
+            Pantallas.EnVentana<DlgListadoDeContragarantias>(() => Pantallas.Herramienta(form, "tsbAgregar"), lista =>
+                Pantallas.EnVentana<DlgContragarantiaMontoMaximo>(() =>
                 {
-                    var filas = Movimiento.Descendiente<DataGridView>(lista);
+                    var filas = Pantallas.Descendiente<DataGridView>(lista);
                     filas.CurrentCell = filas.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["codigo"].Equals(codigo)).Cells[0];
                     Pantallas.Control<Button>(lista, "ubtnAceptar").PerformClick();
                 }, monto =>

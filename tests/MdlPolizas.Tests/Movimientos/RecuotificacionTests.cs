@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using MdlPolizasEmisionUI.MenuMovimientos;
 using Xunit;
 
@@ -34,7 +33,7 @@ namespace MdlPolizas.Tests.Movimientos
             form.NuevoPagoInicial.Value = 0m;
             form.GenerarPlan.PerformClick();
             Pantallas.Herramienta(form, "btonGuardar");
-            Assert.Equal("", Pantallas.Control<Control>(form, "stb_mensages").Text);
+            Assert.Equal("", Pantallas.Mensaje(form));
 
             var plan = Bd.Tabla("SELECT forma, numeroPagos FROM SOL_SEGURO_PLAN_PAGOS WHERE id = @p0", p.AnexoPrincipal.PlanDePagosId).Rows[0];
             Assert.Equal("FC", plan["forma"]);

@@ -77,7 +77,7 @@ namespace MdlPolizas.Tests.Otros
 
             var form = Pantallas.Abrir("Cúmulos de fianzas");
             Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte").Value = DateTime.Today;
-            Otro.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarAsegurados").PerformClick(),
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarAsegurados").PerformClick(),
                 b => Otro.Elegir(b, "codigo", 1002));
             Pantallas.Control<UltraButton>(form, "ubtnConsultar").PerformClick();
             var filas = ((DataSet)Pantallas.Control<UltraGrid>(form, "ugInformation").DataSource).Tables[0].Select("ramo = 952");
@@ -128,7 +128,7 @@ namespace MdlPolizas.Tests.Otros
 
             var form = Pantallas.Abrir("Cúmulos por asegurado");
             Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte").Value = DateTime.Today;
-            Otro.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ultraButton1").PerformClick(),
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ultraButton1").PerformClick(),
                 b => Otro.Elegir(b, "codigoEntidad", 1003));
             Pantallas.Control<UltraButton>(form, "ubtnConsultar").PerformClick();
             var filas = ((DataSet)Pantallas.Control<UltraGrid>(form, "ugInformation").DataSource).Tables[0].Select("ramo = 954");

@@ -37,7 +37,7 @@ namespace MdlPolizas.Tests.Otros
                         "(@p0, 2, 8000, 'PRENDA VEHICULO', CURDATE(), CURDATE() + INTERVAL 1 YEAR, 'A')", cliente);
 
             var form = (Contragarantías)Pantallas.Abrir("Contragarantías de clientes");
-            Otro.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarEntidades").PerformClick(),
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarEntidades").PerformClick(),
                 b => Otro.Elegir(b, "codigo", cliente));
             var grilla = Pantallas.Control<DataGridView>(form, "dgvContragarantias");
             Editar(form, "tsbAgregar", d =>
@@ -67,9 +67,9 @@ namespace MdlPolizas.Tests.Otros
             var cliente = Bd.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE numeroDeIdentificacion = '0999999957001'");
 
             var form = (Contragarantías)Pantallas.Abrir("Contragarantías de clientes");
-            Otro.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarEntidades").PerformClick(),
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarEntidades").PerformClick(),
                 b => Otro.Elegir(b, "codigo", cliente));
-            Otro.EnVentana<DlgContragarantia>(() => Pantallas.Herramienta(form, "tsbAgregar"), d =>
+            Pantallas.EnVentana<DlgContragarantia>(() => Pantallas.Herramienta(form, "tsbAgregar"), d =>
             {
                 Pantallas.Control<UltraButton>(d, "ubtnAceptar").PerformClick();
                 Application.DoEvents();
@@ -88,7 +88,7 @@ namespace MdlPolizas.Tests.Otros
             var form = (CreacionRapidaDeEntidades)Pantallas.Abrir("Creación rápida de clientes");
             Cliente(form, "0999999957");
             Pantallas.Herramienta(form, "btonGuardar");
-            var mensaje = Otro.Mensaje(form);
+            var mensaje = Pantallas.Mensaje(form);
             form.Close();
 
             Assert.Equal("El registro ha sido guardado con éxito.", mensaje);
@@ -102,10 +102,10 @@ namespace MdlPolizas.Tests.Otros
             var form = (CreacionRapidaDeEntidades)Pantallas.Abrir("Creación rápida de clientes");
             Cliente(form, "0999999957001");
             Pantallas.Herramienta(form, "btonGuardar");
-            var repetido = Otro.Mensaje(form);
+            var repetido = Pantallas.Mensaje(form);
             Pantallas.Herramienta(form, "btonNuevo");
             Pantallas.Herramienta(form, "btonGuardar");
-            var incompleto = Otro.Mensaje(form);
+            var incompleto = Pantallas.Mensaje(form);
             form.Close();
 
             Assert.Equal("La identificación de la entidad ya se encuentra registrada.", repetido);
@@ -115,7 +115,7 @@ namespace MdlPolizas.Tests.Otros
 
         private static void Editar(Form form, string herramienta, Action<DlgContragarantia> llenar)
         {
-            Otro.EnVentana<DlgContragarantia>(() => Pantallas.Herramienta(form, herramienta), d =>
+            Pantallas.EnVentana<DlgContragarantia>(() => Pantallas.Herramienta(form, herramienta), d =>
             {
                 llenar(d);
                 Pantallas.Control<UltraButton>(d, "ubtnAceptar").PerformClick();

@@ -28,7 +28,7 @@ namespace MdlPolizas.Tests.Otros
                         "VALUES ('957-001-000000001', 'F', CURDATE(), 'POR', 1, 957, 1, '0')");
 
             string factura = null;
-            Otro.EnVentana<CambioDeFacturaEnPoliza>(() => Pantallas.Abrir("Cambio de factura en póliza"), f =>
+            Pantallas.EnVentana<CambioDeFacturaEnPoliza>(() => Pantallas.Abrir("Cambio de factura en póliza"), f =>
             {
                 Buscar(f, 1);
                 factura = Convert.ToString(Pantallas.Control<UltraTextEditor>(f, "plFactura").Value);
@@ -51,7 +51,7 @@ namespace MdlPolizas.Tests.Otros
             Otro.Poliza(957, 1, "0", "numero_documento_comercial", "957-001-000000001");
             Otro.Poliza(957, 2, "0", "numero_documento_comercial", "957-001-000000003");
 
-            Otro.EnVentana<CambioDeFacturaEnPoliza>(() => Pantallas.Abrir("Cambio de factura en póliza"), f =>
+            Pantallas.EnVentana<CambioDeFacturaEnPoliza>(() => Pantallas.Abrir("Cambio de factura en póliza"), f =>
             {
                 Buscar(f, 2);
                 Pantallas.Control<UltraTextEditor>(f, "NuevaFactura").Value = "957-001-000000001";

@@ -36,12 +36,12 @@ namespace MdlPolizas.Tests.Otros
             var form = (ColaDeImpresion)Pantallas.Abrir("Cola de impresión");
             Poner(form, 1L, 956, 1, 0);
             Pantallas.Control<UltraButton>(form, "ubtnAgregar").PerformClick();
-            var agregada = Otro.Mensaje(form);
+            var agregada = Pantallas.Mensaje(form);
             var grilla = Pantallas.Control<UltraGrid>(form, "ugListaDeDocumentos");
             grilla.ActiveRow = grilla.Rows.Single(r => Convert.ToInt32(r.Cells["ramo"].Value) == 956);
             Otro.Aceptando(() => Pantallas.Herramienta(form, "btonImprimir"), "Impresion_Seccion_CopiaDe", "DialogForm");
             Otro.Esperar(() => Convert.ToString(Bd.Escalar(Cola)) == "1:1:I");
-            Otro.Esperar(() => Otro.Mensaje(form).StartsWith("Se ha"));
+            Otro.Esperar(() => Pantallas.Mensaje(form).StartsWith("Se ha"));
             var quedan = grilla.Rows.Count(r => Convert.ToInt32(r.Cells["ramo"].Value) == 956);
             form.Close();
 
@@ -60,10 +60,10 @@ namespace MdlPolizas.Tests.Otros
             var form = (ColaDeImpresion)Pantallas.Abrir("Cola de impresión");
             var agregar = Pantallas.Control<UltraButton>(form, "ubtnAgregar");
             agregar.PerformClick();
-            var incompleta = Otro.Mensaje(form);
+            var incompleta = Pantallas.Mensaje(form);
             Poner(form, 1L, 956, 99, 0);
             agregar.PerformClick();
-            var inexistente = Otro.Mensaje(form);
+            var inexistente = Pantallas.Mensaje(form);
             var grilla = Pantallas.Control<UltraGrid>(form, "ugListaDeDocumentos");
             grilla.ActiveRow = grilla.Rows.Single(r => Convert.ToInt32(r.Cells["ramo"].Value) == 956 && Convert.ToInt32(r.Cells["secuencia"].Value) == 1);
             Pantallas.Herramienta(form, "btonEliminar");

@@ -82,30 +82,6 @@ namespace MdlPolizas.Tests.Otros
             Application.DoEvents();
         }
 
-        /// <summary>Hace abrir (modal o no) y, cuando aparece la ventana T, le aplica accion.</summary>
-        public static void EnVentana<T>(Action abrir, Action<T> accion) where T : Form
-        {
-            var listo = false;
-            var reloj = new Timer { Interval = 50 };
-            reloj.Tick += (s, e) =>
-            {
-                var ventana = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (ventana == null || listo)
-                    return;
-                listo = true;
-                reloj.Stop();
-                accion(ventana);
-            };
-            reloj.Start();
-            abrir();
-            var limite = DateTime.Now.AddSeconds(20);
-            while (!listo && DateTime.Now < limite)
-                Application.DoEvents();
-            reloj.Dispose();
-            Assert.True(listo, "No se abrió la ventana " + typeof(T).Name);
-            Application.DoEvents();
-        }
-
         /// <summary>Elige en una búsqueda la fila cuya columna tiene ese valor.</summary>
         public static void Elegir(Form busqueda, string columna, object valor)
         {
@@ -126,11 +102,6 @@ namespace MdlPolizas.Tests.Otros
                 System.Threading.Thread.Sleep(50);
             }
             Assert.True(condicion(), "No terminó a tiempo.");
-        }
-
-        public static string Mensaje(Form form)
-        {
-            return Pantallas.Control<Control>(form, "stb_mensages").Text;
         }
     }
 }

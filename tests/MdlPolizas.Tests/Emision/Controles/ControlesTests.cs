@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -21,8 +20,7 @@ namespace MdlPolizas.Tests.Emision.Controles
     public class ControlesTests : IDisposable
     {
         private const int Ramo = 920;
-        private static readonly string Cadena = ConfigurationManager.ConnectionStrings["sc"].ConnectionString;
-        private readonly ConnectionInformation _ci = new ConnectionInformation(Cadena,
+        private readonly ConnectionInformation _ci = new ConnectionInformation(Bd.Cadena,
             new SeguroAcceso { CodigoEmpresa = "POR", CodigoSucursal = 920, Usuario = "prueba" });
         private Form _ventana;
 
@@ -61,12 +59,12 @@ namespace MdlPolizas.Tests.Emision.Controles
             var poliza = PolizaConPrima(10000, 10);
             var plan = Alojar("PlanDePagos.UcPlanDePagos", ("PolizaDatos", poliza), ("Estilo", Enumeradores.EstadosAcciones.Editar));
 
-            Campo<Infragistics.Win.UltraWinEditors.UltraComboEditor>(plan, "uceFormaDePago").Value = "FC";
-            var cuotas = Campo<NumericUpDown>(plan, "txtNoCuotas");
+            Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraComboEditor>(plan, "uceFormaDePago").Value = "FC";
+            var cuotas = Pantallas.Campo<NumericUpDown>(plan, "txtNoCuotas");
             cuotas.Value = 3;
             Dejar(cuotas);
 
-            var grilla = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(plan, "ugPPPagosDetalle");
+            var grilla = Pantallas.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(plan, "ugPPPagosDetalle");
             Assert.Equal(new[] { "Pago Inicial", "Cuota # 1", "Cuota # 2", "Cuota # 3" }, grilla.Rows.Select(r => r.Cells["cnt"].Value));
             Assert.Equal(new[] { 49.45m, 346.67m, 346.67m, 346.66m },
                 grilla.Rows.Select(r => Convert.ToDecimal(r.Cells["valor"].Value)));
@@ -93,7 +91,7 @@ namespace MdlPolizas.Tests.Emision.Controles
 
             var cuentas = Alojar("UcCuentasPorCobrar", ("Poliza", poliza));
 
-            var cuotas = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(cuentas, "ugCuentasPorCobrar").Rows;
+            var cuotas = Pantallas.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(cuentas, "ugCuentasPorCobrar").Rows;
             Assert.Equal(new[] { 500m, 249.45m }, cuotas.Select(c => Convert.ToDecimal(c.Cells["saldo"].Value)));
             Assert.Empty(cuotas[0].ChildBands[0].Rows);
             var pago = cuotas[1].ChildBands[0].Rows.Single();
@@ -116,10 +114,10 @@ namespace MdlPolizas.Tests.Emision.Controles
 
             foreach (var identificacion in new[] { "0920000000101", "0920000000102" })
             {
-                Pulsar(Campo<Control>(intervinientes, "btnListarAsegurados"));
+                Pantallas.Pulsar(Pantallas.Campo<Control>(intervinientes, "btnListarAsegurados"));
                 var consulta = Application.OpenForms.OfType<ConsultarEntidades>().Last();
                 consulta.Controls.Find("txtBuscar", true)[0].Text = identificacion;
-                Pulsar((Control)consulta.AcceptButton);
+                Pantallas.Pulsar((Control)consulta.AcceptButton);
                 Elegir(consulta, 0);
             }
 
@@ -127,7 +125,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal(new[] { registrada + "Lista PEP\nMotivo : Funcionario público\n¿Desea continuar con el ingreso?",
                 registrada + "Lista Manual (XML) Individuos\n¿Desea continuar con el ingreso?" }, Pantallas.Mensajes);
             Assert.Null(poliza.AnexoPrincipal.AseguradoCodigo);
-            Assert.Equal("", Campo<Control>(intervinientes, "txtAsegurado").Text);
+            Assert.Equal("", Pantallas.Campo<Control>(intervinientes, "txtAsegurado").Text);
         }
 
         [Fact]
@@ -141,7 +139,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             var poliza = PolizaConPrima(10000, 10);
             var panel = Alojar("Brokers.UcBroker", ("Poliza", poliza));
 
-            Pulsar(Campo<Control>(panel, "btnBroker"));
+            Pantallas.Pulsar(Pantallas.Campo<Control>(panel, "btnBroker"));
             var busqueda = Application.OpenForms.OfType<Busqueda_Inteligente>().Last();
             Assert.Equal(new object[] { "CORREDORA DE PRUEBA 920" }, busqueda.sp_bus.Rows.Select(r => r.Cells["razonSocial"].Value));
             Elegir(busqueda, 0);
@@ -150,11 +148,11 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal(broker, Convert.ToInt32(fila["broker"]));
             Assert.Equal(12m, Convert.ToDecimal(fila["porcentajeTasa1"]));
             Assert.Equal(120m, Convert.ToDecimal(fila["comision1"]));
-            Assert.Equal(120m, Convert.ToDecimal(Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtTotalNormal").Value));
+            Assert.Equal(120m, Convert.ToDecimal(Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtTotalNormal").Value));
 
             // Al volver a abrir la póliza se ofrecen los vendedores del broker y el elegido queda en la póliza.
             _ventana.Close();
-            var agentes = Campo<Infragistics.Win.UltraWinEditors.UltraComboEditor>(Alojar("Brokers.UcBroker", ("Poliza", poliza)), "uceAgente");
+            var agentes = Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraComboEditor>(Alojar("Brokers.UcBroker", ("Poliza", poliza)), "uceAgente");
             Assert.Equal(new[] { "Sin Vendedor", "VENDEDOR DE PRUEBA 920" }, agentes.Items.Select(i => i.DisplayText));
             agentes.Value = 7;
             Assert.Equal(7, Convert.ToInt32(fila["agente"]));
@@ -179,7 +177,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             retencion["porcentaje"] = 1d;
             poliza.DatosDePoliza.Tables["DistribucionReaseguros"].Rows.Add(retencion);
             var panel = Alojar("Reaseguros.UcCoaseguroCedido", ("Poliza", poliza));
-            var grilla = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gvCoaseguros");
+            var grilla = Pantallas.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(panel, "gvCoaseguros");
 
             grilla.SetRowCellValue(0, "participacion", 30);
             grilla.SetRowCellValue(1, "participacion", 70);
@@ -191,7 +189,7 @@ namespace MdlPolizas.Tests.Emision.Controles
                 .ToDictionary(d => Convert.ToInt32(d["tipoContrato"]), d => Convert.ToDouble(d["porcentaje"]));
             Assert.Equal(0.3, distribucion[55], 6);
             Assert.Equal(0.7, distribucion[51], 6);
-            Assert.Equal(70d, Convert.ToDouble(Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtParticipacionLider").Value));
+            Assert.Equal(70d, Convert.ToDouble(Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtParticipacionLider").Value));
             Assert.Equal(new[] { "La suma de porcentajes de Coaseguradoras participantes debe de ser menor al 100%" },
                 Pantallas.Mensajes);
             Assert.Equal(0d, Convert.ToDouble(coaseguros.Rows[1]["participacion"]));
@@ -232,23 +230,8 @@ namespace MdlPolizas.Tests.Emision.Controles
         // Anexo nuevo de un año con un item y un objeto del valor y la tasa dados, ya calculado.
         private Poliza PolizaConPrima(double valor, decimal tasa)
         {
-            var poliza = new Poliza(_ci, Ramo, 1);
-            poliza.Nuevo(0, DateTime.Today, DateTime.Today.AddDays(365));
-            var item = poliza.DatosDePoliza.Tables["Items"].NewRow();
-            item["secuencia"] = 1;
-            poliza.DatosDePoliza.Tables["Items"].Rows.Add(item);
-            var objeto = poliza.DatosDePoliza.Tables["ItemObjetos"].NewRow();
-            objeto["secuenciaItem"] = 1;
-            objeto["objetoId"] = 1;
-            objeto["valorAsegurado"] = valor;
-            objeto["tasa"] = tasa;
-            objeto["incluirValor"] = true;
-            objeto["incluirPrima"] = true;
-            poliza.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-            poliza.AnexoPrincipal.DrAnexo["tipo_negocio"] = 1;
-            poliza.CalcularValoresItemObjetos();
-            poliza.CalcularValorDePoliza();
-            return poliza;
+            return Pantallas.PolizaConUnObjeto(_ci, Ramo, 1, 0, DateTime.Today, DateTime.Today.AddDays(365), valor, tasa,
+                p => p.AnexoPrincipal.DrAnexo["tipo_negocio"] = 1);
         }
 
         // Crea el control de emisión (MdlPolizasEmisionUI.Emision.UIControles.<tipo>), le da sus propiedades y lo
@@ -283,17 +266,8 @@ namespace MdlPolizas.Tests.Emision.Controles
         private static void Elegir(BusquedaBase busqueda, int fila)
         {
             busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows[fila];
-            Pulsar(busqueda.Controls.Find("btnAceptar", true)[0]);
+            Pantallas.Pulsar(busqueda.Controls.Find("btnAceptar", true)[0]);
         }
-
-        private static void Pulsar(Control boton)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(boton, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        private static T Campo<T>(object control, string nombre) =>
-            (T)control.GetType().GetField(nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(control);
 
         // El usuario sale del editor (su evento Leave).
         private static void Dejar(Control editor)

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MdlPolizas.Tests.Movimientos;
 using MdlPolizasProcesos;
@@ -39,42 +38,12 @@ namespace MdlPolizas.Tests.Emision.Otros
         public static Poliza Guardar(int ramo, DateTime desde, DateTime hasta, double valor, decimal tasa = 1m, int poliza = 0, int tipo = 1,
             bool emitido = true, Action<Poliza> completar = null)
         {
-            var p = new Poliza(Movimiento.Ci, ramo, tipo);
-            p.Nuevo(poliza, desde, hasta);
-            p.AnexoPrincipal.SolicitanteCodigo = p.AnexoPrincipal.AseguradoCodigo = Cliente;
-            p.AnexoPrincipal.DrAnexo["tipo_negocio"] = 1;
-            var item = p.DatosDePoliza.Tables["Items"].NewRow();
-            item["secuencia"] = 1;
-            p.DatosDePoliza.Tables["Items"].Rows.Add(item);
-            var objeto = p.DatosDePoliza.Tables["ItemObjetos"].NewRow();
-            objeto["secuenciaItem"] = 1;
-            objeto["objetoId"] = 1;
-            objeto["valorAsegurado"] = valor;
-            objeto["tasa"] = tasa;
-            objeto["incluirValor"] = objeto["incluirPrima"] = true;
-            p.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-            completar?.Invoke(p);
-            p.CalcularValoresItemObjetos();
-            p.CalcularValorDePoliza();
-            p.CalcularFinanciacionYPlanDePagos();
-            p.Guardar();
-            if (emitido)
-                Bd.Ejecutar("UPDATE SOL_SEGURO_POLIZAS SET status = 'E' WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1 AND anexo = @p2",
-                    ramo, p.AnexoPrincipal.Poliza, p.AnexoPrincipal.Anexo);
-            return p;
-        }
-
-        public static object Valor(int ramo, int poliza, string anexo, string columna)
-        {
-            return Bd.Escalar("SELECT " + columna + " FROM SOL_SEGURO_POLIZAS WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1 AND anexo = @p2",
-                ramo, poliza, anexo);
-        }
-
-        /// <summary>Pulsa el botón como el usuario (OnClick, aunque esté en una ventana que no tiene el foco).</summary>
-        public static void Pulsar(Control boton)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(boton, new object[] { EventArgs.Empty });
-            Application.DoEvents();
+            return Movimiento.Guardar(Pantallas.PolizaConUnObjeto(Movimiento.Ci, ramo, tipo, poliza, desde, hasta, valor, tasa, p =>
+            {
+                p.AnexoPrincipal.SolicitanteCodigo = p.AnexoPrincipal.AseguradoCodigo = Cliente;
+                p.AnexoPrincipal.DrAnexo["tipo_negocio"] = 1;
+                completar?.Invoke(p);
+            }), emitido);
         }
     }
 }

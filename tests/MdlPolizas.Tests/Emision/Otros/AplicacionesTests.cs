@@ -36,7 +36,7 @@ namespace MdlPolizas.Tests.Emision.Otros
             {
                 Buscar(b, abierta);
                 b.ugPolizas.Rows.Single().Selected = true;
-                Anexos.Pulsar(Pantallas.Control<Control>(b, "btnConsultar"));
+                Pantallas.Pulsar(Pantallas.Control<Control>(b, "btnConsultar"));
             });
             Respuestas.Al<FrmTipoDocumento>(f =>
             {
@@ -77,7 +77,7 @@ namespace MdlPolizas.Tests.Emision.Otros
         private static void Buscar(Busqueda_Polizas_Aplicaciones busqueda, Poliza p)
         {
             Pantallas.Control<UltraNumericEditor>(busqueda, "unePoliza").Value = p.AnexoPrincipal.Poliza;
-            Anexos.Pulsar(Pantallas.Control<Control>(busqueda, "btnBuscar"));
+            Pantallas.Pulsar(Pantallas.Control<Control>(busqueda, "btnBuscar"));
         }
     }
 }

@@ -130,7 +130,7 @@ namespace MdlPolizas.Tests.Emision.Otros
         // Enfoca la fila del anexo y pulsa el botón de la grilla (Aprobar, Revocar o Rechazar).
         private static void Accion(Busqueda_Polizas_Autorizacion cola, Poliza p, string boton)
         {
-            var grilla = Movimiento.Descendiente<DataGridView>(Pantallas.Control<GridControl>(cola, "gcPolizas"));
+            var grilla = Pantallas.Descendiente<DataGridView>(Pantallas.Control<GridControl>(cola, "gcPolizas"));
             var fila = grilla.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == Fila(cola, p));
             grilla.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             Movimiento.Llamar(cola, boton, null, null);
@@ -141,6 +141,6 @@ namespace MdlPolizas.Tests.Emision.Otros
             .Single(r => Convert.ToInt32(r["ramoId"]) == Ramo && Convert.ToInt32(r["poliza"]) == p.AnexoPrincipal.Poliza);
 
         private static string Estado(Poliza p) =>
-            Anexos.Valor(Ramo, p.AnexoPrincipal.Poliza, "0", "CONCAT(status, '|', estado_autorizacion)").ToString();
+            Movimiento.Valor(Ramo, p.AnexoPrincipal.Poliza, "0", "CONCAT(status, '|', estado_autorizacion)").ToString();
     }
 }

@@ -33,15 +33,15 @@ namespace MdlPolizas.Tests.Emision.Otros
             var form = (FrmAnexoCambioBenef)Pantallas.Abrir("Anexo de cambio de beneficiario");
             Assert.False(form.uebMain.Groups["Condiciones"].Items["texto1"].Visible);
 
-            Anexos.Pulsar(Pantallas.Control<Control>(form, "btnListarBeneficiarios"));
+            Pantallas.Pulsar(Pantallas.Control<Control>(form, "btnListarBeneficiarios"));
             var consulta = Application.OpenForms.OfType<ConsultarEntidades>().Last();
             Pantallas.Control<TextBox>(consulta, "txtBuscar").Text = "1790012345001";
-            Anexos.Pulsar((Control)consulta.AcceptButton);
+            Pantallas.Pulsar((Control)consulta.AcceptButton);
             consulta.sp_bus.ActiveRow = consulta.sp_bus.Rows[0];
-            Anexos.Pulsar(Pantallas.Control<Control>(consulta, "btnAceptar"));
+            Pantallas.Pulsar(Pantallas.Control<Control>(consulta, "btnAceptar"));
             form.uebMain.Groups["Condiciones"].Items["texto6"].Active = true;
             Application.DoEvents();
-            Movimiento.Descendiente<RichTextBox>(Pantallas.Control<Control>(form, "texto6")).Text = "Pago al nuevo beneficiario";
+            Pantallas.Descendiente<RichTextBox>(Pantallas.Control<Control>(form, "texto6")).Text = "Pago al nuevo beneficiario";
 
             Pantallas.Herramienta(form, "btonGuardar");
 
@@ -52,13 +52,10 @@ namespace MdlPolizas.Tests.Emision.Otros
             Assert.Contains("Pago al nuevo beneficiario", Convert.ToString(Bd.Escalar(
                 "SELECT texto6 FROM SOL_SEGURO_POLIZAS_TEXTOS WHERE sucursal = 1 AND ramo = @p0 AND poliza = @p1 AND anexo = '1'", Ramo, numero)));
             var paginas = 0;
-            Respuestas.Al<Form>(f => { paginas = Todos(f).OfType<PictureBox>().Count(); f.Close(); },
+            Respuestas.Al<Form>(f => { paginas = Pantallas.Todos(f).OfType<PictureBox>().Count(); f.Close(); },
                 f => f.Text.StartsWith("Vista previa"));
             Pantallas.Herramienta(form, "Vista Previa");
             Assert.True(paginas > 0);
         }
-
-        private static System.Collections.Generic.IEnumerable<Control> Todos(Control raiz) =>
-            raiz.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
     }
 }

@@ -63,7 +63,7 @@ namespace MdlPolizas.Tests.Emision.Otros
         {
             var form = Application.OpenForms.OfType<MdlPolizasEmisionUI.Emision.EstimadoAnual.EstimadoAnual>().FirstOrDefault()
                        ?? Pantallas.Abrir("Estimado anual");
-            Movimiento.EnVentana<Busqueda_Polizas>(() => Anexos.Pulsar(Pantallas.Control<Control>(form, "ubtnPoliza")), b => Movimiento.Elegir(b, p));
+            Pantallas.EnVentana<Busqueda_Polizas>(() => Pantallas.Pulsar(Pantallas.Control<Control>(form, "ubtnPoliza")), b => Movimiento.Elegir(b, p));
             return Pantallas.Control<UltraGrid>(form, "ugAnexos");
         }
     }

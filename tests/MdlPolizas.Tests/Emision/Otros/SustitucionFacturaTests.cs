@@ -1,13 +1,8 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using Common_UI.Busqueda;
 using MdlPolizas.Tests.Movimientos;
 using MdlPolizasEmisionUI.Emision.Dialogos;
-using Sri;
 using Xunit;
 
 namespace MdlPolizas.Tests.Emision.Otros
@@ -19,29 +14,15 @@ namespace MdlPolizas.Tests.Emision.Otros
     public class SustitucionFacturaTests : IDisposable
     {
         private const int Ramo = 945;
-        private readonly ServicioSri _sri;
 
         public SustitucionFacturaTests()
         {
             Anexos.Preparar(Ramo);
-            var script = Process.Start(new ProcessStartInfo("bash", Path.Combine(Raiz(), "stubs/Sri/certificado")) { UseShellExecute = false, RedirectStandardOutput = true });
-            var certificado = script.StandardOutput.ReadToEnd().Trim();
-            script.WaitForExit();
-            var puerto = new TcpListener(IPAddress.Loopback, 0);
-            puerto.Start();
-            var direccion = "http://localhost:" + ((IPEndPoint)puerto.LocalEndpoint).Port + "/";
-            puerto.Stop();
-            _sri = new ServicioSri(direccion);
-            _sri.Start();
-            Bd.Ejecutar("INSERT INTO SOL_DOCELECTRONICOS_PARAMETROS (DOCE_CODIGO, DOCE_SUCURSAL, DOCE_CONTENIDO1, DOCE_CONTENIDO2) VALUES " +
-                        "(1, 1, '1', NULL), (4, 1, @p0, NULL), (5, 1, @p1, 'prueba'), (6, 1, @p2, @p3) ON DUPLICATE KEY UPDATE " +
-                        "DOCE_CONTENIDO1 = VALUES(DOCE_CONTENIDO1), DOCE_CONTENIDO2 = VALUES(DOCE_CONTENIDO2)",
-                Path.Combine(Path.GetTempPath(), "efact_pruebas"), certificado, direccion + "RecepcionComprobantesOffline", direccion + "AutorizacionComprobantesOffline");
+            Pantallas.IniciarSri();
         }
 
         public void Dispose()
         {
-            _sri.Stop();
             Anexos.Limpiar(Ramo);
         }
 
@@ -61,7 +42,7 @@ namespace MdlPolizas.Tests.Emision.Otros
             var total = Convert.ToDecimal(Movimiento.Valor(p, "total"));
             Assert.Equal(new object[] { "1", 20, "0", -total, "NC", "AUTORIZADO" }, anexos[0].ItemArray);
             Assert.Equal(new object[] { "2", 20, "0", total, "F", "AUTORIZADO" }, anexos[1].ItemArray);
-            Assert.NotEqual(factura, Anexos.Valor(Ramo, p.AnexoPrincipal.Poliza, "2", "numero_documento_comercial"));
+            Assert.NotEqual(factura, Movimiento.Valor(Ramo, p.AnexoPrincipal.Poliza, "2", "numero_documento_comercial"));
         }
 
         [Fact]
@@ -91,8 +72,5 @@ namespace MdlPolizas.Tests.Emision.Otros
             form.Close();
             return Pantallas.Mensajes.ToArray();
         }
-
-        private static string Raiz([System.Runtime.CompilerServices.CallerFilePath] string archivo = "") =>
-            Path.GetFullPath(Path.Combine(Path.GetDirectoryName(archivo), "../../../.."));
     }
 }

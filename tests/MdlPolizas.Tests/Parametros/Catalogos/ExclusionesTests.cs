@@ -90,14 +90,14 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
             {
                 Activar(form, "TST CAT EXCLUSION");
                 Pantallas.Herramienta(form, "btonEliminar");
-                Assert.Equal("Debe quitar los objetos, las clausulas y las coberturas asignadas a la exclusion.", Pantallas.Control<Control>(form, "stb_mensages").Text);
+                Assert.Equal("Debe quitar los objetos, las clausulas y las coberturas asignadas a la exclusion.", Pantallas.Mensaje(form));
 
                 Pantallas.Herramienta(form, "btonNuevo");
                 Aceptar("", false);
                 Assert.Equal(new[] { "Debe ingresar el título de la exclusión." }, Pantallas.Mensajes);
                 Aceptar("TST CAT EXCLUSION", false);
                 Pantallas.Herramienta(form, "btonGuardar");
-                Assert.Equal("Deducible duplicada", Pantallas.Control<Control>(form, "stb_mensages").Text);
+                Assert.Equal("Deducible duplicada", Pantallas.Mensaje(form));
                 Assert.Equal(1, Listas.Cuantos("SOL_SEGURO_REF_EXCLUSIONES", "TST CAT EXCLUSION"));
                 Assert.Equal(1, Enlaces("TST CAT EXCLUSION"));
             }

@@ -18,11 +18,6 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
             Application.DoEvents();
         }
 
-        private static string Mensaje(Form form)
-        {
-            return Pantallas.Control<Control>(form, "stb_mensages").Text;
-        }
-
         [Fact]
         public void NuevoModificarYEliminar()
         {
@@ -67,10 +62,10 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
             {
                 Pantallas.Herramienta(form, "btonNuevo");
                 Pantallas.Herramienta(form, "btonGuardar");
-                Assert.Equal("Debe ingresar el título del servicio.", Mensaje(form));
+                Assert.Equal("Debe ingresar el título del servicio.", Pantallas.Mensaje(form));
                 Pantallas.Control<UltraTextEditor>(form, "uteTitulo").Text = "TST CAT UNO";
                 Pantallas.Herramienta(form, "btonGuardar");
-                Assert.Equal("Servicio duplicado.", Mensaje(form));
+                Assert.Equal("Servicio duplicado.", Pantallas.Mensaje(form));
                 Assert.Equal(1, Listas.Cuantos("SOL_SEGURO_REF_OTROS_SERVICIOS", "TST CAT UNO"));
 
                 Pantallas.Herramienta(form, "btonLimpiar");
@@ -78,7 +73,7 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
                 Pantallas.Herramienta(form, "btonModificar");
                 Pantallas.Control<UltraTextEditor>(form, "uteTitulo").Text = "TST CAT UNO";
                 Pantallas.Herramienta(form, "btonGuardar");
-                Assert.Equal("Ya existe el servicio con el nombre indicado.", Mensaje(form));
+                Assert.Equal("Ya existe el servicio con el nombre indicado.", Pantallas.Mensaje(form));
                 Assert.Equal(1, Listas.Cuantos("SOL_SEGURO_REF_OTROS_SERVICIOS", "TST CAT DOS"));
             }
             finally

@@ -54,7 +54,7 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
                 Boton(form, "btnEliminar");
                 Pantallas.Herramienta(form, "btonGuardar");
                 Assert.Null(Bd.Escalar(Consulta));
-                Assert.Equal("Guardado con éxito.", Pantallas.Control<Control>(form, "stb_mensages").Text);
+                Assert.Equal("Guardado con éxito.", Pantallas.Mensaje(form));
             }
             finally
             {

@@ -6,7 +6,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 using Clasificacion = MdlPolizasEmisionUI.MenuParametros.Clasificacion.Clasificacion;
@@ -36,7 +35,7 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_POLIZAS_CLASIFICACIONES WHERE id BETWEEN @p0 AND @p0 + 9 ORDER BY padreId IS NULL", _a);
         }
 
-        private string Estado => Pantallas.Control<UltraStatusBar>(_form, "stb_mensages").Text;
+        private string Estado => Pantallas.Mensaje(_form);
 
         private UltraTree Arbol => Pantallas.Control<UltraTree>(_form, "Categorias");
 

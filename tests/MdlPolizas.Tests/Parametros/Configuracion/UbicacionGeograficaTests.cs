@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
@@ -26,7 +25,7 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
 
         private UltraTree Arbol => Pantallas.Control<UltraTree>(_form, "InformacionRegional");
 
-        private string Estado => Pantallas.Control<UltraStatusBar>(_form, "stb_mensages").Text;
+        private string Estado => Pantallas.Mensaje(_form);
 
         /// <summary>Opens the parent of the node of that key and clicks the node, as the user does.</summary>
         private void Seleccionar(string clave)

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
 
@@ -20,11 +19,6 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
         internal static UltraGridRow Fila(UltraGrid grid, string columna, object valor)
         {
             return grid.Rows.FirstOrDefault(f => Equals(Convert.ToString(f.Cells[columna].Value), Convert.ToString(valor)));
-        }
-
-        internal static string Estado(Form form)
-        {
-            return Pantallas.Control<UltraStatusBar>(form, "stb_mensages").Text;
         }
 
         [Theory]
@@ -57,7 +51,7 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
                 Pantallas.Herramienta(form, "btonNuevo");
                 titulo.Value = nombre + "X";
                 Pantallas.Herramienta(form, "btonGuardar");
-                Assert.Contains("registrad", Estado(form));
+                Assert.Contains("registrad", Pantallas.Mensaje(form));
                 Assert.Equal(1L, Convert.ToInt64(Bd.Escalar("SELECT COUNT(*) FROM " + tabla + " WHERE " + campo + " = @p0", nombre + "X")));
                 // Cancelling with no row selected (as in an empty catalogue) leaves the form usable.
                 grid.Selected.Rows.Clear();
@@ -175,7 +169,7 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
                 Pantallas.Herramienta(form, "btonNuevo");
                 Pantallas.Control<UltraTextEditor>(form, "uteTituloMarca").Value = marca + "X";
                 Pantallas.Herramienta(form, "btonGuardar");
-                Assert.Equal("La marca ya está registrada.", Estado(form));
+                Assert.Equal("La marca ya está registrada.", Pantallas.Mensaje(form));
                 Pantallas.Herramienta(form, "btonLimpiar");
 
                 tabs.SelectedTab = tabs.Tabs[1];
