@@ -382,6 +382,8 @@ namespace MdlPolizasProcesos
         private DataTable Acumulado(string nombre, DataTable anexo)
         {
             var resultado = _acumuladoBase.Tables[nombre].Copy();
+            // Sin filas del anexo (las del item que ItemsGeneral agrega en un endoso aún no existen), el de los anteriores.
+            if (anexo == null) return resultado;
             var claves = ClavesDeFila[nombre];
             foreach (var fila in anexo.Rows.Cast<DataRow>().Where(f => f.RowState != DataRowState.Deleted))
             {

@@ -30,6 +30,13 @@ namespace Seguros
             Agregar("Emisión", "Consultar póliza", () => BuscarPoliza(false));
             Agregar("Emisión", "Endoso de póliza", () => BuscarPoliza(true));
             Agregar("Emisión", "Ajuste de impuestos", AjustarImpuestos);
+            // Con PolizaVista maximizada Mono maximiza también las búsquedas que sus controles acoplan al pie (Dock), y
+            // maximizar y acoplar se deshacen uno a otro sin fin: esas se muestran maximizadas, como las demás ventanas.
+            Controls.OfType<MdiClient>().First().ControlAdded += (s, e) =>
+            {
+                var hija = (Form)e.Control;
+                hija.Shown += (o, a) => { if (hija.WindowState == FormWindowState.Maximized) hija.Dock = DockStyle.None; };
+            };
         }
 
         /// <summary>Ramo y sucursal, vigencia (DlgVencimiento), datos iniciales (DlgDatosInicialesDePoliza) y, en coaseguro,

@@ -8,6 +8,7 @@ using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
 using MdlPolizasEmisionUI.Emision;
 using MdlPolizasEmisionUI.Emision.Dialogos;
+using MdlPolizasEmisionUI.Emision.UIControles.Items;
 using MdlPolizasProcesos;
 using Xunit;
 
@@ -155,21 +156,9 @@ namespace MdlPolizas.Tests.Emision
         [Fact]
         public void UnaAdicionSeGuardaComoElAnexoSiguienteYSeSumaAlAcumulado()
         {
-            var emision = new Poliza(Pantallas.Principal.Conexion, Ramo, 1);
-            emision.Nuevo(0, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(355));
-            emision.ReestructurarPoliza(emision.AnexoPrincipal.VigenciaDesde.Value, emision.AnexoPrincipal.VigenciaHasta, 365, 1, "", "", "", "OD", 365);
-            Llenar(emision, 10000, 1.5m, true);
-            emision.Guardar();
-            var numero = emision.AnexoPrincipal.Poliza;
-            Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, numero, "0"));
-            Respuestas.Al<FrmTipoDocumento>(f =>
-            {
-                Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = 2m;
-                Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
-            });
-            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
+            var numero = Emitida();
 
-            var vista = (PolizaVista)Pantallas.Abrir("Endoso de póliza");
+            var vista = Endosar(numero, 2m);
             var adicion = (Poliza)vista.Tag;
             Assert.Equal(10000d, Convert.ToDouble(adicion.DatosAcumuladosDePoliza.Tables["Items"].Rows[0]["valor"]));
             Llenar(adicion, 5000, 1.5m, true, 2);
@@ -179,9 +168,55 @@ namespace MdlPolizas.Tests.Emision
             var anexo = Bd.Tabla("SELECT tipo_documento, suma_asegurada, vigencia_hasta FROM SOL_SEGURO_POLIZAS WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0];
             Assert.Equal(2, Convert.ToInt32(anexo["tipo_documento"]));
             Assert.Equal(5000m, anexo["suma_asegurada"]);
-            Assert.Equal(emision.AnexoPrincipal.VigenciaHasta.Value.Date, Convert.ToDateTime(anexo["vigencia_hasta"]).Date);
+            Assert.Equal(DateTime.Today.AddDays(355), Convert.ToDateTime(anexo["vigencia_hasta"]).Date);
             var acumulado = Pantallas.Principal.Conexion.TraerFiltrado("SOL_SEGURO_POLIZAS_ACUMULADO", "POR", 1L, Ramo, numero, null);
             Assert.Equal(15000m, Convert.ToDecimal(acumulado.Tables[0].Rows[0]["suma_asegurada"]));
+        }
+
+        [Fact]
+        public void EnUnaAdicionElItemAgregadoEnItemsGeneralSeGuardaConElAnexo()
+        {
+            var numero = Emitida();
+            var vista = Endosar(numero, 2m);
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<ItemsGeneral>().Single();
+            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 106;
+            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = 5000m;
+            Pantallas.Control<UltraNumericEditor>(item, "uneTasa1").Value = 1.5m;
+            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
+            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            Assert.Equal($"Se guardó la póliza {numero}, anexo 1.", Pantallas.Mensajes.Last());
+            Assert.Equal(new object[] { 2, 5000d }, Bd.Tabla("SELECT secuencia, valor FROM SOL_SEGURO_ITEMS WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0].ItemArray);
+        }
+
+        // Una emisión de 10.000 guardada, vigente desde hace 10 días por un año; da su número.
+        private static int Emitida()
+        {
+            var emision = new Poliza(Pantallas.Principal.Conexion, Ramo, 1);
+            emision.Nuevo(0, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(355));
+            emision.ReestructurarPoliza(emision.AnexoPrincipal.VigenciaDesde.Value, emision.AnexoPrincipal.VigenciaHasta, 365, 1, "", "", "", "OD", 365);
+            Llenar(emision, 10000, 1.5m, true);
+            emision.Guardar();
+            return emision.AnexoPrincipal.Poliza;
+        }
+
+        // El endoso (2 adición, 3 disminución) de la póliza, abierto como en el inicio.
+        private static PolizaVista Endosar(int numero, decimal tipo)
+        {
+            Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, numero, "0"));
+            Respuestas.Al<FrmTipoDocumento>(f =>
+            {
+                Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = tipo;
+                Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
+            });
+            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
+            return (PolizaVista)Pantallas.Abrir("Endoso de póliza");
         }
 
         // La póliza nueva del ramo 930 como la abre el inicio: ramo, vigencia de un año y el tipo de contrato dado.
