@@ -220,6 +220,21 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        // A DataGridView drops its selection when it is rebound to another binding context (its form leaves the MDI
+        // window on closing); the grid's own selection did not change.
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            this.sincronizando = true;
+            try
+            {
+                base.OnBindingContextChanged(e);
+            }
+            finally
+            {
+                this.sincronizando = false;
+            }
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -521,7 +536,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void VistaSelectionChanged(object sender, EventArgs e)
         {
-            if (this.sincronizando || this.pendiente)
+            if (this.sincronizando || this.pendiente || this.Disposing)
             {
                 return;
             }

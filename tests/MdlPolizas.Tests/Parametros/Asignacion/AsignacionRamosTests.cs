@@ -66,6 +66,7 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             Pantallas.Herramienta(form, "btonGuardar");
             Assert.Equal(0L, Asignado(tabla, 9701, 97001));
             form.Close();
+            Assert.Empty(Pantallas.Errores);
         }
 
         [Fact]
