@@ -85,7 +85,7 @@ namespace Seguros
                 var ramo = new ComboBox { Name = "cmbRamo", Left = 90, Top = 42, Width = 255, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "titulo", ValueMember = "id" };
                 var aceptar = new Button { Name = "btnAceptar", Text = "Aceptar", DialogResult = DialogResult.OK, Left = 190, Top = 75 };
                 var cancelar = new Button { Text = "Cancelar", DialogResult = DialogResult.Cancel, Left = 270, Top = 75 };
-                void Ramos() => ramo.DataSource = Conexion.TraerFiltrado("SOL_SEGURO_POLIZAS_BUSQUEDA_RAMOS_C", acceso.CodigoEmpresa, (long)sucursal.Value).Tables[0];
+                void Ramos() => ramo.DataSource = Conexion.TraerFiltrado("SOL_SEGURO_RAMOS_DESCRIPCION_C", acceso.CodigoEmpresa, (long)sucursal.Value).Tables[0];
                 sucursal.ValueChanged += (s, e) => Ramos();
                 dialogo.Controls.AddRange(new Control[]
                 {

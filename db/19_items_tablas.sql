@@ -5,6 +5,3 @@ CREATE TABLE IF NOT EXISTS SOL_SEGURO_VIDA_REF_PARENTEZCOS (
 );
 INSERT IGNORE INTO SOL_SEGURO_VIDA_REF_PARENTEZCOS (idParentezco, nombre) VALUES
     (1, 'CÓNYUGE'), (2, 'HIJO(A)'), (3, 'PADRE'), (4, 'MADRE'), (5, 'HERMANO(A)'), (6, 'OTRO');
-
--- ItemTransporte guarda dinero como texto ("") en la fila de PolizaTransporte del ramo 7.
-ALTER TABLE SOL_SEGURO_POLIZAS_TRANSPORTE MODIFY COLUMN dinero VARCHAR(10);

@@ -34,10 +34,6 @@ BEGIN
     DECLARE vPoliza INT DEFAULT IFNULL(nuevaPoliza, poliza);
     DECLARE vAnexo VARCHAR(10) DEFAULT IFNULL(nuevoAnexo, anexo);
     DECLARE vFactura VARCHAR(30);
-    DECLARE vTabla VARCHAR(64);
-    DECLARE fin INT DEFAULT 0;
-    DECLARE tablas CURSOR FOR SELECT t.tabla FROM SOL_SEGURO_POLIZAS_TABLAS t ORDER BY t.orden;
-    DECLARE CONTINUE HANDLER FOR NOT FOUND SET fin = 1;
     IF NOT EXISTS (SELECT 1 FROM SOL_SEGURO_POLIZAS p WHERE p.ciaId = ciaId AND p.sucursal = sucursal AND p.ramo = ramo
                     AND p.poliza = poliza AND p.anexo = anexo) THEN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe el documento indicado';
@@ -53,16 +49,7 @@ BEGIN
             AND p.anexo = anexo)) THEN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'La factura indicada pertenece a otra póliza';
     END IF;
-    IF vPoliza <> poliza OR vAnexo <> anexo THEN
-        OPEN tablas;
-        leer: LOOP
-            FETCH tablas INTO vTabla;
-            IF fin THEN LEAVE leer; END IF;
-            EXECUTE IMMEDIATE CONCAT('UPDATE ', vTabla, ' SET poliza = ?, anexo = ? WHERE ciaId = ? AND sucursal = ? AND ramo = ? AND poliza = ? AND anexo = ?')
-                USING vPoliza, vAnexo, ciaId, sucursal, ramo, poliza, anexo;
-        END LOOP;
-        CLOSE tablas;
-    END IF;
+    CALL SOL_SEGURO_POLIZAS_RENUMERAR(ciaId, sucursal, ramo, poliza, anexo, vPoliza, vAnexo);
     UPDATE SOL_SEGURO_FACTURAS f SET f.numero = IFNULL(NULLIF(nuevaFactura, ''), f.numero), f.poliza = vPoliza, f.anexo = vAnexo
      WHERE f.numero = vFactura AND f.ciaId = ciaId AND f.sucursal = sucursal AND f.ramo = ramo;
     UPDATE SOL_SEGURO_POLIZAS p

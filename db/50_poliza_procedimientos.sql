@@ -103,6 +103,27 @@ BEGIN
         ' FROM JSON_TABLE(?, ''$[*]'' COLUMNS (', vTipos, ')) j') USING datos;
 END $$
 
+-- Cambia poliza y anexo del anexo (por vPoliza y vAnexo, si difieren) en todas sus tablas.
+DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_RENUMERAR $$
+CREATE PROCEDURE SOL_SEGURO_POLIZAS_RENUMERAR(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN ramo INT, IN poliza INT, IN anexo VARCHAR(10),
+    IN vPoliza INT, IN vAnexo VARCHAR(10))
+BEGIN
+    DECLARE vTabla VARCHAR(64);
+    DECLARE fin INT DEFAULT 0;
+    DECLARE tablas CURSOR FOR SELECT t.tabla FROM SOL_SEGURO_POLIZAS_TABLAS t ORDER BY t.orden;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET fin = 1;
+    IF vPoliza <> poliza OR vAnexo <> anexo THEN
+        OPEN tablas;
+        leer: LOOP
+            FETCH tablas INTO vTabla;
+            IF fin THEN LEAVE leer; END IF;
+            EXECUTE IMMEDIATE CONCAT('UPDATE ', vTabla, ' SET poliza = ?, anexo = ? WHERE ciaId = ? AND sucursal = ? AND ramo = ? AND poliza = ? AND anexo = ?')
+                USING vPoliza, vAnexo, ciaId, sucursal, ramo, poliza, anexo;
+        END LOOP;
+        CLOSE tablas;
+    END IF;
+END $$
+
 -- Da número a la póliza nueva (consecutivo del ramo, sucursal y subsección) o al anexo nuevo (el siguiente), cambia las
 -- claves en todas las tablas, numera el plan de pagos nuevo y devuelve poliza, anexo y planDePagosId.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_NUMERAR $$
@@ -112,10 +133,6 @@ BEGIN
     DECLARE vPoliza INT DEFAULT poliza;
     DECLARE vAnexo VARCHAR(10) DEFAULT anexo;
     DECLARE vPlan BIGINT;
-    DECLARE vTabla VARCHAR(64);
-    DECLARE fin INT DEFAULT 0;
-    DECLARE tablas CURSOR FOR SELECT t.tabla FROM SOL_SEGURO_POLIZAS_TABLAS t ORDER BY t.orden;
-    DECLARE CONTINUE HANDLER FOR NOT FOUND SET fin = 1;
     IF poliza <= 0 THEN
         INSERT INTO SOL_SEGURO_POLIZAS_CONSECUTIVOS (ramo, sucursal, subseccion, consecutivo)
         VALUES (ramo, sucursal, IFNULL(subseccion, ''), 0) ON DUPLICATE KEY UPDATE consecutivo = consecutivo;
@@ -130,16 +147,7 @@ BEGIN
         SELECT IFNULL(MAX(CAST(p.anexo AS SIGNED)), -1) + 1 INTO vAnexo FROM SOL_SEGURO_POLIZAS p
          WHERE p.ciaId = ciaId AND p.sucursal = sucursal AND p.ramo = ramo AND p.poliza = poliza AND CAST(p.anexo AS SIGNED) >= 0;
     END IF;
-    IF vPoliza <> poliza OR vAnexo <> anexo THEN
-        OPEN tablas;
-        leer: LOOP
-            FETCH tablas INTO vTabla;
-            IF fin THEN LEAVE leer; END IF;
-            EXECUTE IMMEDIATE CONCAT('UPDATE ', vTabla, ' SET poliza = ?, anexo = ? WHERE ciaId = ? AND sucursal = ? AND ramo = ? AND poliza = ? AND anexo = ?')
-                USING vPoliza, vAnexo, ciaId, sucursal, ramo, poliza, anexo;
-        END LOOP;
-        CLOSE tablas;
-    END IF;
+    CALL SOL_SEGURO_POLIZAS_RENUMERAR(ciaId, sucursal, ramo, poliza, anexo, vPoliza, vAnexo);
     SET vPlan = (SELECT MIN(pp.id) FROM SOL_SEGURO_PLAN_PAGOS pp WHERE pp.ciaId = ciaId AND pp.sucursal = sucursal AND pp.ramo = ramo
                   AND pp.poliza = vPoliza AND pp.anexo = vAnexo);
     IF vPlan <= 0 THEN

@@ -12,13 +12,6 @@ BEGIN
      ORDER BY p.ORDINAL_POSITION;
 END $$
 
-DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_BUSQUEDA_RAMOS_C $$
-CREATE PROCEDURE SOL_SEGURO_POLIZAS_BUSQUEDA_RAMOS_C(IN ciaId VARCHAR(5), IN sucursal BIGINT)
-BEGIN
-    SELECT f.id, f.titulo FROM SOL_SEGURO_RAMOS r JOIN SOL_SEGURO_REF_RAMOS f ON f.id = r.id
-     WHERE r.ciaId = ciaId AND r.sucursal = sucursal AND r.estado = 'A' ORDER BY f.titulo;
-END $$
-
 -- Anexos de póliza; NULL = sin filtro. asegurado: parte del nombre o la identificación; tiposDocumento: ids separados
 -- por comas; estados: 0 todas, 1 emitidas (ni temporales ni liberadas), 2 emitidas vigentes hoy.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_BUSQUEDA_C $$

@@ -3,8 +3,7 @@
 -- asignados, tipos de negocio y vías de transporte, un cliente persona y uno empresa, un broker con un agente y sus
 -- comisiones, coaseguradoras, una reaseguradora, un contrato de reaseguro vigente, los consecutivos y los parámetros de
 -- emisión de SOL_GEN_PARAMETROS (7 coberturas de incendio y terremoto, 20 prima en depósito %, 21 prima mínima,
--- 22 cláusula flotante y objeto mercadería, 34 días máximos de vigencia general / fidelidad, 35 permite prima cero,
--- 36 cobertura de sabotaje).
+-- 22 cláusula flotante y objeto mercadería, 34 días máximos de vigencia general / fidelidad, 35 permite prima cero).
 INSERT IGNORE INTO SOL_SEGURO_REF_TIPODOCUMENTO_EMISION (id, titulo) VALUES (1, 'EMISIÓN'), (2, 'ADICIÓN'), (3, 'DISMINUCIÓN');
 
 INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, codigo, grupo, tipo1, siglas, descripcion_corta) VALUES
@@ -76,5 +75,4 @@ INSERT IGNORE INTO SOL_SEGURO_POLIZAS_CONSECUTIVOS (ramo, sucursal, subseccion, 
 INSERT IGNORE INTO SOL_GEN_PARAMETROS (gen_empresa, gen_sucursal, gen_codigo, gen_descripcion, gen_contenido1, gen_contenido2) VALUES
     ('POR', 1, 7, 'COBERTURAS DE INCENDIO Y DE TERREMOTO', '101', '102'), ('POR', 1, 20, 'PRIMA EN DEPÓSITO (%)', '100', NULL),
     ('POR', 1, 21, 'PRIMA MÍNIMA', '0', NULL), ('POR', 1, 22, 'CLÁUSULA FLOTANTE Y OBJETO MERCADERÍA', '0', '103'),
-    ('POR', 1, 34, 'DÍAS MÁXIMOS DE VIGENCIA (GENERAL / FIDELIDAD)', '366', '1095'), ('POR', 1, 35, 'PERMITE PRIMA CERO', 'NO', NULL),
-    ('POR', 1, 36, 'COBERTURA DE SABOTAJE (0: NINGUNA)', '0', NULL);
+    ('POR', 1, 34, 'DÍAS MÁXIMOS DE VIGENCIA (GENERAL / FIDELIDAD)', '366', '1095'), ('POR', 1, 35, 'PERMITE PRIMA CERO', 'NO', NULL);

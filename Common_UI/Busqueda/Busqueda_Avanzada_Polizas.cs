@@ -79,7 +79,7 @@ namespace Common_UI.Busqueda
                 return;
             _inicializada = true;
             cmbRamo.Items.Add(new KeyValuePair<int?, string>(null, "(Todos)"));
-            foreach (DataRow ramo in _traerFiltrado("SOL_SEGURO_POLIZAS_BUSQUEDA_RAMOS_C", CiaId, Sucursal).Tables[0].Rows)
+            foreach (DataRow ramo in _traerFiltrado("SOL_SEGURO_RAMOS_DESCRIPCION_C", CiaId, Sucursal).Tables[0].Rows)
                 cmbRamo.Items.Add(new KeyValuePair<int?, string>(Convert.ToInt32(ramo["id"]), ramo["titulo"].ToString()));
             cmbRamo.SelectedIndex = 0;
         }
