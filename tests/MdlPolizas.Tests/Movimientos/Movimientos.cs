@@ -138,13 +138,22 @@ namespace MdlPolizas.Tests.Movimientos
         /// <summary>Contesta con el archivo dado el diálogo de abrir archivo que muestra abrir.</summary>
         public static void ElegirArchivo(Action abrir, string ruta)
         {
+            // Mono's dialog may let a click pass while it is still reading its folder: tried again every 2 s, given up
+            // (closed, so that the test fails instead of waiting forever) after 30 s.
+            var limite = DateTime.Now.AddSeconds(30);
+            var intento = DateTime.MinValue;
             var reloj = new Timer { Interval = 50 };
             reloj.Tick += (s, e) =>
             {
                 var dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (dialogo == null)
+                if (dialogo == null || DateTime.Now < intento.AddSeconds(2))
                     return;
-                reloj.Stop();
+                if (DateTime.Now > limite)
+                {
+                    dialogo.Close();
+                    return;
+                }
+                intento = DateTime.Now;
                 Pantallas.Todos(dialogo).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = ruta;
                 ((Button)dialogo.AcceptButton).PerformClick();
             };
