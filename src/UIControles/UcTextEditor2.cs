@@ -5,7 +5,7 @@ namespace MdlPolizasEmisionUI.UIControles
 {
     /// <summary>
     /// Editor of an RTF text. With the VistaPrevia style a "Vista Previa" button raises VistaPrevia; TextChanged is
-    /// raised by the control itself whenever the text changes.
+    /// raised whenever the text changes, also when Rtf is set (Mono's RichTextBox raises nothing for that).
     /// </summary>
     public class UcTextEditor2 : UserControl
     {
@@ -44,7 +44,10 @@ namespace MdlPolizasEmisionUI.UIControles
                 if (string.IsNullOrEmpty(value))
                     rtbTexto.Clear();
                 else if (value.StartsWith(@"{\rtf", StringComparison.Ordinal))
+                {
                     rtbTexto.Rtf = value;
+                    OnTextChanged(EventArgs.Empty);
+                }
                 else
                     rtbTexto.Text = value;
             }

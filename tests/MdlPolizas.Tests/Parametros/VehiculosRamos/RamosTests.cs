@@ -25,8 +25,8 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
 
         public void Dispose()
         {
-            foreach (var tabla in new[] { "SOL_SEGURO_RAMOS_TEXTOS WHERE ramo", "SOL_SEGURO_REF_RAMOS_CARACTERISTICAS WHERE ramo",
-                "SOL_SEGURO_REF_SUBRAMOS WHERE ramoId", "SOL_SEGURO_RAMOS WHERE id", "SOL_SEGURO_REF_RAMOS WHERE id" })
+            foreach (var tabla in new[] { "SOL_SEGURO_RAMOS_TEXTOS WHERE ramo", "SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS WHERE ramo",
+                "SOL_SEGURO_REF_RAMOS_CARACTERISTICAS WHERE ramo", "SOL_SEGURO_REF_SUBRAMOS WHERE ramoId", "SOL_SEGURO_RAMOS WHERE id", "SOL_SEGURO_REF_RAMOS WHERE id" })
             {
                 Bd.Ejecutar("DELETE FROM " + tabla + " = @p0", _ramo);
             }
@@ -173,6 +173,35 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
                 Pantallas.Herramienta(form, "btonModificar");
                 Pantallas.Herramienta(form, "btonEliminar");
                 Assert.Equal(0L, Convert.ToInt64(Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_RAMOS_TEXTOS WHERE ramo = @p0", _ramo)));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ElTextoPredefinidoElegidoSeGuarda()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS (ramo, codigo, titulo, contenido) VALUES (@p0, 'TSTRAMO', @p1, @p2)",
+                _ramo, "TEXTO " + _ramo, @"{\rtf1\ansi Texto predefinido}");
+            var form = Pantallas.Abrir("Textos de pólizas por ramo");
+            try
+            {
+                Buscar(form);
+                Pantallas.Control<UltraExplorerBar>(form, "uebMain").Groups["Condiciones"].Items["Texto1"].Active = true;
+                Pantallas.Herramienta(form, "btonModificar");
+                Pantallas.EnVentana<MdlPolizasEmisionUI.Emision.DlgTextosPredefinidos>(
+                    () => Pantallas.Herramienta(Pantallas.Control<UcTextEditor2>(form, "Texto1"), "tsbVistaPrevia"), d =>
+                    {
+                        var lista = Pantallas.Control<ListBox>(d, "lstTextos");
+                        lista.SelectedIndex = lista.FindStringExact("TEXTO " + _ramo);
+                        Pantallas.Control<Button>(d, "btnAceptar").PerformClick();
+                    });
+                Pantallas.Herramienta(form, "btonGuardar");
+
+                Assert.Contains("Texto predefinido", Convert.ToString(Bd.Escalar(
+                    "SELECT texto1 FROM SOL_SEGURO_RAMOS_TEXTOS WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0", _ramo)));
             }
             finally
             {
