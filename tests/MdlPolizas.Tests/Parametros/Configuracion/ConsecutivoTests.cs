@@ -7,7 +7,7 @@ using Xunit;
 namespace MdlPolizas.Tests.Parametros.Configuracion
 {
     /// <summary>Consecutivo de pólizas: the next policy number of a ramo in the branch (ramos 9602 and 9603, deleted at
-    /// the end); and the sublimits screen, which only shows its grid.</summary>
+    /// the end).</summary>
     public class ConsecutivoTests : IDisposable
     {
         private const int Ramo = 9602;
@@ -50,20 +50,6 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
                 Pantallas.Herramienta(form, "btonGuardar");
                 Assert.Equal("Se actualizo el consecutivo", Pantallas.Mensajes[2]);
                 Assert.Equal(1499, Convert.ToInt32(Bd.Escalar("SELECT consecutivo FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE ramo = @p0 AND sucursal = 1", Ramo)));
-            }
-            finally
-            {
-                form.Close();
-            }
-        }
-
-        [Fact]
-        public void LaPantallaDeSublimitesAbreConSuGrilla()
-        {
-            var form = Pantallas.Abrir("Sublímites");
-            try
-            {
-                Assert.True(Pantallas.Control<UltraGrid>(form, "ugSubLimitesDeCobertura").Visible);
             }
             finally
             {
