@@ -101,6 +101,8 @@ namespace MdlPolizasEmisionUI.Primas_Anticipadas
                 {
                     MessageBox.Show("No existe informacion por contabilizar", "Administrador", MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
+                    ubtn_imprimir.Enabled = true;
+                    ubtn_salir.Enabled = true;
                     return;
                 }
 

@@ -49,11 +49,14 @@ namespace MdlPolizas.Tests.Otros
             Bd.Ejecutar("REPLACE INTO SOL_CON_FECHA_ASIENTOS (FEC_EMPRESA, FEC_TIPO, FEC_FECHA) VALUES ('POR', 1, CURDATE())");
 
             var form = Pantallas.Abrir("Asientos de primas anticipadas");
-            Pantallas.Control<UltraButton>(form, "ubtn_imprimir").PerformClick();
+            var procesar = Pantallas.Control<UltraButton>(form, "ubtn_imprimir");
+            procesar.PerformClick();
             System.Windows.Forms.Application.DoEvents();
+            var habilitados = procesar.Enabled && Pantallas.Control<UltraButton>(form, "ubtn_salir").Enabled;
             form.Close();
 
             Assert.Equal(new[] { "No existe informacion por contabilizar" }, Pantallas.Mensajes);
+            Assert.True(habilitados, "Procesar y Salir siguen deshabilitados.");
         }
     }
 }
