@@ -100,7 +100,7 @@ namespace MdlPolizasEmisionUI.Entidad
     private string setDatosDeEntidad(DataRow dr)
     {
       // A non-null apellidoPaterno marks a person; anything else is shown as a company.
-      if (DBNull.Value != Common.Common.DBNullToNull(dr["apellidoPaterno"])) /* Persona Natural */
+      if (null != Common.Common.DBNullToNull(dr["apellidoPaterno"])) /* Persona Natural */
         return Common.Common.DBNullToNull(dr["num_Id"])?.ToString() + " - " + Common.Common.DBNullToNull(dr["apellidoPaterno"])?.ToString() + " " + Common.Common.DBNullToNull(dr["apellidoMaterno"])?.ToString() + " " + Common.Common.DBNullToNull(dr["nombres"])?.ToString();
       else /* Persona Jurídica */
         return Common.Common.DBNullToNull(dr["num_Id"])?.ToString() + " " + Common.Common.DBNullToNull(dr["razonSocial"])?.ToString() + " " + Common.Common.DBNullToNull(dr["nombreComercial"])?.ToString() + " " + Common.Common.DBNullToNull(dr["actividadEconomica"])?.ToString();

@@ -39,6 +39,7 @@ namespace MdlPolizas.Tests.Otros
             var form = (Contragarantías)Pantallas.Abrir("Contragarantías de clientes");
             Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarEntidades").PerformClick(),
                 b => Otro.Elegir(b, "codigo", cliente));
+            var entidad = Pantallas.Control<UltraTextEditor>(form, "uteEntidad").Text;
             var grilla = Pantallas.Control<DataGridView>(form, "dgvContragarantias");
             Editar(form, "tsbAgregar", d =>
             {
@@ -57,6 +58,7 @@ namespace MdlPolizas.Tests.Otros
             form.Close();
 
             Assert.Empty(Pantallas.Mensajes);
+            Assert.StartsWith("0999999957001 GARANTIAS DE PRUEBA S.A.", entidad);
             Assert.Equal("HIPOTECA CASA:1:60000.00:A,PRENDA VEHICULO:2:8000.00:E,PAGARE 001:3:2500.00:A", Bd.Escalar(Contragarantias));
             Assert.Equal(2, filas);
         }
