@@ -80,8 +80,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 dataSource = Transaction(dataSource);
                 dataTable = dataSource.Tables[0];
                 dataSource.Tables.Remove(dataTable);
-                // Loaded after the line grid is bound, so a selection change raised while binding
-                // would reach a linked table that is still null.
+                // Loaded before the line grid is bound below, because a selection change raised
+                // while binding reads this table.
                 exclusionsSucursal = dataTable;
                 ugRamos.DataSource = ramosSucursal;
             }

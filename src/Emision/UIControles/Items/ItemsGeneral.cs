@@ -52,7 +52,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
 
         /// <summary>
         /// Setting the style passes it on to the child controls and shows Aceptar only for Editar,
-        /// Agregar or Eliminar.
+        /// Agregar, Eliminar, Modificar or Nuevo.
         /// </summary>
         public Utilidad.Enumeradores.EstadosAcciones Estilo {
             get => _estilo;

@@ -478,7 +478,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             }
         }
         /// <summary>
-        /// The Accept button is shown only in the Modificando, Agregando and AgregandoItems states.
+        /// The Accept button is shown only in the Modificando, Agregando, AgregandoItems, Nuevo and
+        /// Modificar states.
         /// </summary>
         private void CambiarEstilo()
         {

@@ -305,8 +305,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
                 ds.Tables.Add(dt);
                 DataRow dr = dt.NewRow();
 
-                // This is the Tag set by the last single selection. In Nuevo mode it may be the
-                // previously viewed text's id.
+                // This is the Tag set by the last single selection.
                 dr["id"] = this.ucCobertura1.Tag;
 
                 dt.Rows.Add(dr);

@@ -131,8 +131,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
         #endregion
 
         /// <summary>
-        /// The edit panel is shown only in the general information and operations states; Consultar
-        /// and any other state hide it.
+        /// The edit panel is shown only in the general information and operations states, Nuevo and
+        /// Modificar; Consultar and any other state hide it.
         /// </summary>
         private void CambiarEstilo()
         {

@@ -470,8 +470,6 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
         /// </summary>
         private void CambiarEstilo()
         {
-            // Only MODIFICAR and SUSPENDER enable the panel here. NUEVO is enabled later by
-            // ControlPantalla.
             switch (_estilo)
             {
                 case EstadosAcciones.MODIFICAR:
