@@ -116,7 +116,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Exclusiones
             try
             {
                 BloquearBotones(nuevo: false, guardar: false, modificar: false, eliminar: false,
-                    limpiar: false, buscar: true, imprimir: true, indice: false);
+                    limpiar: false, buscar: false, imprimir: true, indice: false);
             }
             catch (Exception e) { throw e; }
         }
