@@ -242,8 +242,9 @@ namespace MdlPolizasProcesos
         public Dictionary<Referencias.CaracteristicasDelRamo, int> CaracteristicasDelRamo { get; }
 
         /// <summary>
-        /// Grupo del ramo según su código: IT incendio y terremoto, FI fianzas, VI vida, FD fidelidad, TR transporte,
-        /// VH vehículos; cualquier otro es General.
+        /// Grupo del ramo según su código (IT incendio y terremoto, FI fianzas, VI vida) y, como los distingue el módulo, el
+        /// ramo 16 fidelidad, la característica Transporte transporte y la característica Automovil vehículos; cualquier
+        /// otro (PR, "N ", TE) es General.
         /// </summary>
         public Utilidad.Enumeradores.GruposDeRamos GrupoDeRamo
         {
@@ -254,11 +255,11 @@ namespace MdlPolizasProcesos
                     case "IT": return Utilidad.Enumeradores.GruposDeRamos.Incendio;
                     case "FI": return Utilidad.Enumeradores.GruposDeRamos.Fianzas;
                     case "VI": return Utilidad.Enumeradores.GruposDeRamos.Vida;
-                    case "FD": return Utilidad.Enumeradores.GruposDeRamos.Fidelidad;
-                    case "TR": return Utilidad.Enumeradores.GruposDeRamos.Transporte;
-                    case "VH": return Utilidad.Enumeradores.GruposDeRamos.Automovil;
-                    default: return Utilidad.Enumeradores.GruposDeRamos.General;
                 }
+                if (Id == 16) return Utilidad.Enumeradores.GruposDeRamos.Fidelidad;
+                if (CaracteristicasDelRamo.ContainsKey(Referencias.CaracteristicasDelRamo.Transporte)) return Utilidad.Enumeradores.GruposDeRamos.Transporte;
+                if (CaracteristicasDelRamo.ContainsKey(Referencias.CaracteristicasDelRamo.Automovil)) return Utilidad.Enumeradores.GruposDeRamos.Automovil;
+                return Utilidad.Enumeradores.GruposDeRamos.General;
             }
         }
     }

@@ -117,9 +117,9 @@ namespace MdlPolizasEmisionUI.UIControles
                 if (value == null) return;
 
                 var vRamos = new DataView(value);
-                // Only lines of the four groups built in the constructor are kept (FI and IT have
-                // their own queries); any other has no parent in Grupos and would break the merge.
-                vRamos.RowFilter = "grupo IN ('PR', 'N ', 'TE', 'VI')";
+                // Lines of groups FI and IT are dropped. They have no parent in Grupos and would
+                // break the relation on merge.
+                vRamos.RowFilter = "grupo<>'FI' AND grupo<>'IT'";
                 _dtRamos = vRamos.ToTable();
                 _dtRamos.TableName = "Ramos";
                 // Every line starts checked, matching the groups, which are also created checked.

@@ -10,12 +10,13 @@ using Xunit;
 
 namespace MdlPolizas.Tests.Otros
 {
-    /// <summary>La póliza de una factura (ramo 951) y los cúmulos de fianzas (952), de incendio (953) y por asegurado (954).</summary>
+    /// <summary>La póliza de una factura (ramo 951) y los cúmulos de fianzas (952), de incendio (953) y por asegurado (954 y el
+    /// ramo de transporte 7 de la semilla, póliza 95401).</summary>
     public class ConsultasTests : IDisposable
     {
         public ConsultasTests()
         {
-            Otro.Ramo(951, "GE");
+            Otro.Ramo(951, "N ");
             Otro.Ramo(952, "FI");
             Otro.Ramo(953, "IT");
             Otro.Ramo(954, "TE");
@@ -25,6 +26,7 @@ namespace MdlPolizas.Tests.Otros
         {
             foreach (var ramo in new[] { 951, 952, 953, 954 })
                 Otro.Limpiar(ramo);
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_POLIZAS WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = 7 AND poliza = 95401");
         }
 
         [Fact]
@@ -136,6 +138,25 @@ namespace MdlPolizas.Tests.Otros
 
             var fila = Assert.Single(filas);
             Assert.Equal(new object[] { 30000m, "PÉREZ GÓMEZ JUAN CARLOS", "COMERCIAL ANDINA S.A." }, new[] { fila["valorAsegurado"], fila["afianzado"], fila["asegurado"] });
+        }
+
+        // Los ramos de la semilla llevan los grupos de la pantalla: el de transporte está en la lista, marcado, y su póliza suma.
+        [Fact]
+        public void ElCumuloPorAseguradoSumaSuPolizaDeTransporte()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_POLIZAS (ciaId, sucursal, ramo, poliza, anexo, tipo_documento, vigencia_desde, vigencia_hasta, " +
+                        "codigo_asegurado, suma_asegurada, status) VALUES ('POR', 1, 7, 95401, '0', 1, CURDATE(), CURDATE() + INTERVAL 1 YEAR, 1002, 45000, 'E')");
+
+            var form = Pantallas.Abrir("Cúmulos por asegurado");
+            Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte").Value = DateTime.Today;
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarAsegurados").PerformClick(),
+                b => Otro.Elegir(b, "codigo", 1002));
+            Pantallas.Control<UltraButton>(form, "ubtnConsultar").PerformClick();
+            var filas = ((DataSet)Pantallas.Control<UltraGrid>(form, "ugInformation").DataSource).Tables[0].Select("ramo = 7");
+            form.Close();
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(45000m, Assert.Single(filas)["valorAsegurado"]);
         }
     }
 }

@@ -1,0 +1,79 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Common_UI.Busqueda;
+using MdlPolizas.Tests.Otros;
+using MdlPolizasEmisionUI.Emision;
+using MdlPolizasEmisionUI.Emision.Dialogos;
+using MdlPolizasProcesos;
+using Xunit;
+
+namespace MdlPolizas.Tests.Emision.Controles
+{
+    /// <summary>
+    /// Facultativo de una póliza nueva del ramo agrícola 9 de la semilla, abierta desde el inicio: el botón de UcCuotaParte
+    /// muestra UcFacultativo, donde se agrega la reaseguradora y se ven los parámetros (DlgParametrosFacultativo).
+    /// </summary>
+    public class FacultativoTests : IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (Form vista in Application.OpenForms.OfType<PolizaVista>().ToList())
+                vista.Close();
+            Respuestas.Limpiar();
+        }
+
+        [Fact]
+        public void ElFacultativoDeUnaPolizaAgricolaRepartePorParticipacion()
+        {
+            Respuestas.Al<Form>(f =>
+            {
+                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 9;
+                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
+            }, f => f.Text == "Nueva póliza");
+            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
+            Respuestas.Al<DlgDatosInicialesDePoliza>(d => Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick());
+            var vista = (PolizaVista)Pantallas.Abrir("Nueva póliza");
+            var poliza = (Poliza)vista.Tag;
+            var r = poliza.Referencias;
+            var datos = poliza.DatosDePoliza;
+            datos.Tables["Items"].Rows.Add(Fila(datos, "Items", "secuencia", 1, "descripcion", "MAÍZ, 20 HA"));
+            datos.Tables["ItemObjetos"].Rows.Add(Fila(datos, "ItemObjetos", "secuenciaItem", 1, "objetoId", r.DtObjetos.Rows[0]["id"],
+                "valorAsegurado", 20000d, "tasa", 2m, "incluirValor", true, "incluirPrima", true));
+            poliza.CalcularValoresItemObjetos();
+            poliza.CalcularValorDePoliza();
+
+            vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
+            Application.DoEvents();
+            Pantallas.Pulsar(Pantallas.Control<Control>(vista, "btnFac"));
+            var barra = Pantallas.Todos(vista.ucFacultativo).OfType<ToolStrip>().First(t => t.Items.ContainsKey("tsbAgregar"));
+            Pantallas.EnVentana<SegurosBusqueda>(() => barra.Items["tsbAgregar"].PerformClick(), b => Otro.Elegir(b, "idReaseguradora", 1));
+            var participante = datos.Tables["PolizaFacultativo"].Rows.Cast<DataRow>().Single();
+            participante["participacion"] = 40;
+            vista.ucFacultativo.SetPoliza();
+            decimal participacion = 0;
+            Respuestas.Al<DlgParametrosFacultativo>(d =>
+            {
+                participacion = Convert.ToDecimal(d.txtTasaPrima.Value);
+                d.Close();
+            });
+            barra.Items["tsbParametros"].PerformClick();
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(new object[] { 112, 108, 101 }, new[] { r.DtCoberturasBasicas.Rows[0]["id"], r.DtObjetos.Rows[0]["id"], r.DtDeducibles.Rows[0]["id"] });
+            Assert.True(r.ValidarContratoExistenteParaPoliza("POR", 9, DateTime.Today, DateTime.Today.AddYears(1)));
+            Assert.Equal("FIN", datos.Tables["FacultativoPendiente"].Rows.Cast<DataRow>().Single()["estado"]);
+            Assert.Equal(new object[] { "REASEGURADORA INTERNACIONAL S.A.", 8000m, 40m },
+                new object[] { participante["razonSocial"], Convert.ToDecimal(participante["valor_participacion_suma"]), participacion });
+        }
+
+        private static DataRow Fila(DataSet datos, string tabla, params object[] valores)
+        {
+            var fila = datos.Tables[tabla].NewRow();
+            for (var i = 0; i < valores.Length; i += 2)
+                fila[(string)valores[i]] = valores[i + 1];
+            return fila;
+        }
+    }
+}
