@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -7,43 +8,34 @@ using Xunit;
 
 namespace MdlPolizas.Tests.Movimientos
 {
-    /// <summary>Anexo de liquidación de una póliza flotante (ramo 1, con la cláusula flotante del parámetro general 22).</summary>
+    /// <summary>Anexo de liquidación de una póliza flotante del ramo 1 de la semilla, con la cláusula flotante que nombra el
+    /// parámetro general 22 elegida entre las cláusulas del ramo.</summary>
     public class LiquidacionFlotanteTests : IDisposable
     {
         private const int Ramo = 1;
-        private readonly bool _ramoNuevo;
-        private readonly bool _parametroNuevo;
         private int _poliza;
 
         public LiquidacionFlotanteTests()
         {
             Movimiento.Comunes();
-            _ramoNuevo = Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 1, 1)") > 0;
-            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (1, 'TRANSPORTE', 'GE', 'GENERALES')");
-            _parametroNuevo = Bd.Ejecutar("INSERT IGNORE INTO SOL_GEN_PARAMETROS (gen_empresa, gen_sucursal, gen_codigo, gen_descripcion, gen_contenido1, gen_contenido2) " +
-                                          "VALUES ('POR', 1, 22, 'CLAUSULA FLOTANTE / OBJETO MERCADERIA', '9391', '1')") > 0;
         }
 
         public void Dispose()
         {
             if (_poliza > 0)
                 Movimiento.Limpiar(Ramo, _poliza);
-            if (_ramoNuevo)
-                Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS WHERE ciaId = 'POR' AND sucursal = 1 AND id = 1");
-            if (_parametroNuevo)
-                Bd.Ejecutar("DELETE FROM SOL_GEN_PARAMETROS WHERE gen_empresa = 'POR' AND gen_sucursal = 1 AND gen_codigo = 22");
         }
 
         [Fact]
         public void LaLiquidacionDeclaraLaPrimaEnUnAnexoNuevo()
         {
-            var clausula = Convert.ToInt32(Bd.Escalar("SELECT gen_contenido1 FROM SOL_GEN_PARAMETROS WHERE gen_empresa = 'POR' AND gen_codigo = 22 " +
-                                                      "ORDER BY gen_sucursal = 1 DESC LIMIT 1"));
             _poliza = Movimiento.Emitir(Ramo, completar: p =>
             {
+                var flotante = p.Referencias.DtClausulas.Select("id = " + p.Referencias.ClausulaFlotante).Single();
                 var clausulas = p.DatosDePoliza.Tables["PolizaClausulas"];
                 var fila = clausulas.NewRow();
-                fila["clausulaId"] = clausula;
+                fila["clausulaId"] = flotante["id"];
+                fila["descripcion"] = flotante["descripcion"];
                 clausulas.Rows.Add(fila);
             }).AnexoPrincipal.Poliza;
 

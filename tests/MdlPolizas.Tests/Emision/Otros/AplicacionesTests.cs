@@ -9,7 +9,8 @@ using Xunit;
 
 namespace MdlPolizas.Tests.Emision.Otros
 {
-    /// <summary>Aplicaciones a pólizas abiertas (Busqueda_Polizas_Aplicaciones) en el ramo de transporte 943.</summary>
+    /// <summary>Aplicaciones a pólizas abiertas (Busqueda_Polizas_Aplicaciones) en el ramo de transporte 943 y en el ramo de
+    /// transporte 7 de la semilla (la póliza que se emite se borra).</summary>
     public class AplicacionesTests : IDisposable
     {
         private const int Ramo = 943;
@@ -67,6 +68,66 @@ namespace MdlPolizas.Tests.Emision.Otros
             Assert.Null(Pantallas.Abrir("Aplicación a póliza abierta"));
 
             Assert.Equal(Enumerable.Repeat("No se encontraron pólizas para agregar aplicaciones", 2), Pantallas.Mensajes);
+        }
+
+        [Fact]
+        public void UnaPolizaDeTransporteEmitidaComoAbiertaSeOfreceParaAplicaciones()
+        {
+            object[] sectores = null;
+            Respuestas.Al<Form>(f =>
+            {
+                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 7;
+                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
+            }, f => f.Text == "Nueva póliza");
+            Respuestas.Al<DlgVencimiento>(d =>
+            {
+                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
+                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
+            });
+            Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
+            {
+                sectores = d.uceSector.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue).ToArray();
+                d.uceSector.Value = "AB";
+                d.uceModalidad.Value = "AB";
+                Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
+            });
+            var vista = Pantallas.Abrir("Nueva póliza");
+            var p = (Poliza)vista.Tag;
+            vista.Close();
+            var item = p.DatosDePoliza.Tables["Items"].NewRow();
+            item["secuencia"] = 1;
+            item["descripcion"] = "IMPORTACIONES DEL AÑO";
+            p.DatosDePoliza.Tables["Items"].Rows.Add(item);
+            var objeto = p.DatosDePoliza.Tables["ItemObjetos"].NewRow();
+            objeto["secuenciaItem"] = 1;
+            objeto["objetoId"] = 103;
+            objeto["valorAsegurado"] = 100000d;
+            objeto["tasa"] = 0.5m;
+            objeto["incluirValor"] = objeto["incluirPrima"] = true;
+            p.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
+            p.AnexoPrincipal.SolicitanteCodigo = p.AnexoPrincipal.AseguradoCodigo = Anexos.Cliente;
+            p.CalcularValoresItemObjetos();
+            p.CalcularValorDePoliza();
+            try
+            {
+                Movimientos.Movimiento.Guardar(p);
+                var filas = 0;
+                Respuestas.Al<Busqueda_Polizas_Aplicaciones>(b =>
+                {
+                    Buscar(b, p);
+                    filas = b.ugPolizas.Rows.Count(r => Convert.ToInt32(r.Cells["ramoId"].Value) == 7);
+                    b.Close();
+                });
+                Pantallas.Abrir("Aplicación a póliza abierta");
+
+                Assert.Equal(new object[] { "AB", "ES", "PF" }, sectores);
+                Assert.Equal("AB", p.AnexoPrincipal.SubseccionCodigo);
+                Assert.Equal(1, filas);
+            }
+            finally
+            {
+                Movimientos.Movimiento.Limpiar(7, p.AnexoPrincipal.Poliza);
+            }
         }
 
         // Una póliza de transporte de subsección AB (abierta).

@@ -13,7 +13,7 @@ namespace MdlPolizas.Tests.Emision.Otros
 {
     /// <summary>
     /// Cola de aprobación de pólizas temporales (Busqueda_Polizas_Autorizacion) con la jerarquía de la semilla: admin es
-    /// SUSCRIPTOR (desde 0) y jefe_e12 JEFE DE SUSCRIPCIÓN (desde 100.000), en el ramo 942.
+    /// SUSCRIPTOR (desde 0) y jefe JEFE DE SUSCRIPCIÓN (desde 100.000), en el ramo 942.
     /// </summary>
     public class AprobacionTests : IDisposable
     {
@@ -22,13 +22,11 @@ namespace MdlPolizas.Tests.Emision.Otros
         public AprobacionTests()
         {
             Anexos.Preparar(Ramo);
-            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_PERFILES_APROBACION_USUARIOS (ciaId, usuario, perfilId) VALUES ('POR', 'jefe_e12', 2)");
         }
 
         public void Dispose()
         {
             Anexos.Limpiar(Ramo);
-            Bd.Ejecutar("DELETE FROM SOL_SEGURO_PERFILES_APROBACION_USUARIOS WHERE usuario = 'jefe_e12'");
         }
 
         [Fact]
@@ -59,7 +57,7 @@ namespace MdlPolizas.Tests.Emision.Otros
         {
             var p = Anexos.Guardar(Ramo, DateTime.Today, DateTime.Today.AddYears(1), 200000, emitido: false);
             var suscriptor = Cola("admin");
-            var jefe = Cola("jefe_e12");
+            var jefe = Cola("jefe");
 
             Accion(suscriptor, p, "btnRevocar_ButtonClick");
             Assert.Equal("La póliza todavia no ha sido aprobada", Pantallas.Mensajes.Last());

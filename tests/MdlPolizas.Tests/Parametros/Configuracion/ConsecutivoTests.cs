@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
@@ -7,7 +8,8 @@ using Xunit;
 namespace MdlPolizas.Tests.Parametros.Configuracion
 {
     /// <summary>Consecutivo de pólizas: the next policy number of a ramo in the branch (ramos 9602 and 9603, deleted at
-    /// the end); and the sublimits screen, which only shows its grid.</summary>
+    /// the end), and of a subramo of the seed's fianzas ramo 21 (set back to 0); and the sublimits screen, which only shows
+    /// its grid.</summary>
     public class ConsecutivoTests : IDisposable
     {
         private const int Ramo = 9602;
@@ -23,6 +25,7 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
         {
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE ramo = @p0", Ramo);
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id IN (@p0, @p0 + 1)", Ramo);
+            Bd.Ejecutar("UPDATE SOL_SEGURO_POLIZAS_CONSECUTIVOS SET consecutivo = 0 WHERE ramo = 21 AND sucursal = 1 AND subseccion = 'PU'");
         }
 
         [Fact]
@@ -50,6 +53,29 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
                 Pantallas.Herramienta(form, "btonGuardar");
                 Assert.Equal("Se actualizo el consecutivo", Pantallas.Mensajes[2]);
                 Assert.Equal(1499, Convert.ToInt32(Bd.Escalar("SELECT consecutivo FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE ramo = @p0 AND sucursal = 1", Ramo)));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void ElConsecutivoDeFianzasSeFijaPorSubramo()
+        {
+            var form = Pantallas.Abrir("Consecutivo de pólizas");
+            try
+            {
+                Pantallas.Control<UltraCombo>(form, "cmbRamo").Value = 21;
+                var subramo = Pantallas.Control<UltraCombo>(form, "cmbSubseccion");
+                Assert.Equal(new[] { "PR", "PU" }, subramo.Rows.Select(r => r.Cells["id"].Value.ToString()).ToArray());
+                subramo.Value = "PU";
+                Assert.Equal(0, Convert.ToInt32(Pantallas.Control<UltraNumericEditor>(form, "txtConsecutivoActual").Value));
+                Pantallas.Control<UltraNumericEditor>(form, "txtConsecutivoNuevo").Value = 300;
+                Pantallas.Herramienta(form, "btonGuardar");
+
+                Assert.Equal(new[] { "Se actualizo el consecutivo" }, Pantallas.Mensajes);
+                Assert.Equal(299, Convert.ToInt32(Bd.Escalar("SELECT consecutivo FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE ramo = 21 AND sucursal = 1 AND subseccion = 'PU'")));
             }
             finally
             {
