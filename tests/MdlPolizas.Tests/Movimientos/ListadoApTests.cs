@@ -24,7 +24,7 @@ namespace MdlPolizas.Tests.Movimientos
         {
             Movimiento.Comunes();
             _ramoNuevo = Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 1, 6)") > 0;
-            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (6, 'ACCIDENTES PERSONALES', 'GE', 'GENERALES')");
+            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (6, 'ACCIDENTES PERSONALES', 'VI', 'GENERALES')");
         }
 
         public void Dispose()

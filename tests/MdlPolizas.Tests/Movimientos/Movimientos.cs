@@ -29,7 +29,7 @@ namespace MdlPolizas.Tests.Movimientos
         {
             Limpiar(ramo);
             Comunes();
-            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (@p0, @p1, 'GE', 'GENERALES')", ramo, "Ramo de movimientos " + ramo);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (@p0, @p1, 'N ', 'GENERALES')", ramo, "Ramo de movimientos " + ramo);
             Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 1, @p0)", ramo);
         }
 

@@ -13,7 +13,7 @@ namespace MdlPolizas.Tests.Otros
     {
         public DocumentosTests()
         {
-            Otro.Ramo(955, "GE");
+            Otro.Ramo(955, "N ");
         }
 
         public void Dispose()

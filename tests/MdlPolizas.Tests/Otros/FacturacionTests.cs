@@ -11,7 +11,7 @@ namespace MdlPolizas.Tests.Otros
     {
         public FacturacionTests()
         {
-            Otro.Ramo(957, "GE");
+            Otro.Ramo(957, "N ");
         }
 
         public void Dispose()

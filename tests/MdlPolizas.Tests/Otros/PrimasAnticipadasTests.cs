@@ -12,7 +12,7 @@ namespace MdlPolizas.Tests.Otros
 
         public PrimasAnticipadasTests()
         {
-            Otro.Ramo(958, "GE");
+            Otro.Ramo(958, "N ");
         }
 
         public void Dispose()
