@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using Common_UI.Estilos;
 using DocumentFormat.OpenXml.Packaging;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using MdlPolizasEmisionUI.Emision;
 using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasEmisionUI.Emision.UIControles.Items;
@@ -27,6 +29,7 @@ namespace MdlPolizas.Tests.Emision.Items
     public class ItemsTests : IDisposable
     {
         private const int Objeto = 951;
+        private int _polizaVida;
 
         public ItemsTests()
         {
@@ -41,7 +44,13 @@ namespace MdlPolizas.Tests.Emision.Items
             foreach (var forma in Application.OpenForms.Cast<Form>().Where(f => f is PolizaVista || f.GetType().Namespace == typeof(ItemsGeneral).Namespace).ToList())
                 forma.Close();
             foreach (DataRow tabla in Bd.Tabla("SELECT tabla FROM SOL_SEGURO_POLIZAS_TABLAS").Rows)
+            {
                 Bd.Ejecutar("DELETE FROM " + tabla[0] + " WHERE sucursal = 1 AND ramo BETWEEN 951 AND 955");
+                if (_polizaVida > 0)
+                    Bd.Ejecutar("DELETE FROM " + tabla[0] + " WHERE sucursal = 1 AND ramo = 6 AND poliza = @p0", _polizaVida);
+            }
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS_COBERTURAS WHERE id IN (SELECT id FROM SOL_SEGURO_REF_COBERTURAS WHERE codigo = 'VIDA951')");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_COBERTURAS WHERE codigo = 'VIDA951'");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE sucursal = 1 AND ramo BETWEEN 951 AND 955");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS_OBJETOS WHERE ramoId BETWEEN 951 AND 955");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS_CARACTERISTICAS WHERE ramo BETWEEN 951 AND 955");
@@ -191,6 +200,77 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(new[] { 3m, 300m }, new[] { Convert.ToDecimal(modificado["tasa"]), Convert.ToDecimal(modificado["prima"]) });
         }
 
+        // Vida en grupo (ramo 6, sembrado) desde el inicio: en la pestaña Vida de los items se agregan tres items con ItemsVida,
+        // los dos primeros con una cobertura básica (el ramo siembra una, la prueba agrega otra), el segundo se modifica (de 5.000
+        // a 8.000) y el tercero se borra; la póliza se guarda con sus dos items, sus datos de vida y sus coberturas básicas.
+        [Fact]
+        public void EnVidaLosItemsSeAgreganModificanYBorranConItemsVidaYLaPolizaSeGuarda()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_COBERTURAS (codigo, titulo) VALUES ('VIDA951', 'GASTOS FUNERARIOS')");
+            var funerarios = Convert.ToInt32(Bd.Escalar("SELECT id FROM SOL_SEGURO_REF_COBERTURAS WHERE codigo = 'VIDA951'"));
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_COBERTURAS (ciaId, sucursal, ramoId, id, esBasica, requerido) VALUES ('POR', 1, 6, @p0, 1, 0)", funerarios);
+            Respuestas.Al<Form>(f =>
+            {
+                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 6;
+                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
+            }, f => f.Text == "Nueva póliza");
+            Respuestas.Al<DlgVencimiento>(d =>
+            {
+                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
+                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
+            });
+            Respuestas.Al<DlgDatosInicialesDePoliza>(d => Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick());
+            var vista = (PolizaVista)Pantallas.Abrir("Nueva póliza");
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            var vida = Pantallas.Control<UserControl>(vista, "ucItemVida1");
+            var items = Pantallas.Control<UltraGrid>(vida, "ugItemsVida");
+
+            foreach (var (monto, cobertura) in new[] { (10000m, 104), (5000m, funerarios), (1000m, 0) })
+            {
+                Pantallas.Herramienta(vida, "tsbAgregarVida");
+                var dialogo = Application.OpenForms.OfType<ItemsVida>().Single();
+                AgregarObjeto(dialogo, monto, 2m, 105);
+                if (cobertura > 0)
+                {
+                    var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
+                    pestanas.SelectedTab = pestanas.Tabs["ItemCoberturasBasicas"];
+                    Application.DoEvents();
+                    var buscada = Pantallas.Control<UltraTextEditor>(dialogo, "txtCobertura");
+                    buscada.Tag = cobertura;
+                    buscada.Value = "COBERTURA";
+                    Pantallas.Control<Button>(dialogo, "btnAgregar").PerformClick();
+                }
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+            }
+            items.ActiveRow = items.Rows[1];
+            Pantallas.Herramienta(vida, "tsbModificarVida");
+            var modificado = Application.OpenForms.OfType<ItemsVida>().Single();
+            Pantallas.Control<UltraComboEditor>(modificado, "uceItems").Value = 105;
+            Pantallas.Control<UltraNumericEditor>(modificado, "uneMonto").Value = 8000m;
+            Pantallas.Control<Button>(modificado, "ubtnModificar").PerformClick();
+            Pantallas.Control<Button>(modificado, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            items.ActiveRow = items.Rows[2];
+            Pantallas.Herramienta(vida, "tsbBorrarVida");
+            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
+            deducible["deducibleId"] = 103;
+            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
+
+            Assert.Equal(new[] { "1 10000", "2 8000" }, items.Rows.Select(r => r.Cells["secuencia"].Value + " " + Convert.ToDecimal(r.Cells["valor"].Value).ToString("0")));
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            _polizaVida = poliza.AnexoPrincipal.Poliza;
+            Assert.Equal($"Se guardó la póliza {_polizaVida}, anexo 0.", Pantallas.Mensajes.Last());
+            var guardados = Bd.Tabla("SELECT i.secuencia, i.valor, v.certificados, c.coberturaId FROM SOL_SEGURO_ITEMS i " +
+                                     "JOIN SOL_SEGURO_ITEMS_VIDA v ON v.ramo = i.ramo AND v.poliza = i.poliza AND v.anexo = i.anexo AND v.secuenciaItem = i.secuencia " +
+                                     "JOIN SOL_SEGURO_ITEMS_COBERTURAS c ON c.ramo = i.ramo AND c.poliza = i.poliza AND c.anexo = i.anexo AND c.secuenciaItem = i.secuencia AND c.esBasica = 1 " +
+                                     "WHERE i.sucursal = 1 AND i.ramo = 6 AND i.poliza = @p0 ORDER BY i.secuencia", _polizaVida);
+            Assert.Equal(new[] { "1|10000|1|104", "2|8000|1|" + funerarios }, guardados.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
+        }
+
         // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
         private static Poliza Nueva(int ramo, string grupo, bool mostrar = true)
         {
@@ -223,10 +303,10 @@ namespace MdlPolizas.Tests.Emision.Items
         }
 
         // Objeto, monto y tasa en el control de objetos del diálogo y su botón Agregar.
-        private static void AgregarObjeto(Form dialogo, decimal monto, decimal tasa)
+        private static void AgregarObjeto(Form dialogo, decimal monto, decimal tasa, int objeto = Objeto)
         {
             var tasaEditor = dialogo.Controls.Find("uneTasa1", true).FirstOrDefault() ?? dialogo.Controls.Find("uneTasa", true).Single();
-            Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = Objeto;
+            Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = objeto;
             Pantallas.Control<UltraNumericEditor>(dialogo, "uneMonto").Value = monto;
             ((UltraNumericEditor)tasaEditor).Value = tasa;
             Pantallas.Control<Button>(dialogo, "ubtnAgregar").PerformClick();
