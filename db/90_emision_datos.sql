@@ -36,7 +36,7 @@ INSERT IGNORE INTO SOL_SEGURO_REF_COBERTURAS (id, codigo, titulo) VALUES
     (111, 'RCV', 'RESPONSABILIDAD CIVIL A TERCEROS'), (112, 'COS', 'PÉRDIDA DE COSECHA POR EVENTOS CLIMÁTICOS'),
     (113, 'PLA', 'PLAGAS Y ENFERMEDADES');
 INSERT IGNORE INTO SOL_SEGURO_RAMOS_COBERTURAS (ciaId, sucursal, ramoId, id, esBasica, requerido) VALUES
-    ('POR', 1, 1, 101, 1, 1), ('POR', 1, 1, 102, 1, 0), ('POR', 1, 1, 103, 0, 0), ('POR', 1, 6, 104, 1, 1), ('POR', 1, 6, 105, 0, 0),
+    ('POR', 1, 1, 101, 1, 1), ('POR', 1, 1, 102, 1, 0), ('POR', 1, 1, 103, 0, 0), ('POR', 1, 6, 104, 1, 1), ('POR', 1, 6, 105, 1, 0),
     ('POR', 1, 7, 106, 1, 1), ('POR', 1, 9, 112, 1, 1), ('POR', 1, 9, 113, 0, 0), ('POR', 1, 12, 107, 1, 1), ('POR', 1, 21, 108, 1, 1),
     ('POR', 1, 4, 109, 1, 1), ('POR', 1, 4, 110, 1, 0), ('POR', 1, 4, 111, 0, 0);
 

@@ -49,8 +49,6 @@ namespace MdlPolizas.Tests.Emision.Items
                 if (_polizaVida > 0)
                     Bd.Ejecutar("DELETE FROM " + tabla[0] + " WHERE sucursal = 1 AND ramo = 6 AND poliza = @p0", _polizaVida);
             }
-            Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS_COBERTURAS WHERE id IN (SELECT id FROM SOL_SEGURO_REF_COBERTURAS WHERE codigo = 'VIDA951')");
-            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_COBERTURAS WHERE codigo = 'VIDA951'");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE sucursal = 1 AND ramo BETWEEN 951 AND 955");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_RAMOS_OBJETOS WHERE ramoId BETWEEN 951 AND 955");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS_CARACTERISTICAS WHERE ramo BETWEEN 951 AND 955");
@@ -62,7 +60,7 @@ namespace MdlPolizas.Tests.Emision.Items
         // Un item de 10.000 en cada grupo, por un año: generales y transporte al 1,5 % (150); vida e incendio por mil, al 1,5 y
         // al 2 (15 y 20).
         [Theory]
-        [InlineData(951, "GE", 150)]
+        [InlineData(951, "N ", 150)]
         [InlineData(952, "VI", 15)]
         [InlineData(953, "TR", 150)]
         [InlineData(954, "IT", 20)]
@@ -95,7 +93,7 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void ItemsGeneralNoAceptaUnItemSinObjetosYNoLoPasaALaPoliza()
         {
-            var poliza = Nueva(951, "GE");
+            var poliza = Nueva(951, "N ");
             var dialogo = Agregar(poliza);
 
             Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
@@ -163,7 +161,7 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void ItemsTodoRiesgoExtRecalculaLaPrimaDelObjetoSobreSuValorAcumulado()
         {
-            var emision = Nueva(951, "GE", false);
+            var emision = Nueva(951, "N ", false);
             var item = emision.DatosDePoliza.Tables["Items"].NewRow();
             item["secuencia"] = 1;
             emision.DatosDePoliza.Tables["Items"].Rows.Add(item);
@@ -201,14 +199,11 @@ namespace MdlPolizas.Tests.Emision.Items
         }
 
         // Vida en grupo (ramo 6, sembrado) desde el inicio: en la pestaña Vida de los items se agregan tres items con ItemsVida,
-        // los dos primeros con una cobertura básica (el ramo siembra una, la prueba agrega otra), el segundo se modifica (de 5.000
+        // los dos primeros con una de las coberturas básicas que siembra el ramo, el segundo se modifica (de 5.000
         // a 8.000) y el tercero se borra; la póliza se guarda con sus dos items, sus datos de vida y sus coberturas básicas.
         [Fact]
         public void EnVidaLosItemsSeAgreganModificanYBorranConItemsVidaYLaPolizaSeGuarda()
         {
-            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_COBERTURAS (codigo, titulo) VALUES ('VIDA951', 'GASTOS FUNERARIOS')");
-            var funerarios = Convert.ToInt32(Bd.Escalar("SELECT id FROM SOL_SEGURO_REF_COBERTURAS WHERE codigo = 'VIDA951'"));
-            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_COBERTURAS (ciaId, sucursal, ramoId, id, esBasica, requerido) VALUES ('POR', 1, 6, @p0, 1, 0)", funerarios);
             Respuestas.Al<Form>(f =>
             {
                 Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 6;
@@ -227,7 +222,7 @@ namespace MdlPolizas.Tests.Emision.Items
             var vida = Pantallas.Control<UserControl>(vista, "ucItemVida1");
             var items = Pantallas.Control<UltraGrid>(vida, "ugItemsVida");
 
-            foreach (var (monto, cobertura) in new[] { (10000m, 104), (5000m, funerarios), (1000m, 0) })
+            foreach (var (monto, cobertura) in new[] { (10000m, 104), (5000m, 105), (1000m, 0) })
             {
                 Pantallas.Herramienta(vida, "tsbAgregarVida");
                 var dialogo = Application.OpenForms.OfType<ItemsVida>().Single();
@@ -268,7 +263,7 @@ namespace MdlPolizas.Tests.Emision.Items
                                      "JOIN SOL_SEGURO_ITEMS_VIDA v ON v.ramo = i.ramo AND v.poliza = i.poliza AND v.anexo = i.anexo AND v.secuenciaItem = i.secuencia " +
                                      "JOIN SOL_SEGURO_ITEMS_COBERTURAS c ON c.ramo = i.ramo AND c.poliza = i.poliza AND c.anexo = i.anexo AND c.secuenciaItem = i.secuencia AND c.esBasica = 1 " +
                                      "WHERE i.sucursal = 1 AND i.ramo = 6 AND i.poliza = @p0 ORDER BY i.secuencia", _polizaVida);
-            Assert.Equal(new[] { "1|10000|1|104", "2|8000|1|" + funerarios }, guardados.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
+            Assert.Equal(new[] { "1|10000|1|104", "2|8000|1|105" }, guardados.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
         }
 
         // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
