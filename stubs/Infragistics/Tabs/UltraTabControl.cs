@@ -205,6 +205,14 @@ namespace Infragistics.Win.UltraWinTabControl
                         }
                     }
                     if (seleccionada != null && paginas.Contains(seleccionada)) base.SelectedTab = seleccionada;
+                    else if (seleccionada != null && paginas.Count > 0)
+                    {
+                        // A hidden selected tab gives the selection to the next visible tab (the last one if none follows).
+                        // Mono keeps the removed page's index, so the selection is cleared first for the new page to show.
+                        var siguiente = this.Tabs.Skip(this.Tabs.IndexOf((seleccionada as UltraTabPageControl)?.Tab) + 1).FirstOrDefault(t => paginas.Contains(t.TabPage));
+                        base.SelectedIndex = -1;
+                        base.SelectedTab = siguiente?.TabPage ?? paginas.Last();
+                    }
                 }
                 finally
                 {

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
 
@@ -27,13 +28,14 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
 
         private string Estado => Pantallas.Mensaje(_form);
 
-        /// <summary>Opens the parent of the node of that key and clicks the node, as the user does.</summary>
+        /// <summary>Opens the parent of the node of that key and clicks the node, as the user does: the tab of its level shows.</summary>
         private void Seleccionar(string clave)
         {
             var nodo = Arbol.GetNodeByKey(clave);
             nodo.Parent.Expanded = true;
             nodo.Selected = true;
             Application.DoEvents();
+            Assert.True(Pantallas.Control<UltraTabControl>(_form, "utcUbicacionGeografica").SelectedTab.TabPage.Visible);
         }
 
         /// <summary>Adds (codigoAnterior null) or changes one entry through the editor of that name.</summary>
