@@ -105,7 +105,7 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>
-    /// A text box that holds a number of its NumericType (int, double or decimal), or null/DBNull when empty.
+    /// A text box that holds a number of its NumericType (int, double or decimal), or null when emptied.
     /// The number is shown with FormatString, or with the decimals and grouping its MaskInput asks for.
     /// </summary>
     public class UltraNumericEditor : TextEditorControlBase
@@ -181,7 +181,7 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        /// <summary>The number in a typed text, leaving out literals and group separators; DBNull when it is empty.</summary>
+        /// <summary>The number in a typed text, leaving out literals and group separators; null when it is empty (0 if not Nullable), the value held when it is no number.</summary>
         private object Leer(string texto)
         {
             var cultura = NumberFormatInfo.CurrentInfo;
@@ -195,10 +195,10 @@ namespace Infragistics.Win.UltraWinEditors
             }
             if (limpio.Length == 0)
             {
-                return this.Nullable ? (object)DBNull.Value : this.Convertir(0);
+                return this.Nullable ? null : this.Convertir(0);
             }
             decimal numero;
-            return decimal.TryParse(limpio.ToString(), NumberStyles.Number, cultura, out numero) ? this.Convertir(numero) : null;
+            return decimal.TryParse(limpio.ToString(), NumberStyles.Number, cultura, out numero) ? this.Convertir(numero) : this.valor;
         }
 
         private string Formatear(object numero)
@@ -224,11 +224,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (!this.asignando)
             {
-                object numero = this.Leer(this.Text);
-                if (numero != null)
-                {
-                    this.CambiarValor(numero);
-                }
+                this.CambiarValor(this.Leer(this.Text));
             }
             base.OnTextChanged(e);
         }

@@ -54,6 +54,19 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
         }
 
         [Fact]
+        public void UnaPrimaBorradaPorElUsuarioNoSeAgrega()
+        {
+            Grupo("DERECHO DE EMISIÓN");
+            var tramos = Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_PARAMETROS_GENERALES WHERE ciaId = 'POR' AND tablaCodigo = 4");
+            Pantallas.Control<UltraNumericEditor>(_form, "txtDesde").Text = string.Empty;
+            Pantallas.Control<UltraButton>(_form, "ubtnAgregar").PerformClick();
+            Assert.Equal(new[] { "No ha ingresado la Prima." }, Pantallas.Mensajes);
+
+            Pantallas.Herramienta(_form, "btonGuardar");
+            Assert.Equal(tramos, Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_PARAMETROS_GENERALES WHERE ciaId = 'POR' AND tablaCodigo = 4"));
+        }
+
+        [Fact]
         public void UnTramoDeDerechoDeEmisionSeAgregaParaAmbasSucursalesYSeQuita()
         {
             Grupo("DERECHO DE EMISIÓN");
