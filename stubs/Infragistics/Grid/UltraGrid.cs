@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool pendiente;
         private bool sincronizando;
         private bool editarDesdeCodigo;
+        private bool seleccionPorLeer;
 
         public UltraGrid()
         {
@@ -239,6 +240,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnGotFocus(e);
             this.vista.Focus();
+        }
+
+        /// <summary>As the suite's UpdateMode OnRowChangeOrLostFocus: leaving the grid commits the cell being edited and its row.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            this.UpdateData();
+            base.OnLeave(e);
         }
 
         private void Refrescar()
@@ -534,9 +542,24 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>
+        /// A click clears the DataGridView's selection before it selects the row: the user's selection is read once the
+        /// click is over, so that the selection events fire once, with the row selected.
+        /// </summary>
         private void VistaSelectionChanged(object sender, EventArgs e)
         {
-            if (this.sincronizando || this.pendiente || this.Disposing)
+            if (this.sincronizando || this.pendiente || this.Disposing || this.seleccionPorLeer || !this.IsHandleCreated)
+            {
+                return;
+            }
+            this.seleccionPorLeer = true;
+            this.BeginInvoke((Action)this.LeerSeleccion);
+        }
+
+        private void LeerSeleccion()
+        {
+            this.seleccionPorLeer = false;
+            if (this.sincronizando || this.pendiente || this.IsDisposed || this.Disposing)
             {
                 return;
             }

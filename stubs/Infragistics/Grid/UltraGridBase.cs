@@ -297,7 +297,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (celda.Row.IsUnmodifiedTemplateAddRow)
             {
-                var nueva = celda.Row.ParentCollection.AgregarNueva();
+                // The template add-row becomes the row its first cell added: until that row is committed, its cells are that row's.
+                var nueva = celda.Row.ParentCollection.Agregada ?? celda.Row.ParentCollection.AgregarNueva();
                 if (nueva == null)
                 {
                     return;

@@ -7,6 +7,7 @@ using Common;
 using Common_UI;
 using Common_UI.Busqueda;
 using Common_UI.Estilos;
+using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasProcesos;
 using Utilidad;
 using Xunit;
@@ -41,7 +42,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             _ventana?.Close();
             Bd.Ejecutar("DELETE g FROM SOL_CXC_PAGOS g JOIN SOL_CXC_MOV m ON m.MOV_ID = g.MOV_ID WHERE m.MOV_CODDOCGEN LIKE 'POR-920-%'");
             Bd.Ejecutar("DELETE FROM SOL_CXC_MOV WHERE MOV_CODDOCGEN LIKE 'POR-920-%' OR MOV_CODDOCGEN = 'RC-920'");
-            foreach (var tabla in new[] { "SOL_SEGURO_PLAN_PAGOS_DETALLE", "SOL_SEGURO_PLAN_PAGOS", "SOL_SEGURO_ITEMS_OBJETOS", "SOL_SEGURO_ITEMS",
+            foreach (var tabla in new[] { "SOL_SEGURO_POLIZAS_COASEGURO", "SOL_SEGURO_PLAN_PAGOS_DETALLE", "SOL_SEGURO_PLAN_PAGOS", "SOL_SEGURO_ITEMS_OBJETOS", "SOL_SEGURO_ITEMS",
                          "SOL_SEGURO_POLIZAS", "SOL_SEGURO_POLIZAS_CONSECUTIVOS", "SOL_SEGURO_PARAMETROS_GENERALES", "SOL_SEGURO_RAMOS" })
                 Bd.Ejecutar("DELETE FROM " + tabla + " WHERE sucursal = 920");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id = 920");
@@ -193,6 +194,60 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal(new[] { "La suma de porcentajes de Coaseguradoras participantes debe de ser menor al 100%" },
                 Pantallas.Mensajes);
             Assert.Equal(0d, Convert.ToDouble(coaseguros.Rows[1]["participacion"]));
+        }
+
+        [Fact]
+        public void LosItemsDeUnaEmisionSeListanEnLaPestanaDelAnexo()
+        {
+            // En una emisión la pestaña del acumulado, la primera, se oculta al cargar: la del anexo queda a la vista.
+            var items = Alojar("Items.UcItems", ("Poliza", PolizaConPrima(10000, 10)));
+            var anexo = Pantallas.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(items, "ugItemsAnexo");
+            Assert.True(anexo.Visible);
+            Assert.Equal(new object[] { 1 }, anexo.Rows.Select(r => r.Cells["secuencia"].Value));
+        }
+
+        [Fact]
+        public void UnaCoaseguradoraElegidaAlEmitirEnCoaseguroCedidoSeGuardaConLaPoliza()
+        {
+            Respuestas.Al<Form>(f =>
+            {
+                Pantallas.Control<NumericUpDown>(f, "nudSucursal").Value = 920;
+                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = Ramo;
+                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
+            }, f => f.Text == "Nueva póliza");
+            Respuestas.Al<DlgVencimiento>(d =>
+            {
+                Pantallas.Control<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
+                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
+            });
+            Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
+            {
+                d.uosTipoContrato.Value = "CC";
+                Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
+            });
+            // La coaseguradora se elige con el botón de la fila de agregar; luego se escribe su participación y se acepta.
+            Respuestas.Al<DlgInformacionDeReaseguro>(d =>
+            {
+                var vista = Pantallas.Descendiente<DataGridView>(d.uwgSecurity);
+                var boton = vista.Columns["razonSocial"].Index;
+                Pantallas.EnVentana<Busqueda_Inteligente>(() => typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(vista, new object[] { new DataGridViewCellEventArgs(boton, vista.RowCount - 1) }), b => Elegir(b, 0));
+                vista.Select();
+                d.uwgSecurity.ActiveCell = d.uwgSecurity.ActiveRow.Cells["participacion"];
+                d.uwgSecurity.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                vista.EditingControl.Text = "30";
+                var aceptar = Pantallas.Control<Button>(d, "btnAceptar");
+                aceptar.Select();
+                aceptar.PerformClick();
+            });
+            var poliza = (Poliza)Pantallas.Abrir("Nueva póliza").Tag;
+
+            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
+            poliza.Guardar();
+            var fila = Bd.Tabla("SELECT codigo_compania, razonSocial, tipoContrato, participacion FROM SOL_SEGURO_POLIZAS_COASEGURO " +
+                                "WHERE sucursal = 920 AND poliza = @p0", poliza.AnexoPrincipal.Poliza).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { 1, "ASEGURADORA DEL SUR S.A.", "CC", 30d },
+                new[] { Convert.ToInt32(fila[0]), fila[1], fila[2], Convert.ToDouble(fila[3]) });
         }
 
         [Fact]

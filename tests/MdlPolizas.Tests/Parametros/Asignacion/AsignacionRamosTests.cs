@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -113,6 +114,41 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             Fila(Grilla(form, "ugAccesoriosSucursal"), 97001).Cells["valor"].Value = 150m;
             Pulsar(form, "ubtnAceptar");
             Assert.Equal(150m, Bd.Escalar("SELECT valor FROM SOL_SEGURO_RAMOS_ACCESORIOS WHERE ciaId = 'POR' AND sucursal = 1 AND ramoId = 4 AND id = 97001"));
+        }
+
+        [Fact]
+        public void ElValorQueSeEscribeEnLaGrillaSeGuardaAlAceptar()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_ACCESORIOS (ciaId, sucursal, ramoId, id, valor) VALUES ('POR', 1, 4, 97001, 10)");
+            var form = Pantallas.Abrir("Accesorios por ramo");
+            var grilla = Grilla(form, "ugAccesoriosSucursal");
+            var vista = Pantallas.Descendiente<DataGridView>(grilla);
+            vista.Select();
+            // A double click on the valor cell edits it; the user types and presses Aceptar without leaving the row.
+            grilla.ActiveCell = Fila(grilla, 97001).Cells["valor"];
+            grilla.PerformAction(UltraGridAction.EnterEditMode);
+            vista.EditingControl.Text = "275";
+            var aceptar = Pantallas.Control<Button>(form, "ubtnAceptar");
+            aceptar.Select();
+            Pulsar(form, "ubtnAceptar");
+            Assert.Equal(275m, Bd.Escalar("SELECT valor FROM SOL_SEGURO_RAMOS_ACCESORIOS WHERE ciaId = 'POR' AND sucursal = 1 AND ramoId = 4 AND id = 97001"));
+        }
+
+        [Fact]
+        public void ElPrimerClicEnUnRamoMuestraLoQueTieneAsignado()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_CLAUSULAS (ciaId, sucursal, ramoId, id) VALUES ('POR', 1, 9701, 97002)");
+            var form = Pantallas.Abrir("Cláusulas por ramo");
+            var vista = Pantallas.Descendiente<DataGridView>(Grilla(form, "ugRamos"));
+            var celda = vista.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).First(c => "Ramo asig A".Equals(c.Value));
+            var centro = vista.GetCellDisplayRectangle(celda.ColumnIndex, celda.RowIndex, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, centro.X + centro.Width / 2, centro.Y + centro.Height / 2, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vista, new object[] { clic });
+            Application.DoEvents();
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal("Asig dos CLAUSULAS", Fila(Grilla(form, "ugClausulasSucursal"), 97002).Cells["Titulo"].Value);
+            form.Close();
         }
 
         [Fact]
