@@ -28,7 +28,7 @@ namespace MdlPolizas.Tests.Emision.Controles
         public ControlesTests()
         {
             Dispose();
-            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (920, 'Ramo de controles', 'GE', 'GENERALES')");
+            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES (920, 'Ramo de controles', 'N ', 'GENERALES')");
             Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 920, 920)");
             Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_TIPODOCUMENTO_EMISION (id, titulo) VALUES (1, 'Emisión')");
             Bd.Ejecutar("INSERT INTO SOL_SEGURO_PARAMETROS_GENERALES (ciaId, sucursal, tablaCodigo, id, codigo, descripcion, valor) VALUES " +
