@@ -7,6 +7,22 @@ CREATE FUNCTION SOL_SEGURO_REPORTE_NOMBRE(pCodigo INT) RETURNS VARCHAR(400) READ
 RETURN (SELECT COALESCE(NULLIF(e.razonSocial, ''), CONCAT_WS(' ', e.apellidoPaterno, e.apellidoMaterno, e.nombres))
         FROM SOL_SEGURO_ENTIDAD e WHERE e.codigo = pCodigo) $$
 
+-- Un deducible como se ve en la póliza: normal (constante en USD, porcentaje del valor asegurado o del siniestro, o días),
+-- mínimo y "no menor de" cuando los hay; los importes van sin el signo del anexo.
+DROP FUNCTION IF EXISTS SOL_SEGURO_REPORTE_DEDUCIBLE $$
+CREATE FUNCTION SOL_SEGURO_REPORTE_DEDUCIBLE(pNormal DECIMAL(18,4), pReferencia VARCHAR(20), pMinimo DECIMAL(18,2),
+                                             pMinimoReferencia VARCHAR(20), pNoMenorDe DECIMAL(18,2)) RETURNS VARCHAR(200) DETERMINISTIC
+RETURN CONCAT_WS(' - ',
+    CASE pReferencia WHEN 'V' THEN CONCAT(FORMAT(ABS(pNormal), 2), '% del valor asegurado')
+                     WHEN 'S' THEN CONCAT(FORMAT(ABS(pNormal), 2), '% del siniestro')
+                     WHEN 'D' THEN CONCAT(FORMAT(ABS(pNormal), 0), ' días')
+                     ELSE CONCAT('USD ', FORMAT(ABS(pNormal), 2)) END,
+    CASE WHEN IFNULL(pMinimo, 0) = 0 THEN NULL
+         WHEN pMinimoReferencia = 'V' THEN CONCAT('mínimo ', FORMAT(ABS(pMinimo), 2), '% del valor asegurado')
+         WHEN pMinimoReferencia = 'S' THEN CONCAT('mínimo ', FORMAT(ABS(pMinimo), 2), '% del siniestro')
+         ELSE CONCAT('mínimo USD ', FORMAT(ABS(pMinimo), 2)) END,
+    CASE WHEN IFNULL(pNoMenorDe, 0) <> 0 THEN CONCAT('no menor de USD ', FORMAT(ABS(pNoMenorDe), 2)) END) $$
+
 -- Las secciones del anexo, una tabla cada una: carátula (columnas con el rótulo que se imprime), condiciones, ítems,
 -- coberturas, textos, plan de pagos.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_REPORTE_C $$
@@ -32,34 +48,41 @@ BEGIN
       LEFT JOIN SOL_SEGURO_REF_TIPODOCUMENTO_EMISION t ON t.id = p.tipo_documento
      WHERE p.ciaId = pCiaId AND p.sucursal = pSucursal AND p.ramo = pRamo AND p.poliza = pPoliza AND p.anexo = pAnexo;
 
-    SELECT 'Cláusula' AS tipo, COALESCE(c.descripcion, rc.titulo) AS descripcion
+    SELECT 'Cláusula' AS tipo, COALESCE(NULLIF(c.descripcion, ''), rc.titulo) AS descripcion
       FROM SOL_SEGURO_POLIZAS_CLAUSULAS c LEFT JOIN SOL_SEGURO_REF_CLAUSULAS rc ON rc.id = c.clausulaId
      WHERE c.ciaId = pCiaId AND c.sucursal = pSucursal AND c.ramo = pRamo AND c.poliza = pPoliza AND c.anexo = pAnexo AND IFNULL(c.estado, 'A') <> 'E'
     UNION ALL
-    SELECT 'Deducible', CONCAT_WS(' - ', COALESCE(d.descripcion, rd.titulo), CONCAT(FORMAT(d.normal, 2), '%'), CONCAT('mínimo ', FORMAT(d.minimo, 2)))
+    SELECT 'Deducible', CONCAT_WS(' - ', COALESCE(NULLIF(d.descripcion, ''), rd.titulo),
+                                  SOL_SEGURO_REPORTE_DEDUCIBLE(d.normal, d.deReferencia, d.minimo, d.minimoDeReferencia, d.noMenorDe))
       FROM SOL_SEGURO_POLIZAS_DEDUCIBLES d LEFT JOIN SOL_SEGURO_REF_DEDUCIBLES rd ON rd.id = d.deducibleId
      WHERE d.ciaId = pCiaId AND d.sucursal = pSucursal AND d.ramo = pRamo AND d.poliza = pPoliza AND d.anexo = pAnexo AND IFNULL(d.estado, 'A') <> 'E'
     UNION ALL
-    SELECT 'Exclusión', COALESCE(x.descripcion, rx.titulo)
+    SELECT CONCAT('Deducible ítem ', d.secuenciaItem), CONCAT_WS(' - ', COALESCE(NULLIF(d.descripcion, ''), rd.titulo),
+                                  SOL_SEGURO_REPORTE_DEDUCIBLE(d.normal, d.deReferencia, d.minimo, d.minimoDeReferencia, d.noMenorDe))
+      FROM SOL_SEGURO_ITEMS_DEDUCIBLES d LEFT JOIN SOL_SEGURO_REF_DEDUCIBLES rd ON rd.id = d.deducibleId
+     WHERE d.ciaId = pCiaId AND d.sucursal = pSucursal AND d.ramo = pRamo AND d.poliza = pPoliza AND d.anexo = pAnexo AND IFNULL(d.estado, 'A') <> 'E'
+    UNION ALL
+    SELECT 'Exclusión', COALESCE(NULLIF(x.descripcion, ''), rx.titulo)
       FROM SOL_SEGURO_POLIZAS_EXCLUSIONES x LEFT JOIN SOL_SEGURO_REF_EXCLUSIONES rx ON rx.id = x.exclusionId
      WHERE x.ciaId = pCiaId AND x.sucursal = pSucursal AND x.ramo = pRamo AND x.poliza = pPoliza AND x.anexo = pAnexo AND IFNULL(x.estado, 'A') <> 'E';
 
     -- Cada ítem seguido de sus objetos.
-    SELECT i.secuencia, 0 AS objeto, COALESCE(i.descripcion, i.nombre, o.titulo) AS descripcion, i.valorAsegurado, i.tasa, i.prima
+    SELECT i.secuencia, 0 AS objeto, COALESCE(NULLIF(i.descripcion, ''), NULLIF(i.nombre, ''), o.titulo) AS descripcion, COALESCE(i.valor, i.valorAsegurado) AS valorAsegurado,
+           i.tasa, i.prima
       FROM SOL_SEGURO_ITEMS i LEFT JOIN SOL_SEGURO_REF_OBJETOS o ON o.id = i.objetoId
      WHERE i.ciaId = pCiaId AND i.sucursal = pSucursal AND i.ramo = pRamo AND i.poliza = pPoliza AND i.anexo = pAnexo AND IFNULL(i.estado, 'A') <> 'E'
     UNION ALL
-    SELECT io.secuenciaItem, io.objetoId, CONCAT('    ', COALESCE(io.descripcion, o.titulo)), io.valorAsegurado, io.tasa, io.prima
+    SELECT io.secuenciaItem, io.objetoId, CONCAT('    ', COALESCE(NULLIF(io.descripcion, ''), o.titulo)), io.valorAsegurado, io.tasa, io.prima
       FROM SOL_SEGURO_ITEMS_OBJETOS io LEFT JOIN SOL_SEGURO_REF_OBJETOS o ON o.id = io.objetoId
      WHERE io.ciaId = pCiaId AND io.sucursal = pSucursal AND io.ramo = pRamo AND io.poliza = pPoliza AND io.anexo = pAnexo AND IFNULL(io.estado, 'A') <> 'E'
      ORDER BY 1, 2;
 
     -- Coberturas de la póliza (secuenciaItem NULL) y de cada ítem.
-    SELECT NULL AS secuenciaItem, COALESCE(c.descripcion, rc.titulo) AS descripcion, c.montoMaximo, c.tasa, c.prima
+    SELECT NULL AS secuenciaItem, COALESCE(NULLIF(c.descripcion, ''), rc.titulo) AS descripcion, c.montoMaximo, c.tasa, c.prima
       FROM SOL_SEGURO_POLIZAS_COBERTURAS c LEFT JOIN SOL_SEGURO_REF_COBERTURAS rc ON rc.id = c.coberturaId
      WHERE c.ciaId = pCiaId AND c.sucursal = pSucursal AND c.ramo = pRamo AND c.poliza = pPoliza AND c.anexo = pAnexo AND IFNULL(c.estado, 'A') <> 'E'
     UNION ALL
-    SELECT c.secuenciaItem, COALESCE(c.descripcion, rc.titulo), c.montoMaximo, c.tasa, c.prima
+    SELECT c.secuenciaItem, COALESCE(NULLIF(c.descripcion, ''), rc.titulo), c.montoMaximo, c.tasa, c.prima
       FROM SOL_SEGURO_ITEMS_COBERTURAS c LEFT JOIN SOL_SEGURO_REF_COBERTURAS rc ON rc.id = c.coberturaId
      WHERE c.ciaId = pCiaId AND c.sucursal = pSucursal AND c.ramo = pRamo AND c.poliza = pPoliza AND c.anexo = pAnexo AND IFNULL(c.estado, 'A') <> 'E'
      ORDER BY 1, 2;

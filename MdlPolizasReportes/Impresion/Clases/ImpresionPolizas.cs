@@ -75,8 +75,8 @@ namespace MdlPolizasReportes.Impresion.Clases
             {
                 documento.BeginPrint += (s, e) => _juego = _bloque = _pagina = 0;
                 documento.PrintPage += Pagina;
-                if (mostrar && !PrinterSettings.IsValid)
-                    MostrarPaginas(nombre);
+                if (mostrar && (carpeta != null || !PrinterSettings.IsValid))
+                    MostrarPaginas(nombre, () => ImprimirEnCarpeta(carpeta ?? Path.GetTempPath(), nombre));
                 else if (mostrar)
                     using (var vista = new PrintPreviewDialog { Document = documento, Width = 900, Height = 700 })
                         vista.ShowDialog();
@@ -102,15 +102,20 @@ namespace MdlPolizasReportes.Impresion.Clases
                     paginas[i].Save(Path.Combine(carpeta, $"{documento} {i + 1:000}.png"), ImageFormat.Png);
         }
 
-        // Preview without a printer (PrintPreviewDialog needs one): the pages, one under the other, in a window.
-        private void MostrarPaginas(string documento)
+        // Preview of pages that print to the folder (PrintPreviewDialog needs a printer): the pages, one under the other, in a
+        // window whose Imprimir prints them, as PrintPreviewDialog's toolbar does.
+        private void MostrarPaginas(string documento, Action imprimir)
         {
             var paginas = Paginas();
             using (var vista = new Form { Text = "Vista previa - " + documento, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen })
             {
                 var panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.Gray };
                 panel.Controls.AddRange(paginas.Select(p => (Control)new PictureBox { Image = p, SizeMode = PictureBoxSizeMode.AutoSize }).ToArray());
+                var barra = new ToolStrip();
+                barra.Items.Add(new ToolStripButton("Imprimir", null, (s, e) => imprimir()) { Name = "tsbImprimir" });
+                barra.Items.Add(new ToolStripButton("Cerrar", null, (s, e) => vista.Close()) { Name = "tsbCerrar" });
                 vista.Controls.Add(panel);
+                vista.Controls.Add(barra);
                 vista.ShowDialog();
             }
             paginas.ForEach(p => p.Dispose());
@@ -210,7 +215,8 @@ namespace MdlPolizasReportes.Impresion.Clases
 
         private static StringFormat Tabulado(params float[] tabulaciones)
         {
-            var formato = new StringFormat();
+            // Sin recorte: el rectángulo de cada bloque cortaría las tildes de las mayúsculas (CARÁTULA, ÍTEMS).
+            var formato = new StringFormat(StringFormatFlags.NoClip);
             formato.SetTabStops(0, tabulaciones);
             return formato;
         }
