@@ -151,7 +151,7 @@ namespace MdlPolizas.Tests.MdlPolizasReportes
         // y un ítem de 20,000 al 1 %, como lo deja el diálogo de ítems.
         private static PolizaVista PolizaNueva()
         {
-            Bd.Sql($"INSERT INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES ({Ramo}, 'RAMO DE IMPRESIÓN', 'GE', 'GENERALES')",
+            Bd.Sql($"INSERT INTO SOL_SEGURO_REF_RAMOS (id, titulo, grupo, tipo1) VALUES ({Ramo}, 'RAMO DE IMPRESIÓN', 'N ', 'GENERALES')",
                 $"INSERT INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES ('POR', 1, {Ramo})",
                 $"INSERT INTO SOL_SEGURO_RAMOS_COBERTURAS (ciaId, sucursal, ramoId, id, esBasica, requerido) VALUES ('POR', 1, {Ramo}, 107, 1, 1)",
                 $"INSERT INTO SOL_SEGURO_RAMOS_OBJETOS (ciaId, sucursal, ramoId, id) VALUES ('POR', 1, {Ramo}, 106)",

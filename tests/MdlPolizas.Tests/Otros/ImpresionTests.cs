@@ -18,7 +18,7 @@ namespace MdlPolizas.Tests.Otros
 
         public ImpresionTests()
         {
-            Otro.Ramo(956, "GE");
+            Otro.Ramo(956, "N ");
         }
 
         public void Dispose()
