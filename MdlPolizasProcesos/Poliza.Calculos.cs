@@ -114,15 +114,15 @@ namespace MdlPolizasProcesos
         public decimal CalcularDerechoDeEmision(decimal primaNeta) => ParametrosGenerales.DerechoDeEmision(Math.Abs(primaNeta));
 
         /// <summary>
-        /// IVA sobre contribuciones, derecho de emisión y servicios gravados (nada si el cliente está exonerado). Base
-        /// imponible = prima + contribuciones + derecho + otros servicios; total contado = base + IVA; total = contado +
-        /// cargos de financiación.
+        /// IVA sobre prima, contribuciones, derecho de emisión y servicios gravados (nada si el cliente está exonerado), como
+        /// lo cuentan el resumen económico y el ajuste de impuestos. Base imponible = prima + contribuciones + derecho + otros
+        /// servicios; total contado = base + IVA; total = contado + cargos de financiación.
         /// </summary>
         public void CalcularIva()
         {
             var a = AnexoPrincipal;
             var cargos = a.SuperIntendenciaBancos + a.SeguroSocialCampesino + a.DerechoDeEmision;
-            var gravado = Referencias.ClienteExoneradoImpuesto ? 0 : Math.Round(cargos + (decimal)a.OtrosServiciosIva, 2);
+            var gravado = Referencias.ClienteExoneradoImpuesto ? 0 : Math.Round((decimal)a.PrimaNeta + cargos + (decimal)a.OtrosServiciosIva, 2);
             var baseImponible = Math.Round((decimal)a.PrimaNeta + cargos + (decimal)a.OtrosServicios + (decimal)a.OtrosServiciosIva, 2);
             var iva = Math.Round(gravado * (decimal)a.TasaIva / 100, 2);
             var fila = a.DrAnexo;

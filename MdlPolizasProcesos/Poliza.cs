@@ -57,6 +57,7 @@ namespace MdlPolizasProcesos
             Referencias = new Referencias(ciaId, sucursal, ramo, traerFiltrado);
             ParametrosGenerales = new Parametros(ciaId, sucursal, traerFiltrado, Referencias);
             DatosDePoliza = Nombrar(traerFiltrado("SOL_SEGURO_POLIZAS_ANEXO_C", ciaId, sucursal, ramo, -1, "-1"), true);
+            UnaFilaPorSecuencia(DatosDePoliza);
             DatosAcumuladosDePoliza = DatosDePoliza.Clone();
             _acumuladoBase = DatosDePoliza.Clone();
             DatosParcialesDePoliza = DatosDePoliza.Clone();
@@ -126,6 +127,7 @@ namespace MdlPolizasProcesos
             DatosDePoliza = Nombrar(Traer_Filtrado("SOL_SEGURO_POLIZAS_ANEXO_C", _ciaId, _sucursal, _ramo, poliza, anexo), true);
             if (DatosDePoliza.Tables["Poliza"].Rows.Count == 0)
                 throw new ApplicationException("No existe el documento indicado.");
+            UnaFilaPorSecuencia(DatosDePoliza);
             foreach (DataTable tabla in DatosDePoliza.Tables)
                 foreach (DataRow fila in tabla.Rows)
                     foreach (var columna in Importes.Where(tabla.Columns.Contains))
@@ -139,10 +141,13 @@ namespace MdlPolizasProcesos
 
         /// <summary>
         /// Guarda el anexo en una sola llamada a Transaction: borra lo guardado, inserta cada tabla (importes con el
-        /// signo del anexo) y numera la póliza y el anexo nuevos. Deja los números asignados en DatosDePoliza.
+        /// signo del anexo) y numera la póliza y el anexo nuevos, con el plan de pagos al que apunta (al contado si no se
+        /// le dio otro). Deja los números asignados en DatosDePoliza.
         /// </summary>
         public void Guardar()
         {
+            if (DatosDePoliza.Tables["PlanDePagos"].Rows.Count == 0)
+                CalcularFinanciacionYPlanDePagos();
             var ds = new DataSet();
             ds.Tables.Add(TablaDeClaves("SOL_SEGURO_POLIZAS_E"));
             var tablas = new DataTable("SOL_SEGURO_POLIZAS_TABLA_A");
@@ -229,7 +234,7 @@ namespace MdlPolizasProcesos
             string modalidad, string tipoDeContrato, int diasAnio)
         {
             var fila = AnexoPrincipal.DrAnexo;
-            var diasVigencia = dias ?? ((hasta ?? desde) - desde).Days;
+            var diasVigencia = dias ?? Dias(desde, hasta ?? desde);
             fila["vigencia_desde"] = desde;
             fila["vigencia_hasta"] = hasta ?? desde.AddDays(diasVigencia);
             fila["vigencia_dias"] = diasVigencia;
@@ -273,6 +278,7 @@ namespace MdlPolizasProcesos
         {
             var copia = (Poliza)MemberwiseClone();
             copia.DatosDePoliza = DatosDePoliza.Copy();
+            UnaFilaPorSecuencia(copia.DatosDePoliza);
             copia.DatosAcumuladosDePoliza = DatosAcumuladosDePoliza.Copy();
             copia.DatosParcialesDePoliza = DatosParcialesDePoliza.Copy();
             copia._acumuladoBase = _acumuladoBase.Copy();
@@ -356,7 +362,7 @@ namespace MdlPolizasProcesos
                 foreach (DataColumn columna in tabla.Columns)
                     if (Copiable(columna.ColumnName) && !Importes.Contains(columna.ColumnName) && cabecera.Table.Columns.Contains(columna.ColumnName))
                         fila[columna] = cabecera[columna.ColumnName];
-            var dias = (vigenciaHasta - vigenciaDesde).Days;
+            var dias = Dias(vigenciaDesde, vigenciaHasta);
             var negativo = tipoDocumento == (int)Enumeradores.TipoDeAnexo.Cancelacion
                            || tipoDocumento == (int)Enumeradores.TipoDeAnexo.DecrementoCongelado
                            || tipoDocumento == (int)Enumeradores.TipoDeAnexo.DecrementoPrimaReal;
@@ -427,6 +433,12 @@ namespace MdlPolizasProcesos
                 ds.Tables[i + 1].TableName = lista.Rows[i]["nombre"].ToString();
                 _nombres.Add(lista.Rows[i]["nombre"].ToString());
                 _tablasBd[_nombres[i]] = lista.Rows[i]["tabla"].ToString();
+                // Una fila nueva incluye su monto y su prima (de 0 si no la tiene), como la leen los cálculos.
+                var tabla = ds.Tables[i + 1];
+                foreach (var columna in new[] { "incluirMonto", "incluirPrima" }.Where(tabla.Columns.Contains))
+                    tabla.Columns[columna].DefaultValue = true;
+                if (tabla.Columns.Contains("incluirPrima") && tabla.Columns.Contains("prima"))
+                    tabla.Columns["prima"].DefaultValue = 0m;
             }
             if (quitarLista) ds.Tables.Remove(lista);
             return ds;
@@ -463,6 +475,23 @@ namespace MdlPolizasProcesos
             destino.Rows.Add(fila);
             return fila;
         }
+
+        // El transporte del anexo es una fila por secuencia, como en su tabla: la que entra (los items de transporte mezclan e
+        // importan la suya, y el inicio ya creó una) reemplaza a la que tenía su secuencia.
+        private static void UnaFilaPorSecuencia(DataSet ds)
+        {
+            var tabla = ds.Tables["PolizaTransporte"];
+            tabla.RowChanged += (s, e) =>
+            {
+                if ((e.Action != DataRowAction.Add && e.Action != DataRowAction.Change) || e.Row["secuencia"] == DBNull.Value) return;
+                foreach (var otra in tabla.Rows.Cast<DataRow>().Where(f => f != e.Row && f.RowState != DataRowState.Deleted && Secuencia(f) == Secuencia(e.Row)).ToList())
+                    tabla.Rows.Remove(otra);
+            };
+        }
+
+        // Los días de vigencia como los muestra DlgVencimiento: de fecha a fecha, sin las horas de inicio y fin (12:00 a
+        // 11:59:59, o 00:00 a 23:59:59 en vida).
+        private static int Dias(DateTime desde, DateTime hasta) => (hasta.Date - desde.Date).Days;
 
         private static int Secuencia(DataRow fila) => fila["secuencia"] == DBNull.Value ? 0 : Convert.ToInt32(fila["secuencia"]);
 

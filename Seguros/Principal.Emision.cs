@@ -11,6 +11,7 @@ using Common_UI.Estilos;
 using Infragistics.Win.UltraWinEditors;
 using MdlPolizasEmisionUI.Emision;
 using MdlPolizasEmisionUI.Emision.Dialogos;
+using MdlPolizasEmisionUI.Emision.UIControles.ContraGarantias;
 using MdlPolizasProcesos;
 using MdlPolizasProcesos.Patrones.Observer;
 using MdlPolizasReportes.Impresion.Clases;
@@ -135,11 +136,14 @@ namespace Seguros
                 cedente["numero_aplicacion"] = dialogo.uteNumeroAplicacion.Text;
                 cedente["participacion"] = dialogo.uneParticipacion.Value;
                 cedente["comision_manejo"] = dialogo.uneComisionManejo.Value;
-                cedente["comision_broker"] = dialogo.uneComisionBroker.Value ?? DBNull.Value;
+                cedente["comision_broker"] = dialogo.uneComisionBroker.Value ?? 0m;
                 cedente["impuesto_comision_manejo"] = dialogo.uneImpuestocomisionmanejo.Value ?? DBNull.Value;
                 cedente["iva_comision_manejo"] = dialogo.uneIvacomisionmanejo.Value ?? DBNull.Value;
                 cedente["renta_comision_broker"] = dialogo.uneRentacomisionbroker.Value ?? DBNull.Value;
+                cedente["fecha_negociacion"] = cedente["fecha_aceptacion"] = DateTime.Today;
             }
+            // Los valores de la participación y de las comisiones, que UcCoaseguroAceptado muestra.
+            poliza.CalcularTablaCoaseguros();
         }
 
         /// <summary>La póliza elegida en la búsqueda de pólizas de la sucursal: en consulta o para un endoso.</summary>
@@ -192,6 +196,8 @@ namespace Seguros
             var vista = new PolizaVista(poliza, modo) { Tag = poliza };
             foreach (var observador in Controles(vista).OfType<IObserver>())
                 poliza.Attach(observador);
+            foreach (var contragarantias in Controles(vista).OfType<UcContragarantias>())
+                Contragarantias(contragarantias, poliza);
             vista.NuevoClick += (s, e) => BeginInvoke((Func<Form>)NuevaPoliza);
             vista.ModificarClick += (s, e) => Reabrir(vista, e.Poliza, EstadosAcciones.Modificar);
             vista.LimpiarClick += (s, e) => Reabrir(vista, Releer(e.Poliza), vista.Estilo);
@@ -225,6 +231,30 @@ namespace Seguros
                 new ImpresionPolizas(ci.TraerFiltrado, ci.Transaction) { Polizas = { new CodigoPoliza(a.CiaId, a.Sucursal, a.Ramo, a.Poliza, a.Anexo) } }.VistaPrevia(true);
             };
             return Mostrar(vista);
+        }
+
+        /// <summary>El panel de contragarantías lista las del anexo (PolizaContragarantias, que se guardan con él) y agrega las
+        /// del afianzado que la póliza tiene cuando el panel se muestra.</summary>
+        private static void Contragarantias(UcContragarantias panel, Poliza poliza)
+        {
+            var a = poliza.AnexoPrincipal;
+            var tabla = poliza.DatosDePoliza.Tables["PolizaContragarantias"];
+            // Cargar le agrega la columna accion (otra vez, si la póliza se muestra de nuevo); la lista muestra el estado de la póliza.
+            if (tabla.Columns.Contains("accion"))
+                tabla.Columns.Remove("accion");
+            if (!tabla.Columns.Contains("estadoPoliza"))
+                tabla.Columns.Add("estadoPoliza", typeof(string));
+            tabla.Columns["estadoPoliza"].DefaultValue = a.DrAnexo["estado"];
+            foreach (DataRow fila in tabla.Rows)
+                fila["estadoPoliza"] = a.DrAnexo["estado"];
+            panel.TraerFiltrado = poliza.Traer_Filtrado;
+            panel.CiaId = a.CiaId;
+            panel.Sucursal = a.Sucursal;
+            panel.Ramo = a.Ramo;
+            panel.Poliza = a.Poliza;
+            panel.DtPolizasContraGarantias = tabla;
+            panel.Cargar();
+            panel.VisibleChanged += (s, e) => panel.CodigoAfianzado = poliza.AnexoPrincipal.AfianzadoCodigo ?? 0;
         }
 
         /// <summary>Los impuestos de la póliza de la ventana activa (DlgAjusteDeImpuestos); lo aceptado pasa al anexo.</summary>

@@ -71,7 +71,7 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
             Base_imponible_0 = Math.Round(Otros_servicios + Cargos_financiamiento, 2);
             // Otros_servicios_IVA only changes through the services list, so typing in the editor
             // leaves the taxed part of other services as it was.
-            Base_imponible_iva = Math.Round(Sib + Ssc + Derechos_emision + Otros_servicios_IVA, 2);
+            Base_imponible_iva = Math.Round(Prima_neta + Sib + Ssc + Derechos_emision + Otros_servicios_IVA, 2);
             // Rates are percentages. Example: tasa_iva 12 and Base_imponible_iva 103.50 give Iva
             // 12.42.
             Iva = Math.Round(tasa_iva * Base_imponible_iva / 100, 2);

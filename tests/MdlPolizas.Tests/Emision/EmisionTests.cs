@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
 using MdlPolizasEmisionUI.Emision;
+using MdlPolizasEmisionUI.Emision.Contragarantias;
 using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasEmisionUI.Emision.UIControles.Items;
 using MdlPolizasProcesos;
@@ -57,9 +58,7 @@ namespace MdlPolizas.Tests.Emision
             vista.uebMain.Groups["Valores"].Items["planPagos"].Active = true;
             Application.DoEvents();
             Pantallas.Control<UltraComboEditor>(vista, "uceFormaDePago").Value = "FC";
-            var cuotas = Pantallas.Control<NumericUpDown>(vista, "txtNoCuotas");
-            cuotas.Value = 3;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cuotas, new object[] { EventArgs.Empty });
+            Escribir(Pantallas.Control<NumericUpDown>(vista, "txtNoCuotas"), 3m);
 
             Pantallas.Herramienta(vista, "btonGuardar");
 
@@ -81,14 +80,17 @@ namespace MdlPolizas.Tests.Emision
             Assert.True(consulta.IsDisposed);
         }
 
+        // El TOTAL del diálogo es el de la póliza: prima 150, SIB 5,25, SSC 0,75, derecho 5 y el IVA del 15 % de 161, 24,15.
         [Fact]
         public void ElAjusteDeImpuestosPasaElDerechoDeEmisionALaPolizaAbiertaYRecalculaElIva()
         {
             var vista = AbrirNueva("OD");
             Llenar((Poliza)vista.Tag, 10000, 1.5m, true);
+            object total = null;
             Respuestas.Al<DlgAjusteDeImpuestos>(d =>
             {
                 Pantallas.Control<UltraNumericEditor>(d, "uneDCDerechosEmision").Value = 5m;
+                total = Pantallas.Control<UltraNumericEditor>(d, "uneDCPrimaTotal").Value;
                 Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
             });
 
@@ -97,7 +99,9 @@ namespace MdlPolizas.Tests.Emision
 
             var a = ((Poliza)Application.OpenForms.OfType<PolizaVista>().Single().Tag).AnexoPrincipal;
             Assert.Equal(5m, a.DerechoDeEmision);
-            Assert.Equal(Math.Round((a.SuperIntendenciaBancos + a.SeguroSocialCampesino + 5m) * (decimal)a.TasaIva / 100, 2), a.Iva);
+            Assert.Equal(24.15m, a.Iva);
+            Assert.Equal(185.15m, Convert.ToDecimal(total));
+            Assert.Equal(185.15m, a.Total);
             Assert.True(vista.IsDisposed);
         }
 
@@ -135,6 +139,7 @@ namespace MdlPolizas.Tests.Emision
                 d.uteAnexo.Text = "0";
                 d.uneParticipacion.Value = 40;
                 d.uneComisionManejo.Value = 5;
+                d.uneComisionBroker.Value = 2;
                 Pantallas.Control<Button>(d, "btnAceptar").PerformClick();
             });
             Respuestas.Al<Busqueda_Inteligente>(b =>
@@ -144,33 +149,40 @@ namespace MdlPolizas.Tests.Emision
             }, b => b.Procedimiento == "SOL_SEGURO_COASEGURADORA_CI");
             var vista = AbrirNueva("CA");
             var poliza = (Poliza)vista.Tag;
+            Assert.Empty(Pantallas.Mensajes);
             Llenar(poliza, 10000, 1.5m, true);
+            vista.uebMain.Groups["Valores"].Items["valores"].Active = true;
+            Application.DoEvents();
 
             Pantallas.Herramienta(vista, "btonGuardar");
 
-            var cedente = Bd.Tabla("SELECT codigo_compania, tipoContrato, polizaCedente, participacion FROM SOL_SEGURO_POLIZAS_COASEGURO " +
-                                   "WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0", poliza.AnexoPrincipal.Poliza).Rows[0];
-            Assert.Equal(new object[] { 1, "CA", "C-778", 40d }, cedente.ItemArray);
+            // Prima 150: la parte del 40 % es 60, con comisiones de manejo (5 %) de 3 y de broker (2 %) de 1,20.
+            Assert.Empty(Pantallas.Errores);
+            var cedente = Bd.Tabla("SELECT codigo_compania, tipoContrato, polizaCedente, participacion, valor_comision_manejo, valor_comision_broker " +
+                                   "FROM SOL_SEGURO_POLIZAS_COASEGURO WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0", poliza.AnexoPrincipal.Poliza).Rows[0];
+            Assert.Equal(new object[] { 1, "CA", "C-778", 40d, 3m, 1.2m }, cedente.ItemArray);
         }
 
+        // Los 182 días elegidos en DlgVencimiento son los del anexo, y su prima la de 182 días: 10.000 al 1 % por 182/365, 49,86.
         [Fact]
-        public void UnaAdicionSeGuardaComoElAnexoSiguienteYSeSumaAlAcumulado()
+        public void UnaAdicionSeGuardaComoElAnexoSiguienteConSusDiasYSeSumaAlAcumulado()
         {
             var numero = Emitida();
 
-            var vista = Endosar(numero, 2m);
+            var vista = Endosar(numero, 2m, 182);
             var adicion = (Poliza)vista.Tag;
             Assert.Equal(10000d, Convert.ToDouble(adicion.DatosAcumuladosDePoliza.Tables["Items"].Rows[0]["valor"]));
-            Llenar(adicion, 5000, 1.5m, true, 2);
+            Llenar(adicion, 10000, 1m, true, 2);
             Pantallas.Herramienta(vista, "btonGuardar");
 
             Assert.Equal($"Se guardó la póliza {numero}, anexo 1.", Pantallas.Mensajes.Last());
-            var anexo = Bd.Tabla("SELECT tipo_documento, suma_asegurada, vigencia_hasta FROM SOL_SEGURO_POLIZAS WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0];
+            var anexo = Bd.Tabla("SELECT tipo_documento, suma_asegurada, vigencia_hasta, vigencia_dias, prima_neta FROM SOL_SEGURO_POLIZAS " +
+                                 "WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0];
             Assert.Equal(2, Convert.ToInt32(anexo["tipo_documento"]));
-            Assert.Equal(5000m, anexo["suma_asegurada"]);
-            Assert.Equal(DateTime.Today.AddDays(355), Convert.ToDateTime(anexo["vigencia_hasta"]).Date);
+            Assert.Equal(new object[] { 10000m, 182, 49.86m }, new[] { anexo["suma_asegurada"], anexo["vigencia_dias"], anexo["prima_neta"] });
+            Assert.Equal(DateTime.Today.AddDays(182), Convert.ToDateTime(anexo["vigencia_hasta"]).Date);
             var acumulado = Pantallas.Principal.Conexion.TraerFiltrado("SOL_SEGURO_POLIZAS_ACUMULADO", "POR", 1L, Ramo, numero, null);
-            Assert.Equal(15000m, Convert.ToDecimal(acumulado.Tables[0].Rows[0]["suma_asegurada"]));
+            Assert.Equal(20000m, Convert.ToDecimal(acumulado.Tables[0].Rows[0]["suma_asegurada"]));
         }
 
         [Fact]
@@ -195,6 +207,108 @@ namespace MdlPolizas.Tests.Emision
             Assert.Equal(new object[] { 2, 5000d }, Bd.Tabla("SELECT secuencia, valor FROM SOL_SEGURO_ITEMS WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0].ItemArray);
         }
 
+        // El item de transporte del ramo 7 (80.000 de mercadería al 1,25 %) aceptado en su diálogo deja una fila de transporte.
+        [Fact]
+        public void UnaPolizaDeTransporteSeGuardaConSuItemYSuTransporte()
+        {
+            var vista = AbrirNueva("OD", 7);
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 103;
+            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = 80000m;
+            Pantallas.Control<UltraNumericEditor>(item, "uneTasa").Value = 1.25m;
+            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
+            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
+            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
+            deducible["deducibleId"] = 101;
+            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
+            AgregarBasica(vista, 106);
+
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            var numero = poliza.AnexoPrincipal.Poliza;
+            Assert.Equal($"Se guardó la póliza {numero}, anexo 0.", Pantallas.Mensajes.Last());
+            Assert.Equal(1L, Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_POLIZAS_TRANSPORTE WHERE sucursal = 1 AND ramo = 7 AND poliza = @p0", numero));
+            poliza.Eliminar();
+        }
+
+        // Con una cobertura básica agregada en su panel, el de coberturas adicionales se abre y lista las del ramo.
+        [Fact]
+        public void CoberturasAdicionalesSeAbreConUnaCoberturaBasicaEnLaPoliza()
+        {
+            var vista = AbrirNueva("OD");
+            AgregarBasica(vista, 107);
+
+            vista.uebMain.Groups["Intervinientes"].Items["coberturasAdicionales"].Active = true;
+            Application.DoEvents();
+
+            Assert.Empty(Pantallas.Mensajes);
+            Assert.Empty(Pantallas.Errores);
+            Assert.Single(((Poliza)vista.Tag).DatosDePoliza.Tables["PolizaCoberturas"].Select("esBasica = true"));
+        }
+
+        // La fianza guardada (ramo 21, con la característica de contragarantías) lista en su panel la contragarantía que tiene; al
+        // modificarla, el panel agrega otra del afianzado, que se guarda con la póliza.
+        [Fact]
+        public void ElPanelDeContragarantiasDeUnaFianzaListaYAgregaLasDelAfianzado()
+        {
+            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS_CARACTERISTICAS (ramo, caracteristica) VALUES (21, 9)");
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS (codEntidad, tipo, valor, entidadDescripcion) VALUES " +
+                        "(1001, 3, 10000, 'PAGARE 21'), (1001, 3, 5000, 'LETRA 21')");
+            var codigo = Convert.ToInt32(Bd.Escalar("SELECT MAX(codigo) FROM SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS")) - 1;
+            var fianza = new Poliza(Pantallas.Principal.Conexion, 21, 1);
+            fianza.Nuevo(0, DateTime.Today, DateTime.Today.AddYears(1));
+            fianza.ReestructurarPoliza(DateTime.Today, DateTime.Today.AddYears(1), null, 1, "", "", "", "OD", 365);
+            Llenar(fianza, 10000, 1m, true);
+            fianza.AnexoPrincipal.AfianzadoCodigo = 1001;
+            fianza.DatosDePoliza.Tables["PolizaContragarantias"].Rows.Add("POR", 1, 21, 0, "0", 1, 1001, 3, codigo, "PAGARE 21", 10000, 2000);
+            fianza.Guardar();
+            var numero = fianza.AnexoPrincipal.Poliza;
+            Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, numero, "0", 21));
+            var consulta = (PolizaVista)Pantallas.Abrir("Consultar póliza");
+            Pantallas.Herramienta(consulta, "btonModificar");
+            var vista = Application.OpenForms.OfType<PolizaVista>().Single();
+            vista.uebMain.Groups["Intervinientes"].Items["contragarantiasReales"].Active = true;
+            Application.DoEvents();
+            var panel = Pantallas.Control<UserControl>(vista, "ucContragarantias");
+            Assert.Equal(1, Pantallas.Descendiente<Infragistics.Win.UltraWinGrid.UltraGrid>(panel).Rows.Count);
+
+            Pantallas.EnVentana<DlgListadoDeContragarantias>(() => Pantallas.Herramienta(panel, "tsbAgregar"), lista =>
+                Pantallas.EnVentana<DlgContragarantiaMontoMaximo>(() =>
+                {
+                    var filas = Pantallas.Descendiente<DataGridView>(lista);
+                    filas.CurrentCell = filas.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["codigo"].Equals(codigo + 1)).Cells[0];
+                    Pantallas.Control<Button>(lista, "ubtnAceptar").PerformClick();
+                }, monto =>
+                {
+                    Pantallas.Control<UltraNumericEditor>(monto, "uneMonto").Value = 3000m;
+                    Pantallas.Control<Button>(monto, "ubtnAceptar").PerformClick();
+                }));
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            Assert.Equal(new[] { "2000.00", "3000.00" }, Bd.Tabla("SELECT valorParcial FROM SOL_SEGURO_POLIZAS_CONTRAGARANTIAS WHERE ramo = 21 AND poliza = @p0 " +
+                                                                 "ORDER BY secuencia", numero).Rows.Cast<DataRow>().Select(f => f[0].ToString()));
+            fianza.Eliminar();
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS WHERE codEntidad = 1001 AND codigo >= @p0", codigo);
+        }
+
+        // La cobertura en el panel de coberturas básicas, como la deja su búsqueda, y su botón Agregar.
+        private static void AgregarBasica(PolizaVista vista, int cobertura)
+        {
+            vista.uebMain.Groups["Intervinientes"].Items["coberturasBasicas"].Active = true;
+            Application.DoEvents();
+            var panel = Pantallas.Control<UserControl>(vista, "ucCoberturas");
+            var editor = Pantallas.Control<UltraTextEditor>(panel, "txtCobertura");
+            editor.Tag = cobertura;
+            editor.Value = "COBERTURA " + cobertura;
+            Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnAgregar"));
+        }
+
         // Una emisión de 10.000 guardada, vigente desde hace 10 días por un año; da su número.
         private static int Emitida()
         {
@@ -206,8 +320,8 @@ namespace MdlPolizas.Tests.Emision
             return emision.AnexoPrincipal.Poliza;
         }
 
-        // El endoso (2 adición, 3 disminución) de la póliza, abierto como en el inicio.
-        private static PolizaVista Endosar(int numero, decimal tipo)
+        // El endoso (2 adición, 3 disminución) de la póliza, abierto como en el inicio, por los días dados o hasta el fin de la póliza.
+        private static PolizaVista Endosar(int numero, decimal tipo, int? dias = null)
         {
             Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, numero, "0"));
             Respuestas.Al<FrmTipoDocumento>(f =>
@@ -215,16 +329,21 @@ namespace MdlPolizas.Tests.Emision
                 Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = tipo;
                 Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
             });
-            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
+            Respuestas.Al<DlgVencimiento>(d =>
+            {
+                if (dias != null)
+                    Escribir(Pantallas.Control<UltraNumericEditor>(d, "uneDias"), dias);
+                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
+            });
             return (PolizaVista)Pantallas.Abrir("Endoso de póliza");
         }
 
-        // La póliza nueva del ramo 930 como la abre el inicio: ramo, vigencia de un año y el tipo de contrato dado.
-        private static PolizaVista AbrirNueva(string tipoContrato)
+        // La póliza nueva del ramo (930 si no se da) como la abre el inicio: ramo, vigencia de un año y el tipo de contrato dado.
+        internal static PolizaVista AbrirNueva(string tipoContrato, int ramo = Ramo)
         {
             Respuestas.Al<Form>(f =>
             {
-                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = Ramo;
+                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = ramo;
                 Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
             }, f => f.Text == "Nueva póliza");
             Respuestas.Al<DlgVencimiento>(d =>
@@ -242,7 +361,7 @@ namespace MdlPolizas.Tests.Emision
 
         // Lo que dejan los controles de la póliza: el cliente como solicitante y asegurado, un item con un objeto de ese valor y
         // tasa, su cobertura básica (o una adicional) y un deducible.
-        private static void Llenar(Poliza poliza, double valor, decimal tasa, bool basica, int secuencia = 1)
+        internal static void Llenar(Poliza poliza, double valor, decimal tasa, bool basica, int secuencia = 1)
         {
             var a = poliza.AnexoPrincipal;
             a.SolicitanteCodigo = a.AseguradoCodigo = 1001;
@@ -276,11 +395,18 @@ namespace MdlPolizas.Tests.Emision
             poliza.CalcularValorDePoliza();
         }
 
-        private static void Elegir(Busqueda_Polizas busqueda, int numero, string anexo)
+        // El valor en el editor y su salida, como al escribirlo.
+        private static void Escribir(Control editor, object valor)
+        {
+            editor.GetType().GetProperty("Value").SetValue(editor, valor);
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });
+        }
+
+        private static void Elegir(Busqueda_Polizas busqueda, int numero, string anexo, int ramo = Ramo)
         {
             Pantallas.Control<TextBox>(busqueda, "txtPoliza").Text = numero.ToString();
             busqueda.Buscar();
-            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => Convert.ToInt32(r.Cells["ramoId"].Value) == Ramo && r.Cells["anexo"].Value.ToString() == anexo);
+            busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.First(r => Convert.ToInt32(r.Cells["ramoId"].Value) == ramo && r.Cells["anexo"].Value.ToString() == anexo);
             Pantallas.Control<Button>(busqueda, "btnAceptar").PerformClick();
         }
 

@@ -73,22 +73,22 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
         public void PrimaImpuestosYCuotasDanLasCifrasCalculadasAMano()
         {
             // 10.000 al 10 % por un año: prima 1.000; SIB 3,5 % = 35; SSC 0,5 % = 5; derecho (tramo desde 501) = 3;
-            // IVA 15 % de 43 = 6,45; base 1.043; contado 1.049,45. En 3 cuotas sin cuota inicial: impuestos 49,45 al inicio,
-            // 1.000 financiados al 6 % (tramo desde 1 cuota) = 60; cuotas de 353,33, 353,33 y 353,34.
+            // base 1.043; IVA 15 % de 1.043 = 156,45; contado 1.199,45. En 3 cuotas sin cuota inicial: impuestos 199,45 al
+            // inicio, 1.000 financiados al 6 % (tramo desde 1 cuota) = 60; cuotas de 353,33, 353,33 y 353,34.
             var poliza = PolizaConUnObjeto(0, 10000, 10);
             var a = poliza.AnexoPrincipal;
-            Assert.Equal(new[] { 1000m, 35m, 5m, 3m, 6.45m, 1043m, 1049.45m },
+            Assert.Equal(new[] { 1000m, 35m, 5m, 3m, 156.45m, 1043m, 1199.45m },
                 new[] { (decimal)a.PrimaNeta, a.SuperIntendenciaBancos, a.SeguroSocialCampesino, a.DerechoDeEmision, a.Iva, a.BaseImponible, a.TotalContado });
 
             poliza.CalcularFinanciacionYPlanDePagos();
             var plan = new PlanDePagos(poliza.DatosDePoliza.Tables["PlanDePagos"].Rows[0]) { Forma = "FC", NumeroPagos = 3, TasaCuotaInicial = 0 };
             plan.TasaFinanciamiento = poliza.ParametrosGenerales.TasaFinanciamiento(plan.NumeroPagos * plan.Frecuencia);
 
-            Assert.Equal(49.45m, poliza.CalcularFinanciamiento(false));
-            Assert.Equal(new[] { 49.45m, 353.33m, 353.33m, 353.34m },
+            Assert.Equal(199.45m, poliza.CalcularFinanciamiento(false));
+            Assert.Equal(new[] { 199.45m, 353.33m, 353.33m, 353.34m },
                 poliza.DatosDePoliza.Tables["PlanDePagosDescripcion"].Rows.Cast<DataRow>().Select(c => (decimal)c["valor"]));
             Assert.Equal(60m, a.CargosFinanciacion);
-            Assert.Equal(1109.45m, a.Total);
+            Assert.Equal(1259.45m, a.Total);
             Assert.Equal(TipoTasaterremoto.DIFERENCIA, poliza.ParametrosGenerales.TipoTasaVPterremoto);
         }
 
@@ -96,7 +96,7 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
         public void UnParametroCambiadoEnParametrosGeneralesCambiaLosImpuestosDeLaPoliza()
         {
             // Guardado como la pantalla en un equipo con coma decimal: IVA (tabla 2, id 1) a 12,50 y un tramo nuevo de
-            // derecho de emisión desde 1.000 (tabla 4, sin id ni código) de 4. IVA = 12,5 % de (35 + 5 + 4) = 5,50.
+            // derecho de emisión desde 1.000 (tabla 4, sin id ni código) de 4. IVA = 12,5 % de (1.000 + 35 + 5 + 4) = 130,50.
             var coma = new NumberFormatInfo { NumberDecimalSeparator = "," };
             var tabla = new DataTable("SOL_SEGURO_PARAMETROS_GENERALES_A");
             tabla.Columns.Add("ciaId");
@@ -112,7 +112,7 @@ namespace MdlPolizas.Tests.MdlPolizasProcesos
             _ci.Transaction(ds);
 
             var a = PolizaConUnObjeto(0, 10000, 10).AnexoPrincipal;
-            Assert.Equal(new[] { 12.5m, 4m, 5.5m, 1049.5m }, new[] { (decimal)a.TasaIva, a.DerechoDeEmision, a.Iva, a.TotalContado });
+            Assert.Equal(new[] { 12.5m, 4m, 130.5m, 1174.5m }, new[] { (decimal)a.TasaIva, a.DerechoDeEmision, a.Iva, a.TotalContado });
         }
 
         [Fact]

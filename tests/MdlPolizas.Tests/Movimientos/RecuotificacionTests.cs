@@ -1,10 +1,12 @@
 using System;
+using MdlPolizas.Tests.Emision;
 using MdlPolizasEmisionUI.MenuMovimientos;
+using MdlPolizasProcesos;
 using Xunit;
 
 namespace MdlPolizas.Tests.Movimientos
 {
-    /// <summary>Recuotificación de una póliza emitida y facturada (ramo 931).</summary>
+    /// <summary>Recuotificación de una póliza emitida en PolizaVista y facturada (ramo 931).</summary>
     public class RecuotificacionTests : IDisposable
     {
         private const int Ramo = 931;
@@ -12,17 +14,25 @@ namespace MdlPolizas.Tests.Movimientos
         public RecuotificacionTests()
         {
             Movimiento.Preparar(Ramo);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO (id_reaseguro_cedido, ejercicio, ramo, tipo_contratoFK, limite) VALUES (1, '2020', 931, 51, 1000000)");
         }
 
         public void Dispose()
         {
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO WHERE ramo = 931");
             Movimiento.Limpiar(Ramo);
         }
 
+        // La póliza guardada al contado en PolizaVista apunta a su plan de pagos, que la recuotificación reemplaza.
         [Fact]
         public void UnNuevoPlanEnCuotasReemplazaLasCuotasYLosMovimientosPorCobrar()
         {
-            var p = Movimiento.Emitir(Ramo);
+            var vista = EmisionTests.AbrirNueva("OD", Ramo);
+            var p = (Poliza)vista.Tag;
+            EmisionTests.Llenar(p, 10000, 1m, true);
+            Pantallas.Herramienta(vista, "btonGuardar");
+            vista.Close();
+            Bd.Ejecutar("UPDATE SOL_SEGURO_POLIZAS SET status = 'E' WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1", Ramo, p.AnexoPrincipal.Poliza);
             Movimiento.Facturar(p);
             var form = (Recuotificacion)Pantallas.Abrir("Recuotificación");
             Movimiento.BuscarPoliza(() => Pantallas.Herramienta(form, "btonBuscar"), p);
