@@ -32,6 +32,7 @@ namespace MdlPolizas.Tests.Movimientos
             EmisionTests.Llenar(p, 10000, 1m, true);
             Pantallas.Herramienta(vista, "btonGuardar");
             vista.Close();
+            // Emitida (status E), como la deja la autorización.
             Bd.Ejecutar("UPDATE SOL_SEGURO_POLIZAS SET status = 'E' WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0 AND poliza = @p1", Ramo, p.AnexoPrincipal.Poliza);
             Movimiento.Facturar(p);
             var form = (Recuotificacion)Pantallas.Abrir("Recuotificación");
