@@ -14,10 +14,10 @@ namespace EFact
     /// </summary>
     public class GeneraArchivo
     {
-        // Líneas del detalle: código, descripción, columna del anexo y si lleva IVA (la prima no lo lleva).
+        // Líneas del detalle: código, descripción, columna del anexo y si lleva IVA (como en el anexo, la prima lo lleva).
         private static readonly (string Codigo, string Descripcion, string Columna, bool Iva)[] Conceptos =
         {
-            ("PRI", "PRIMA NETA", "prima_neta", false),
+            ("PRI", "PRIMA NETA", "prima_neta", true),
             ("SBS", "CONTRIBUCION SUPERINTENDENCIA DE BANCOS", "superintendencia_bancos", true),
             ("SSC", "SEGURO SOCIAL CAMPESINO", "seguro_social_campesino", true),
             ("DEM", "DERECHO DE EMISION", "derecho_de_emision", true),

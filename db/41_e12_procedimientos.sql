@@ -173,7 +173,7 @@ BEGIN
              WHERE a.ciaId = ciaId AND a.sucursal = sucursal AND a.ramo = ramo AND a.poliza = poliza;
             SELECT ROUND(ABS(vAjuste) * p.tasa_sib / 100, 2), ROUND(ABS(vAjuste) * p.tasa_ssc / 100, 2) INTO vSib, vSsc
               FROM SOL_SEGURO_POLIZAS p WHERE p.ciaId = ciaId AND p.sucursal = sucursal AND p.ramo = ramo AND p.poliza = poliza AND p.anexo = anexo;
-            SELECT IF(IFNULL(p.base_imponible_iva, 0) = 0, 0, ROUND((vSib + vSsc) * p.tasa_iva / 100, 2)) INTO vIva
+            SELECT IF(IFNULL(p.base_imponible_iva, 0) = 0, 0, ROUND((ABS(vAjuste) + vSib + vSsc) * p.tasa_iva / 100, 2)) INTO vIva
               FROM SOL_SEGURO_POLIZAS p WHERE p.ciaId = ciaId AND p.sucursal = sucursal AND p.ramo = ramo AND p.poliza = poliza AND p.anexo = anexo;
             INSERT INTO SOL_SEGURO_POLIZAS (ciaId, sucursal, ramo, poliza, anexo, codigo_poliza, tipo_documento, signo, anexo_referencia,
                 fecha_emision, vigencia_desde, vigencia_hasta, vigencia_dias, prorrateo, codigo_solicitante, codigo_asegurado, codigo_afianzado,
@@ -185,7 +185,7 @@ BEGIN
                    vSigno, p.anexo, NOW(), p.vigencia_desde, p.vigencia_hasta, p.vigencia_dias, p.prorrateo, p.codigo_solicitante, p.codigo_asegurado,
                    p.codigo_afianzado, p.codigo_beneficiario, p.codigo_pagador, p.codigo_en_calidad_de, p.codigo_subseccion, p.tipoContrato,
                    p.tipo_negocio, p.tasa_sib, p.tasa_ssc, p.tasa_iva, 0, vAjuste, vAjuste, 0, 0, vSigno * vSib, vSigno * vSsc, 0, 0,
-                   vSigno * (ABS(vAjuste) + vSib + vSsc), vSigno * IF(vIva = 0, 0, vSib + vSsc), vSigno * vIva,
+                   vSigno * (ABS(vAjuste) + vSib + vSsc), vSigno * IF(vIva = 0, 0, ABS(vAjuste) + vSib + vSsc), vSigno * vIva,
                    vSigno * (ABS(vAjuste) + vSib + vSsc + vIva), vSigno * (ABS(vAjuste) + vSib + vSsc + vIva), 'C', 0, 'I', 'T', 'PEN',
                    'AJUSTE DE ESTIMADO ANUAL', NOW()
               FROM SOL_SEGURO_POLIZAS p WHERE p.ciaId = ciaId AND p.sucursal = sucursal AND p.ramo = ramo AND p.poliza = poliza AND p.anexo = anexo;

@@ -24,7 +24,7 @@ namespace MdlPolizas.Tests.EFact
             const string poliza = "INSERT INTO SOL_SEGURO_POLIZAS (ciaId, sucursal, ramo, poliza, anexo, anexo_referencia, tipo_documento, signo, "
                 + "codigo_pagador, prima_neta, superintendencia_bancos, seguro_social_campesino, derecho_de_emision, tasa_iva, base_imponible, "
                 + "base_imponible_iva, iva) SELECT 'EFT', 1, 1, 990001, @anexo, @referencia, 1, @signo, codigo, @signo * 100, @signo * 3.5, "
-                + "@signo * 0.5, @signo * 3, 15, @signo * 107, @signo * 7, @signo * 1.05 FROM SOL_SEGURO_ENTIDAD WHERE numeroDeIdentificacion = '1790099999001'";
+                + "@signo * 0.5, @signo * 3, 15, @signo * 107, @signo * 107, @signo * 16.05 FROM SOL_SEGURO_ENTIDAD WHERE numeroDeIdentificacion = '1790099999001'";
             Bd.Sql("DELETE FROM SOL_SEGURO_FACTURAS WHERE ciaId = 'EFT'",
                 "DELETE FROM SOL_SEGURO_POLIZAS WHERE ciaId = 'EFT'",
                 "INSERT IGNORE INTO SOL_SEGURO_ENTIDAD (numeroDeIdentificacion, razonSocial) VALUES ('1790099999001', 'CLIENTE EFACT S.A.')",
@@ -51,7 +51,7 @@ namespace MdlPolizas.Tests.EFact
             Assert.Matches("^01032024" + "01" + "1790000000001" + "1" + "001001" + "000990001" + "00990001" + "1" + "[0-9]$", clave);
             Assert.Equal(clave, xml.SelectSingleNode("/factura/infoTributaria/claveAcceso").InnerText);
             Assert.Equal("1790099999001", xml.SelectSingleNode("/factura/infoFactura/identificacionComprador").InnerText);
-            Assert.Equal("108.05", xml.SelectSingleNode("/factura/infoFactura/importeTotal").InnerText);
+            Assert.Equal("123.05", xml.SelectSingleNode("/factura/infoFactura/importeTotal").InnerText);
             Assert.Equal("AUTORIZADO|" + clave, Estado());
         }
 
@@ -62,8 +62,8 @@ namespace MdlPolizas.Tests.EFact
             new FirmarXml().InsertarFirma(archivo + ".xml", "ASEGURADORA DEMO");
             var texto = File.ReadAllText(archivo + ".xml");
             Assert.Contains("<numDocModificado>" + Factura + "</numDocModificado>", texto);
-            Assert.Contains("<valorModificacion>108.05</valorModificacion>", texto);
-            File.WriteAllText(archivo + ".xml", texto.Replace("<valorModificacion>108.05", "<valorModificacion>8.05"));
+            Assert.Contains("<valorModificacion>123.05</valorModificacion>", texto);
+            File.WriteAllText(archivo + ".xml", texto.Replace("<valorModificacion>123.05", "<valorModificacion>23.05"));
             var ws = new EnviarWS();
 
             Assert.Equal(Enumeradores.EstadosFactElect.RECIBIDA, ws.RecepcionComprobantesNotaCreditoPoliza("ASEGURADORA DEMO", 1, NotaCredito, archivo, 1));

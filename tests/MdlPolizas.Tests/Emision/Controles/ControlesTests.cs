@@ -55,7 +55,7 @@ namespace MdlPolizas.Tests.Emision.Controles
         [Fact]
         public void ElPlanEnCuotasMuestraLaCuotaInicialYLasCuotasConElFinanciamientoDeSusMeses()
         {
-            // Prima 1.000 (10.000 al 10 %), contado 1.049,45. En cuotas, sin cuota inicial: los impuestos (49,45) al inicio
+            // Prima 1.000 (10.000 al 10 %), contado 1.199,45. En cuotas, sin cuota inicial: los impuestos (199,45) al inicio
             // y 1.000 financiados; 3 cuotas son 3 meses, al 4 %: 40 de financiamiento, cuotas de 346,67, 346,67 y 346,66.
             var poliza = PolizaConPrima(10000, 10);
             var plan = Alojar("PlanDePagos.UcPlanDePagos", ("PolizaDatos", poliza), ("Estilo", Enumeradores.EstadosAcciones.Editar));
@@ -67,7 +67,7 @@ namespace MdlPolizas.Tests.Emision.Controles
 
             var grilla = Pantallas.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(plan, "ugPPPagosDetalle");
             Assert.Equal(new[] { "Pago Inicial", "Cuota # 1", "Cuota # 2", "Cuota # 3" }, grilla.Rows.Select(r => r.Cells["cnt"].Value));
-            Assert.Equal(new[] { 49.45m, 346.67m, 346.67m, 346.66m },
+            Assert.Equal(new[] { 199.45m, 346.67m, 346.67m, 346.66m },
                 grilla.Rows.Select(r => Convert.ToDecimal(r.Cells["valor"].Value)));
             Assert.Equal(40m, poliza.AnexoPrincipal.CargosFinanciacion);
             Assert.Equal("FC", poliza.AnexoPrincipal.FormaPago);
