@@ -207,11 +207,11 @@ namespace MdlPolizas.Tests.Emision
             Assert.Equal(new object[] { 2, 5000d }, Bd.Tabla("SELECT secuencia, valor FROM SOL_SEGURO_ITEMS WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0].ItemArray);
         }
 
-        // El item de transporte del ramo 7 (80.000 de mercadería al 1,25 %) aceptado en su diálogo deja una fila de transporte.
+        // El item de transporte de una póliza específica (ES) del ramo 7 (80.000 de mercadería al 1,25 %) aceptado en su diálogo deja una fila de transporte.
         [Fact]
         public void UnaPolizaDeTransporteSeGuardaConSuItemYSuTransporte()
         {
-            var vista = AbrirNueva("OD", 7);
+            var vista = AbrirNueva("OD", 7, "ES");
             var poliza = (Poliza)vista.Tag;
             vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
             Application.DoEvents();
@@ -339,7 +339,7 @@ namespace MdlPolizas.Tests.Emision
         }
 
         // La póliza nueva del ramo (930 si no se da) como la abre el inicio: ramo, vigencia de un año y el tipo de contrato dado.
-        internal static PolizaVista AbrirNueva(string tipoContrato, int ramo = Ramo)
+        internal static PolizaVista AbrirNueva(string tipoContrato, int ramo = Ramo, string sector = null)
         {
             Respuestas.Al<Form>(f =>
             {
@@ -354,6 +354,8 @@ namespace MdlPolizas.Tests.Emision
             Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
             {
                 d.uosTipoContrato.Value = tipoContrato;
+                if (sector != null)
+                    d.uceSector.Value = sector;
                 Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
             });
             return (PolizaVista)Pantallas.Abrir("Nueva póliza");
