@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
 using Infragistics.Win.Misc;
@@ -128,8 +129,11 @@ namespace MdlPolizas.Tests.Otros
             Otro.Poliza(954, 5, "0");
             Bd.Ejecutar("INSERT INTO SOL_SEGURO_POLIZAS_BROKER (ciaId, sucursal, ramo, poliza, anexo, broker) VALUES ('POR', 1, 954, 4, '0', 1003)");
 
+            // La fecha de corte se toma del calendario que despliega su botón: un clic en el día de hoy.
             var form = Pantallas.Abrir("Cúmulos por asegurado");
-            Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte").Value = DateTime.Today;
+            var fecha = Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte");
+            Invocar(fecha, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, fecha.ClientSize.Width - 5, 5, 0));
+            Invocar(Pantallas.Campo<MonthCalendar>(fecha, "calendario"), "OnDateSelected", new DateRangeEventArgs(DateTime.Today, DateTime.Today));
             Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ultraButton1").PerformClick(),
                 b => Otro.Elegir(b, "codigoEntidad", 1003));
             Pantallas.Control<UltraButton>(form, "ubtnConsultar").PerformClick();
@@ -141,6 +145,7 @@ namespace MdlPolizas.Tests.Otros
         }
 
         // Los ramos de la semilla llevan los grupos de la pantalla: el de transporte está en la lista, marcado, y su póliza suma.
+        // La fecha de corte se escribe con el teclado en el editor vacío.
         [Fact]
         public void ElCumuloPorAseguradoSumaSuPolizaDeTransporte()
         {
@@ -148,7 +153,9 @@ namespace MdlPolizas.Tests.Otros
                         "codigo_asegurado, suma_asegurada, status) VALUES ('POR', 1, 7, 95401, '0', 1, CURDATE(), CURDATE() + INTERVAL 1 YEAR, 1002, 45000, 'E')");
 
             var form = Pantallas.Abrir("Cúmulos por asegurado");
-            Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte").Value = DateTime.Today;
+            var fecha = Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte");
+            foreach (var tecla in DateTime.Today.ToString("d"))
+                Invocar(fecha, "OnKeyPress", new KeyPressEventArgs(tecla));
             Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarAsegurados").PerformClick(),
                 b => Otro.Elegir(b, "codigo", 1002));
             Pantallas.Control<UltraButton>(form, "ubtnConsultar").PerformClick();
@@ -157,6 +164,13 @@ namespace MdlPolizas.Tests.Otros
 
             Assert.Empty(Pantallas.Errores);
             Assert.Equal(45000m, Assert.Single(filas)["valorAsegurado"]);
+        }
+
+        /// <summary>Raises on the control what the user's mouse or keyboard raises (OnMouseDown, OnKeyPress, ...).</summary>
+        private static void Invocar(Control control, string metodo, EventArgs e)
+        {
+            control.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Application.DoEvents();
         }
     }
 }
