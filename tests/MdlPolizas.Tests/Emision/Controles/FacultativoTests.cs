@@ -50,8 +50,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             var barra = Pantallas.Todos(vista.ucFacultativo).OfType<ToolStrip>().First(t => t.Items.ContainsKey("tsbAgregar"));
             Pantallas.EnVentana<SegurosBusqueda>(() => barra.Items["tsbAgregar"].PerformClick(), b => Otro.Elegir(b, "idReaseguradora", 1));
             var participante = datos.Tables["PolizaFacultativo"].Rows.Cast<DataRow>().Single();
-            participante["participacion"] = 40;
-            vista.ucFacultativo.SetPoliza();
+            vista.ucFacultativo.gvParticipantes.SetRowCellValue(0, "participacion", 40);
             decimal participacion = 0;
             Respuestas.Al<DlgParametrosFacultativo>(d =>
             {
