@@ -66,6 +66,8 @@ namespace Infragistics.Win.Misc
             if (this.desplegable == null)
             {
                 control.Visible = true;
+                // The control leaves its place on the form for the pop-up's top left corner (Mono keeps its designer location).
+                control.Location = Point.Empty;
                 this.desplegable = new ToolStripDropDown { Padding = Padding.Empty };
                 this.desplegable.Items.Add(new ToolStripControlHost(control) { Margin = Padding.Empty, AutoSize = false, Size = control.Size });
             }

@@ -144,8 +144,8 @@ namespace MdlPolizas.Tests.Otros
             Assert.Equal(new object[] { 30000m, "PÉREZ GÓMEZ JUAN CARLOS", "COMERCIAL ANDINA S.A." }, new[] { fila["valorAsegurado"], fila["afianzado"], fila["asegurado"] });
         }
 
-        // Los ramos de la semilla llevan los grupos de la pantalla: el de transporte está en la lista, marcado, y su póliza suma.
-        // La fecha de corte se escribe con el teclado en el editor vacío.
+        // Los ramos de la semilla llevan los grupos de la pantalla: el de transporte está en la lista, marcado, que el botón Ramo
+        // despliega, y su póliza suma. La fecha de corte se escribe con el teclado en el editor vacío.
         [Fact]
         public void ElCumuloPorAseguradoSumaSuPolizaDeTransporte()
         {
@@ -153,6 +153,9 @@ namespace MdlPolizas.Tests.Otros
                         "codigo_asegurado, suma_asegurada, status) VALUES ('POR', 1, 7, 95401, '0', 1, CURDATE(), CURDATE() + INTERVAL 1 YEAR, 1002, 45000, 'E')");
 
             var form = Pantallas.Abrir("Cúmulos por asegurado");
+            var ramos = Pantallas.Control<UltraGrid>(form, "ugRamos");
+            Pantallas.Control<UltraDropDownButton>(form, "ultraDropDownButton1").PerformClick();
+            Assert.Equal(System.Drawing.Point.Empty, ramos.Location);
             var fecha = Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte");
             foreach (var tecla in DateTime.Today.ToString("d"))
                 Invocar(fecha, "OnKeyPress", new KeyPressEventArgs(tecla));
