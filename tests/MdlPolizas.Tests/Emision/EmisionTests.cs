@@ -341,6 +341,17 @@ namespace MdlPolizas.Tests.Emision
         // La póliza nueva del ramo (930 si no se da) como la abre el inicio: ramo, vigencia de un año y el tipo de contrato dado.
         internal static PolizaVista AbrirNueva(string tipoContrato, int ramo = Ramo, string sector = null)
         {
+            return AbrirNueva(ramo, d =>
+            {
+                d.uosTipoContrato.Value = tipoContrato;
+                if (sector != null)
+                    d.uceSector.Value = sector;
+            });
+        }
+
+        // "Nueva póliza" del ramo en la sucursal 1, por un año, con lo que datos hace en los datos iniciales.
+        internal static PolizaVista AbrirNueva(int ramo, Action<DlgDatosInicialesDePoliza> datos = null)
+        {
             Respuestas.Al<Form>(f =>
             {
                 Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = ramo;
@@ -353,9 +364,7 @@ namespace MdlPolizas.Tests.Emision
             });
             Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
             {
-                d.uosTipoContrato.Value = tipoContrato;
-                if (sector != null)
-                    d.uceSector.Value = sector;
+                datos?.Invoke(d);
                 Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
             });
             return (PolizaVista)Pantallas.Abrir("Nueva póliza");

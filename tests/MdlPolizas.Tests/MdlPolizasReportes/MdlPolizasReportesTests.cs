@@ -158,22 +158,7 @@ namespace MdlPolizas.Tests.MdlPolizasReportes
                 $"INSERT INTO SOL_SEGURO_RAMOS_DEDUCIBLES (ciaId, sucursal, ramoId, id) VALUES ('POR', 1, {Ramo}, 103)",
                 "INSERT INTO SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO (id_reaseguro_cedido, ejercicio, ramo, tipo_contratoFK, limite) " +
                 $"VALUES (1, '2020', {Ramo}, 51, 1000000)");
-            Respuestas.Al<Form>(f =>
-            {
-                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = Ramo;
-                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
-            }, f => f.Text == "Nueva póliza");
-            Respuestas.Al<DlgVencimiento>(d =>
-            {
-                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
-                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
-            });
-            Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
-            {
-                d.uosTipoContrato.Value = "OD";
-                Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
-            });
-            var vista = (PolizaVista)Pantallas.Abrir("Nueva póliza");
+            var vista = Emision.EmisionTests.AbrirNueva("OD", Ramo);
             var poliza = (Poliza)vista.Tag;
             poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
             var item = poliza.DatosDePoliza.Tables["Items"].NewRow();

@@ -27,14 +27,7 @@ namespace MdlPolizas.Tests.Emision.Controles
         [Fact]
         public void ElFacultativoDeUnaPolizaAgricolaRepartePorParticipacion()
         {
-            Respuestas.Al<Form>(f =>
-            {
-                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 9;
-                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
-            }, f => f.Text == "Nueva póliza");
-            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
-            Respuestas.Al<DlgDatosInicialesDePoliza>(d => Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick());
-            var vista = (PolizaVista)Pantallas.Abrir("Nueva póliza");
+            var vista = EmisionTests.AbrirNueva(9);
             var poliza = (Poliza)vista.Tag;
             var r = poliza.Referencias;
             var datos = poliza.DatosDePoliza;

@@ -28,7 +28,7 @@ namespace MdlPolizas.Tests.Emision.Controles
         public void LaFianzaTomaElSectorElegidoYMuestraSusContragarantias()
         {
             object[] sectores = null;
-            var vista = Nueva(21, d =>
+            var vista = EmisionTests.AbrirNueva(21, d =>
             {
                 sectores = d.uceSector.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue).ToArray();
                 d.uceSector.Value = "PU";
@@ -42,34 +42,13 @@ namespace MdlPolizas.Tests.Emision.Controles
         [Fact]
         public void ElItemDeIncendioOfreceSuUbicacion()
         {
-            var vista = Nueva(1, d => { });
+            var vista = EmisionTests.AbrirNueva(1, d => { });
             vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
             Application.DoEvents();
             Pantallas.Herramienta(vista, "tsbAgregar");
             var dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
 
             Assert.True(Pantallas.Control<UltraTabControl>(dialogo, "utcItems").Tabs["ItemUbicacion"].Visible);
-        }
-
-        // Nueva póliza del ramo en la sucursal 1, por un año, con lo que datos hace en los datos iniciales.
-        private static PolizaVista Nueva(int ramo, Action<DlgDatosInicialesDePoliza> datos)
-        {
-            Respuestas.Al<Form>(f =>
-            {
-                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = ramo;
-                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
-            }, f => f.Text == "Nueva póliza");
-            Respuestas.Al<DlgVencimiento>(d =>
-            {
-                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
-                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
-            });
-            Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
-            {
-                datos(d);
-                Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
-            });
-            return (PolizaVista)Pantallas.Abrir("Nueva póliza");
         }
     }
 }

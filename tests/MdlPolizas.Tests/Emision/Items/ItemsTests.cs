@@ -204,18 +204,7 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void EnVidaLosItemsSeAgreganModificanYBorranConItemsVidaYLaPolizaSeGuarda()
         {
-            Respuestas.Al<Form>(f =>
-            {
-                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 6;
-                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
-            }, f => f.Text == "Nueva póliza");
-            Respuestas.Al<DlgVencimiento>(d =>
-            {
-                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
-                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
-            });
-            Respuestas.Al<DlgDatosInicialesDePoliza>(d => Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick());
-            var vista = (PolizaVista)Pantallas.Abrir("Nueva póliza");
+            var vista = EmisionTests.AbrirNueva(6);
             var poliza = (Poliza)vista.Tag;
             vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
             Application.DoEvents();

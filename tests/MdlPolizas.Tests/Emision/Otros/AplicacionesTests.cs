@@ -74,24 +74,12 @@ namespace MdlPolizas.Tests.Emision.Otros
         public void UnaPolizaDeTransporteEmitidaComoAbiertaSeOfreceParaAplicaciones()
         {
             object[] sectores = null;
-            Respuestas.Al<Form>(f =>
-            {
-                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 7;
-                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
-            }, f => f.Text == "Nueva póliza");
-            Respuestas.Al<DlgVencimiento>(d =>
-            {
-                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddYears(1);
-                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
-            });
-            Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
+            var vista = EmisionTests.AbrirNueva(7, d =>
             {
                 sectores = d.uceSector.Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue).ToArray();
                 d.uceSector.Value = "AB";
                 d.uceModalidad.Value = "AB";
-                Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
             });
-            var vista = Pantallas.Abrir("Nueva póliza");
             var p = (Poliza)vista.Tag;
             vista.Close();
             var item = p.DatosDePoliza.Tables["Items"].NewRow();
