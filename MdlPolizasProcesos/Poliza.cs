@@ -116,6 +116,11 @@ namespace MdlPolizasProcesos
             DatosAcumuladosDePoliza = poliza > 0 ? Acumulado(poliza, null, false) : DatosDePoliza.Clone();
             var fila = NuevaFila(poliza, vigenciaDesde, vigenciaHasta, _tipoDocumento);
             Iniciar(fila);
+            // Un endoso sigue con las compañías del coaseguro de la póliza (la cedente del aceptado, las del cedido).
+            if (poliza > 0)
+                foreach (DataRow origen in Traer_Filtrado("SOL_SEGURO_POLIZAS_ANEXO_C", _ciaId, _sucursal, _ramo, poliza, "0")
+                             .Tables[_nombres.IndexOf("PolizaAseguros") + 1].Rows)
+                    Copiar(origen, "PolizaAseguros");
             CalcularValorDePoliza();
         }
 

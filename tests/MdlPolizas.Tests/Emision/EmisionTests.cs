@@ -130,7 +130,7 @@ namespace MdlPolizas.Tests.Emision
         }
 
         [Fact]
-        public void EnCoaseguroAceptadoLaCedenteYSuParticipacionSeGuardanConLaPoliza()
+        public void EnCoaseguroAceptadoLaCedenteYSuParticipacionSeGuardanConLaPolizaYSusEndosos()
         {
             Respuestas.Al<DlgInformacionDeReaseguro>(d =>
             {
@@ -161,6 +161,13 @@ namespace MdlPolizas.Tests.Emision
             var cedente = Bd.Tabla("SELECT codigo_compania, tipoContrato, polizaCedente, participacion, valor_comision_manejo, valor_comision_broker " +
                                    "FROM SOL_SEGURO_POLIZAS_COASEGURO WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0", poliza.AnexoPrincipal.Poliza).Rows[0];
             Assert.Equal(new object[] { 1, "CA", "C-778", 40d, 3m, 1.2m }, cedente.ItemArray);
+
+            // Una adición de la póliza sigue con su cedente y se guarda.
+            var endoso = Endosar(poliza.AnexoPrincipal.Poliza, 2m, 182);
+            Llenar((Poliza)endoso.Tag, 5000, 1m, true, 2);
+            Pantallas.Herramienta(endoso, "btonGuardar");
+            Assert.Equal(1L, Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_POLIZAS_COASEGURO WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 " +
+                                        "AND anexo = '1' AND codigo_compania = 1", poliza.AnexoPrincipal.Poliza));
         }
 
         // Los 182 días elegidos en DlgVencimiento son los del anexo, y su prima la de 182 días: 10.000 al 1 % por 182/365, 49,86.
