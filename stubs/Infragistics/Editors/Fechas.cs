@@ -74,7 +74,8 @@ namespace Infragistics.Win.UltraWinEditors
             get { return this.valor; }
             set
             {
-                object fecha = value is string s ? (object)DateTime.Parse(s) : value is DateTime ? value : null;
+                // A blank text is no date, as the suite's editor takes it.
+                object fecha = value is string s ? (string.IsNullOrWhiteSpace(s) ? null : (object)DateTime.Parse(s)) : value is DateTime ? value : null;
                 this.asignando = true;
                 try
                 {

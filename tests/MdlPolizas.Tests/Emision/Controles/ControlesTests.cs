@@ -45,6 +45,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             foreach (var tabla in new[] { "SOL_SEGURO_POLIZAS_COASEGURO", "SOL_SEGURO_PLAN_PAGOS_DETALLE", "SOL_SEGURO_PLAN_PAGOS", "SOL_SEGURO_ITEMS_OBJETOS", "SOL_SEGURO_ITEMS",
                          "SOL_SEGURO_POLIZAS", "SOL_SEGURO_POLIZAS_CONSECUTIVOS", "SOL_SEGURO_PARAMETROS_GENERALES", "SOL_SEGURO_RAMOS" })
                 Bd.Ejecutar("DELETE FROM " + tabla + " WHERE sucursal = 920");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS_CARACTERISTICAS WHERE ramo = 920");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_RAMOS WHERE id = 920");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_BROKERS_COMISIONES WHERE sucursal = 920");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDAD_AGENTES_BROKERS WHERE nombreAgente = 'VENDEDOR DE PRUEBA 920'");
@@ -270,6 +271,23 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.StartsWith(@"{\rtf", (string)textos.Rows[0]["texto6"]);
             documento.Text = " ";
             Assert.Equal(DBNull.Value, textos.Rows[0]["texto6"]);
+        }
+
+        [Fact]
+        public void ElDetalleDeTransporteSinFechaDeEmbarqueAbreConLaFechaVacia()
+        {
+            // La fila de transporte que el inicio crea para el item no tiene fecha de embarque.
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_RAMOS_CARACTERISTICAS (ramo, caracteristica) VALUES (920, @p0)",
+                (int)Referencias.CaracteristicasDelRamo.DatosDelTransporte);
+            var poliza = PolizaConPrima(10000, 10);
+            var transporte = poliza.DatosDePoliza.Tables["PolizaTransporte"];
+            transporte.Rows.Add(transporte.NewRow());
+            transporte.Rows[0]["secuencia"] = 1;
+
+            var detalle = Alojar("Items.DetalleDelItem.UcDetalleTransporte", ("Poliza", poliza), ("DrItem", poliza.DatosDePoliza.Tables["Items"].Rows[0]));
+
+            Assert.Empty(Pantallas.Mensajes);
+            Assert.Null(Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(detalle, "udteFechaEmbarque").Value);
         }
 
         // Entidad (persona o empresa) con la identificación dada; devuelve su código.
