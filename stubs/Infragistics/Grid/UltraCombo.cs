@@ -1,5 +1,7 @@
 // Stand-in for Infragistics.Win.UltraWinGrid.UltraCombo: the root rows of its DataSource in a ComboBox, with ValueMember/DisplayMember and Value.
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -13,6 +15,8 @@ namespace Infragistics.Win.UltraWinGrid
         private object valor;
         private bool llenando;
         private UltraComboStyle dropDownStyle;
+        private List<(UltraGridColumn Columna, int Ancho)> columnasLista = new List<(UltraGridColumn, int)>();
+        private int anchoLista;
 
         public UltraCombo()
         {
@@ -52,6 +56,8 @@ namespace Infragistics.Win.UltraWinGrid
                 this.OnKeyPress(e);
             };
             this.lista.DropDownClosed += (s, e) => this.AfterCloseUp?.Invoke(this, EventArgs.Empty);
+            this.lista.DrawItem += this.DibujarFila;
+            this.lista.SizeChanged += (s, e) => this.Ensanchar();
         }
 
         public event EventHandler ValueChanged;
@@ -81,7 +87,11 @@ namespace Infragistics.Win.UltraWinGrid
         public string ValueMember { get { return this.valueMember; } set { this.valueMember = value; this.Llenar(); } }
         public string DisplayMember { get { return this.displayMember; } set { this.displayMember = value; this.Llenar(); } }
 
-        public override string Text { get { return this.lista.Text; } set { this.lista.Text = value; } }
+        public override string Text
+        {
+            get { return this.EnColumnas && this.SelectedRow != null ? Convert.ToString(this.Leer(this.SelectedRow, this.valueMember)) : this.lista.Text; }
+            set { this.lista.Text = value; }
+        }
 
         /// <summary>The ValueMember of the selected row; a text typed that matches no row is the value itself.</summary>
         public object Value
@@ -149,14 +159,20 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>The list shows each row's DisplayMember; the value chosen before keeps its row.</summary>
+        /// <summary>
+        /// The list shows each row's DisplayMember; with none, each row's visible columns side by side, as the suite's
+        /// drop-down grid does (the value alone, often an id, does not tell the rows apart), while the box shows the value.
+        /// The value chosen before keeps its row.
+        /// </summary>
         private void Llenar()
         {
+            this.Medir();
             this.llenando = true;
             this.lista.Items.Clear();
             foreach (var f in this.Rows)
             {
-                this.lista.Items.Add(Convert.ToString(this.Leer(f, string.IsNullOrEmpty(this.displayMember) ? this.valueMember : this.displayMember)));
+                this.lista.Items.Add(this.EnColumnas ? string.Join("  ", this.columnasLista.Select(c => Convert.ToString(f.Cells[c.Columna].Value)))
+                    : Convert.ToString(this.Leer(f, string.IsNullOrEmpty(this.displayMember) ? this.valueMember : this.displayMember)));
             }
             this.llenando = false;
             var fila = this.Buscar(this.valor);
@@ -164,7 +180,55 @@ namespace Infragistics.Win.UltraWinGrid
             this.Elegir(fila);
         }
 
+        private bool EnColumnas { get { return this.columnasLista.Count > 1; } }
+
+        /// <summary>The visible columns of the list without DisplayMember, each as wide as its widest text unless given a Width.</summary>
+        private void Medir()
+        {
+            var banda = this.Rows.Band;
+            this.columnasLista = string.IsNullOrEmpty(this.displayMember) && banda != null
+                ? banda.Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition < 0 ? int.MaxValue : c.Header.VisiblePosition)
+                    .Select(c => (c, c.Width > 0 ? c.Width : this.Rows.Select(f => TextRenderer.MeasureText(Convert.ToString(f.Cells[c].Value), this.lista.Font).Width).DefaultIfEmpty(0).Max() + 8))
+                    .ToList()
+                : new List<(UltraGridColumn, int)>();
+            this.lista.DrawMode = this.EnColumnas ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
+            this.anchoLista = this.EnColumnas ? this.columnasLista.Sum(c => c.Ancho) + SystemInformation.VerticalScrollBarWidth : 0;
+            this.Ensanchar();
+        }
+
+        /// <summary>Mono drops the list exactly DropDownWidth wide: never narrower than the box.</summary>
+        private void Ensanchar()
+        {
+            this.lista.DropDownWidth = Math.Max(1, Math.Max(this.lista.Width, this.anchoLista));
+        }
+
+        private void DibujarFila(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < this.Rows.Count)
+            {
+                var celdas = (e.State & DrawItemState.ComboBoxEdit) != 0 ? new[] { (Convert.ToString(this.Leer(this.Rows[e.Index], this.valueMember)), e.Bounds.Width) }
+                    : this.columnasLista.Select(c => (Convert.ToString(this.Rows[e.Index].Cells[c.Columna].Value), c.Ancho)).ToArray();
+                int x = e.Bounds.X;
+                foreach (var (texto, ancho) in celdas)
+                {
+                    TextRenderer.DrawText(e.Graphics, texto, e.Font, new Rectangle(x, e.Bounds.Y, ancho, e.Bounds.Height), e.ForeColor,
+                        TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                    x += ancho;
+                }
+            }
+            e.DrawFocusRectangle();
+        }
+
         internal override bool ActivaLaPrimera { get { return false; } }
         internal override void FilasCambiadas(RowsCollection filas) { this.Llenar(); }
+
+        internal override void ColumnasCambiadas()
+        {
+            if (!this.ColumnasSuspendidas)
+            {
+                this.Llenar();
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
 using Infragistics.Win.Misc;
@@ -82,6 +83,26 @@ namespace MdlPolizas.Tests.Otros
 
             Assert.Equal(new[] { "Debe elegir el Tipo de garantía.", "No se han realizado cambios en la información de las garantías." }, Pantallas.Mensajes);
             Assert.Equal(DBNull.Value, Bd.Escalar(Contragarantias));
+        }
+
+        // Sin DisplayMember, la lista de tipos despliega las columnas de cada tipo, como la del control real (no solo su código).
+        [Fact]
+        public void LaListaDeTiposDeGarantiaMuestraSusNombres()
+        {
+            var cliente = Bd.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE numeroDeIdentificacion = '0999999957001'");
+
+            var form = (Contragarantías)Pantallas.Abrir("Contragarantías de clientes");
+            Pantallas.EnVentana<SegurosBusqueda>(() => Pantallas.Control<UltraButton>(form, "ubtnListarEntidades").PerformClick(),
+                b => Otro.Elegir(b, "codigo", cliente));
+            string[] tipos = null;
+            Pantallas.EnVentana<DlgContragarantia>(() => Pantallas.Herramienta(form, "tsbAgregar"), d =>
+            {
+                tipos = Pantallas.Control<UltraCombo>(d, "ucContragarantiaTipo").Textbox.Items.Cast<string>().ToArray();
+                Pantallas.Control<UltraButton>(d, "ubtnCancelar").PerformClick();
+            });
+            form.Close();
+
+            Assert.Contains("1  REA  HIPOTECA", tipos);
         }
 
         [Fact]
