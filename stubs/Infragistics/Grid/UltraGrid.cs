@@ -57,11 +57,14 @@ namespace Infragistics.Win.UltraWinGrid
             this.vista.SelectionChanged += this.VistaSelectionChanged;
             this.vista.CellBeginEdit += this.VistaCellBeginEdit;
             this.vista.CellValidating += this.VistaCellValidating;
-            this.vista.CurrentCellDirtyStateChanged += (s, e) =>
+            // A check box toggled by a click or Space is a change: Mono's DataGridView never marks the cell dirty (its
+            // CurrentCellDirtyStateChanged never fires), but raises CellContentClick once the cell has toggled.
+            this.vista.CellContentClick += (s, e) =>
             {
-                if (this.vista.IsCurrentCellDirty && this.vista.CurrentCell is DataGridViewCheckBoxCell)
+                if (this.vista.CurrentCell is DataGridViewCheckBoxCell casilla && casilla.RowIndex == e.RowIndex && casilla.ColumnIndex == e.ColumnIndex
+                    && casilla.EditingCellValueChanged && this.CeldaEnEdicion() is UltraGridCell c)
                 {
-                    this.CellChange?.Invoke(this, new CellEventArgs(this.CeldaEnEdicion()));
+                    this.CellChange?.Invoke(this, new CellEventArgs(c));
                 }
             };
             this.vista.EditingControlShowing += (s, e) =>

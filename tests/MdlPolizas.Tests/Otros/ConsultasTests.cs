@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
@@ -167,6 +168,35 @@ namespace MdlPolizas.Tests.Otros
 
             Assert.Empty(Pantallas.Errores);
             Assert.Equal(45000m, Assert.Single(filas)["valorAsegurado"]);
+        }
+
+        // Un clic en la casilla del ramo de transporte, en la lista del botón Ramo, lo desmarca: su póliza deja el cúmulo.
+        [Fact]
+        public void UnRamoDesmarcadoDejaElCumuloPorAsegurado()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_POLIZAS (ciaId, sucursal, ramo, poliza, anexo, tipo_documento, vigencia_desde, vigencia_hasta, " +
+                        "codigo_asegurado, suma_asegurada, status) VALUES ('POR', 1, 7, 95401, '0', 1, CURDATE(), CURDATE() + INTERVAL 1 YEAR, 1002, 45000, 'E')");
+
+            var form = Pantallas.Abrir("Cúmulos por asegurado");
+            Pantallas.Control<UltraDateTimeEditor>(form, "udteFechaCorte").Value = DateTime.Today;
+            var consultar = Pantallas.Control<UltraButton>(form, "ubtnConsultar");
+            var informacion = Pantallas.Control<UltraGrid>(form, "ugInformation");
+            consultar.PerformClick();
+            var antes = ((DataSet)informacion.DataSource).Tables[0].Select("ramo = 7").Length;
+            var vista = Pantallas.Descendiente<DataGridView>(Pantallas.Control<UltraGrid>(form, "ugRamos"));
+            Pantallas.Control<UltraDropDownButton>(form, "ultraDropDownButton1").PerformClick();
+            Application.DoEvents();
+            var transporte = vista.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["descripcion"].Value, "TRANSPORTE")).Index;
+            var casilla = vista.GetCellDisplayRectangle(vista.Columns["Marcado"].Index, transporte, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, casilla.X + casilla.Width / 2, casilla.Y + casilla.Height / 2, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                Invocar(vista, evento, clic);
+            consultar.PerformClick();
+            var despues = ((DataSet)informacion.DataSource).Tables[0].Select("ramo = 7").Length;
+            form.Close();
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(new[] { 1, 0 }, new[] { antes, despues });
         }
 
         /// <summary>Raises on the control what the user's mouse or keyboard raises (OnMouseDown, OnKeyPress, ...).</summary>
