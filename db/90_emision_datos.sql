@@ -1,12 +1,13 @@
 -- Datos con que un usuario nuevo emite una póliza (compañía POR, sucursal 1): tipos de documento de emisión y endoso,
 -- un ramo de cada grupo con sus características, coberturas (básicas y adicionales), objetos, deducibles y cláusulas
--- asignados, tipos de negocio y vías de transporte, un cliente persona y uno empresa, un broker con un agente y sus
+-- asignados, tipos de negocio, vías de transporte y embalajes, un cliente persona y uno empresa, un broker con un agente y sus
 -- comisiones, coaseguradoras, una reaseguradora, un contrato de reaseguro vigente, los consecutivos y los parámetros de
 -- emisión de SOL_GEN_PARAMETROS (7 coberturas de incendio y terremoto, 20 prima en depósito %, 21 prima mínima,
 -- 22 cláusula flotante y objeto mercadería, 34 días máximos de vigencia general / fidelidad, 35 permite prima cero).
 -- Grupos de ramo (SOL_SEGURO_REF_RAMOS.grupo), los que usa el módulo: IT incendio y terremoto, FI fianzas, VI vida, PR
 -- propiedades, 'N ' otros (con su espacio), TE técnicos. Ramos que el módulo conoce por su número: 4 vehículos (sus
--- accesorios), 7 transporte (modalidad y subsecciones AB abierta, ES específica, PF plazo fijo), 9 agrícola (facultativo),
+-- accesorios), 7 transporte (modalidad y subsecciones AB abierta, ES específica, PF plazo fijo; con 10 DatosDelTransporte y
+-- 12 DetalleTransporte el item lleva su vía, embalaje, sublímite y límite anual), 9 agrícola (facultativo),
 -- 21 fianzas (subsecciones PR sector privado y PU sector público, con su consecutivo cada una).
 INSERT IGNORE INTO SOL_SEGURO_REF_TIPODOCUMENTO_EMISION (id, titulo) VALUES (1, 'EMISIÓN'), (2, 'ADICIÓN'), (3, 'DISMINUCIÓN');
 
@@ -21,8 +22,8 @@ INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS (id, titulo, codigo, grupo, tipo1, sigla
 INSERT IGNORE INTO SOL_SEGURO_RAMOS (ciaId, sucursal, id) VALUES
     ('POR', 1, 1), ('POR', 1, 4), ('POR', 1, 6), ('POR', 1, 7), ('POR', 1, 9), ('POR', 1, 12), ('POR', 1, 21);
 INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS_CARACTERISTICAS (ramo, caracteristica) VALUES
-    (1, 15), (1, 16), (1, 29), (1, 43), (4, 1), (4, 18), (4, 44), (6, 31), (6, 33), (6, 45), (7, 30), (7, 42), (9, 29), (12, 29),
-    (21, 9);
+    (1, 15), (1, 16), (1, 29), (1, 43), (4, 1), (4, 18), (4, 44), (6, 31), (6, 33), (6, 45), (7, 10), (7, 12), (7, 30), (7, 42),
+    (9, 29), (12, 29), (21, 9);
 INSERT IGNORE INTO SOL_SEGURO_REF_SUBRAMOS (ramoId, id, titulo) VALUES
     (7, 'AB', 'ABIERTA'), (7, 'ES', 'ESPECÍFICA'), (7, 'PF', 'PLAZO FIJO'), (21, 'PR', 'SECTOR PRIVADO'), (21, 'PU', 'SECTOR PÚBLICO');
 INSERT IGNORE INTO SOL_SEGURO_RAMOS_SUBRAMOS (ciaId, sucursal, ramoId, id) VALUES
@@ -63,6 +64,8 @@ INSERT IGNORE INTO SOL_SEGURO_REFGENERICAS (tipo, id, codigo, descrip_Larga, des
     ('TIPO_NEGOCIO', 1, 'PRI', 'PRIVADO', 'PRIVADO'), ('TIPO_NEGOCIO', 2, 'PUB', 'PÚBLICO', 'PÚBLICO'),
     ('TIPO_TRANSPORTE', 1, 'MAR', 'MARÍTIMO', 'MARÍTIMO'), ('TIPO_TRANSPORTE', 2, 'AER', 'AÉREO', 'AÉREO'),
     ('TIPO_TRANSPORTE', 3, 'TER', 'TERRESTRE', 'TERRESTRE'),
+    ('EMBALADO', 1, 'CAJ', 'CAJAS DE CARTÓN', 'CAJAS'), ('EMBALADO', 2, 'PAL', 'PALLETS', 'PALLETS'),
+    ('EMBALADO', 3, 'CON', 'CONTENEDOR', 'CONTENEDOR'), ('EMBALADO', 4, 'GRA', 'A GRANEL', 'GRANEL'),
     ('SUBOBJETO', 1, 'EST', 'ESTRUCTURA Y CIMENTACIÓN', 'ESTRUCTURA'), ('SUBOBJETO', 2, 'INS', 'INSTALACIONES ELÉCTRICAS Y SANITARIAS', 'INSTALACIONES'),
     ('SUBOBJETO', 3, 'MUE', 'MUEBLES Y ENSERES', 'MUEBLES'), ('SUBOBJETO', 4, 'MAQ', 'MAQUINARIA Y EQUIPOS', 'MAQUINARIA'),
     ('SUBOBJETO', 5, 'EXI', 'EXISTENCIAS', 'EXISTENCIAS');

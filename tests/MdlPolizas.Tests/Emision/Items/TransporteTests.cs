@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinTabControl;
+using MdlPolizasEmisionUI.Emision;
+using MdlPolizasEmisionUI.Emision.UIControles.Items;
+using MdlPolizasProcesos;
+using Xunit;
+
+namespace MdlPolizas.Tests.Emision.Items
+{
+    /// <summary>
+    /// Items de transporte del ramo 7 de la semilla en una póliza nueva, como la abre el inicio. Borra la póliza que guarda.
+    /// </summary>
+    public class TransporteTests : IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (var forma in Application.OpenForms.Cast<Form>().Where(f => f is PolizaVista || f is ItemTransporte).ToList())
+                forma.Close();
+            Respuestas.Limpiar();
+        }
+
+        // En una póliza ABIERTA (AB) cada item da en "Información funcional" su sublímite, su límite anual y su vía, que se guardan.
+        [Fact]
+        public void LosItemsDeUnaPolizaAbiertaGuardanSusLimitesYSuVia()
+        {
+            var vista = EmisionTests.AbrirNueva("OD", 7, "AB");
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Agregar(vista, 40000m, 50000m, 500000m, "AÉREO");
+            Agregar(vista, 20000m, 30000m, 300000m, "TERRESTRE");
+            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
+            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
+            deducible["deducibleId"] = 101;
+            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
+            vista.uebMain.Groups["Intervinientes"].Items["coberturasBasicas"].Active = true;
+            Application.DoEvents();
+            var panel = Pantallas.Control<UserControl>(vista, "ucCoberturas");
+            var cobertura = Pantallas.Control<UltraTextEditor>(panel, "txtCobertura");
+            cobertura.Tag = 106;
+            cobertura.Value = "TODO RIESGO DE TRANSPORTE";
+            Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnAgregar"));
+
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            var numero = poliza.AnexoPrincipal.Poliza;
+            Assert.Equal($"Se guardó la póliza {numero}, anexo 0.", Pantallas.Mensajes.Last());
+            Assert.Equal(new[] { "1 50000.00 500000.00 2", "2 30000.00 300000.00 3" },
+                Bd.Tabla("SELECT CONCAT_WS(' ', secuencia, subLimite, limiteAnual, via) FROM SOL_SEGURO_POLIZAS_TRANSPORTE " +
+                         "WHERE sucursal = 1 AND ramo = 7 AND poliza = @p0 ORDER BY secuencia", numero).Rows.Cast<System.Data.DataRow>().Select(f => f[0].ToString()));
+            poliza.Eliminar();
+        }
+
+        // Un item: en la pestaña "Información funcional" sus límites y la vía elegida en su lista; luego su mercadería al 1 %.
+        private static void Agregar(PolizaVista vista, decimal monto, decimal subLimite, decimal limiteAnual, string via)
+        {
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+            var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
+            Assert.True(pestanas.Tabs["InformaciónFuncional"].Visible);
+            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
+            Application.DoEvents();
+            Pantallas.Control<UltraNumericEditor>(item, "uneSublimite").Value = subLimite;
+            Pantallas.Control<UltraNumericEditor>(item, "uneLimiteAnual").Value = limiteAnual;
+            var vias = Pantallas.Control<UltraComboEditor>(item, "uceItemsTipoTransporte");
+            vias.Value = vias.Items.Cast<ValueListItem>().Single(i => i.DisplayText == via).DataValue;
+            pestanas.SelectedTab = pestanas.Tabs["ItemObjetos"];
+            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 103;
+            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = monto;
+            Pantallas.Control<UltraNumericEditor>(item, "uneTasa").Value = 1m;
+            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
+            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            Assert.True(item.IsDisposed);
+        }
+    }
+}
