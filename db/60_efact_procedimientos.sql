@@ -12,7 +12,8 @@ BEGIN
 END $$
 
 -- La factura o nota de crédito con su anexo de póliza, el comprador (pagador, solicitante o asegurado; consumidor final
--- si no hay) y, para la nota de crédito, la factura que modifica: la del anexo de referencia o la última anterior.
+-- si no hay) y, para la nota de crédito, la factura que modifica: la del anexo de referencia, aunque la nota lleve
+-- una hora anterior (la sustitución la fecha a medianoche del día), o la última anterior.
 DROP PROCEDURE IF EXISTS SOL_DOCELECTRONICOS_COMPROBANTE_C $$
 CREATE PROCEDURE SOL_DOCELECTRONICOS_COMPROBANTE_C(IN pCiaId VARCHAR(5), IN pSucursal BIGINT, IN pNumero VARCHAR(20))
 BEGIN
@@ -32,7 +33,7 @@ BEGIN
     LEFT JOIN SOL_SEGURO_FACTURAS m ON f.tipo_comprobante <> 'F' AND m.numero = (
         SELECT o.numero FROM SOL_SEGURO_FACTURAS o
         WHERE o.ciaId = f.ciaId AND o.sucursal = f.sucursal AND o.ramo = f.ramo AND o.poliza = f.poliza
-            AND o.tipo_comprobante = 'F' AND o.fecha_factura <= f.fecha_factura
+            AND o.tipo_comprobante = 'F' AND (o.anexo = p.anexo_referencia OR o.fecha_factura <= f.fecha_factura)
         ORDER BY o.anexo = p.anexo_referencia DESC, o.fecha_factura DESC LIMIT 1)
     WHERE f.ciaId = pCiaId AND f.sucursal = pSucursal AND f.numero = pNumero;
 END $$

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Xml.Linq;
 using Common_UI.Busqueda;
 using MdlPolizas.Tests.Movimientos;
 using MdlPolizasEmisionUI.Emision.Dialogos;
@@ -43,6 +44,24 @@ namespace MdlPolizas.Tests.Emision.Otros
             Assert.Equal(new object[] { "1", 20, "0", -total, "NC", "AUTORIZADO" }, anexos[0].ItemArray);
             Assert.Equal(new object[] { "2", 20, "0", total, "F", "AUTORIZADO" }, anexos[1].ItemArray);
             Assert.NotEqual(factura, Movimiento.Valor(Ramo, p.AnexoPrincipal.Poliza, "2", "numero_documento_comercial"));
+        }
+
+        // La factura del día lleva su hora, como la da Facturación; la sustitución fecha sus documentos a medianoche, y el XML
+        // de su nota de crédito nombra la factura sustituida, no la que la reemplaza.
+        [Fact]
+        public void LaNotaDeCreditoDeUnaSustitucionDelDiaNombraLaFacturaSustituida()
+        {
+            var p = Anexos.Guardar(Ramo, DateTime.Today, DateTime.Today.AddYears(1), 10000);
+            var a = p.AnexoPrincipal;
+            var factura = Movimiento.Ci.TraerFiltrado("SOL_SEGURO_ASIENTO_POLIZA", "POR", 1L, a.Ramo, a.Poliza, a.Anexo, "R", DateTime.Now).Tables[0].Rows[0][0];
+
+            Sustituir(p);
+
+            var archivo = Bd.Escalar("SELECT CONCAT(p.DOCE_CONTENIDO1, '/', c.clave_acceso, '.xml') FROM SOL_DOCELECTRONICOS_COMPROBANTES c " +
+                                     "JOIN SOL_DOCELECTRONICOS_PARAMETROS p ON p.DOCE_CODIGO = 4 AND p.DOCE_SUCURSAL = 1 WHERE c.numero = @p0",
+                Movimiento.Valor(Ramo, a.Poliza, "1", "numero_documento_comercial"));
+            var xml = XDocument.Load(archivo.ToString());
+            Assert.Equal(factura, xml.Descendants("numDocModificado").Single().Value);
         }
 
         [Fact]
