@@ -67,6 +67,9 @@ namespace Seguros
                 // El transporte del ramo 7 (vía y modalidad del diálogo) es una fila de PolizaTransporte.
                 if (referencias.Ramo.Id == 7)
                     NuevaFila(poliza, "PolizaTransporte")["secuencia"] = 1;
+                // El contrato de una fianza (y su descripción, que UcItemFianzas escribe) es la fila de PolizaFianzas.
+                if (referencias.Ramo.GrupoDeRamo == GruposDeRamos.FIANZAS)
+                    NuevaFila(poliza, "PolizaFianzas");
                 poliza.ReestructurarPoliza(datos.Desde.Value, datos.Hasta, datos.Dias, datos.Negocio, datos.Sector, datos.ViaDeTransporte,
                     datos.Modalidad, datos.TipoDeContrato, datos.DiasAnio);
             }
@@ -193,6 +196,11 @@ namespace Seguros
             PolizaVista.Band = modo == EstadosAcciones.Consultar ? 0 : 1;
             poliza.Modo = modo == EstadosAcciones.Consultar ? Modos.Consultar
                 : poliza.AnexoPrincipal.TipoDocumento == (int)TipoDeAnexo.Emision ? Modos.Alta : Modos.Aumentar;
+            // La póliza acumulada (sus anexos guardados y sus items hasta este anexo), que los controles leen, como en
+            // frmAnexoLiqFlotante: dos copias, la que los controles cambian y la de solo lectura.
+            poliza.ListaPolizaAcumulada = poliza.ConsultaPolizaAcumulada();
+            poliza.PolizaAcumuladaSoloLectura = poliza.ConsolidarAcumulado();
+            poliza.PolizaAcumulada = poliza.ConsolidarAcumulado();
             var vista = new PolizaVista(poliza, modo) { Tag = poliza };
             foreach (var observador in Controles(vista).OfType<IObserver>())
                 poliza.Attach(observador);

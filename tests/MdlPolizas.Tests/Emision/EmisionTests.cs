@@ -244,6 +244,33 @@ namespace MdlPolizas.Tests.Emision
             poliza.Eliminar();
         }
 
+        // La fianza nueva (ramo 21, sembrado) toma en UcItemFianzas su contrato, que se guarda con ella y da la descripción del item.
+        [Fact]
+        public void UnaFianzaNuevaGuardaSuContrato()
+        {
+            var vista = AbrirNueva("OD", 21);
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            var fianzas = Pantallas.Control<UserControl>(vista, "ucItemFianzas1");
+            Pantallas.Control<UltraTextEditor>(fianzas, "txtContrato").Value = "CONTRATO DE OBRA 45";
+            Escribir(Pantallas.Control<UltraNumericEditor>(fianzas, "txtValorAsegurado"), 50000m);
+            Escribir(Pantallas.Control<UltraNumericEditor>(fianzas, "txtTasa"), 2m);
+            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = poliza.AnexoPrincipal.AfianzadoCodigo = 1001;
+            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
+            deducible["deducibleId"] = 103;
+            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
+            AgregarBasica(vista, 108);
+
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            var numero = poliza.AnexoPrincipal.Poliza;
+            Assert.Equal($"Se guardó la póliza {numero}, anexo 0.", Pantallas.Mensajes.Last());
+            Assert.Equal("CONTRATO DE OBRA 45", Bd.Escalar("SELECT Contrato FROM SOL_SEGURO_POLIZAS_FIANZAS WHERE sucursal = 1 AND ramo = 21 AND poliza = @p0", numero));
+            Assert.Equal("CONTRATO DE OBRA 45", Bd.Escalar("SELECT TRIM(descripcion) FROM SOL_SEGURO_ITEMS WHERE sucursal = 1 AND ramo = 21 AND poliza = @p0", numero));
+            poliza.Eliminar();
+        }
+
         // Con una cobertura básica agregada en su panel, el de coberturas adicionales se abre y lista las del ramo.
         [Fact]
         public void CoberturasAdicionalesSeAbreConUnaCoberturaBasicaEnLaPoliza()

@@ -90,6 +90,34 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(new[] { 10000m, prima }, new[] { (decimal)poliza.AnexoPrincipal.SumaAsegurada, (decimal)poliza.AnexoPrincipal.PrimaNeta });
         }
 
+        // Incendio (ramo 1, sembrado) desde el inicio: el edificio agregado en el diálogo del item, elegido otra vez (tras los
+        // contenidos), se modifica de 100.000 a 200.000 al 2,5 por mil (prima 500).
+        [Fact]
+        public void EnUnaPolizaNuevaDeIncendioElObjetoDelItemSeModifica()
+        {
+            var poliza = (Poliza)EmisionTests.AbrirNueva(1).Tag;
+            var dialogo = Agregar(poliza);
+            var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
+            pestanas.SelectedTab = pestanas.Tabs["ItemObjetos"];
+            var objetos = Pantallas.Control<UltraComboEditor>(dialogo, "uceItems");
+            Pantallas.Control<UltraNumericEditor>(dialogo, "txtTasaPaquete").Value = 2.5m;
+            Pantallas.Control<Button>(dialogo, "btnAplicarTasapaquete").PerformClick();
+            objetos.Value = 101;
+            Pantallas.Control<UltraNumericEditor>(dialogo, "txtMontoAsegurado").Value = 100000m;
+            Pantallas.Control<Button>(dialogo, "ubtnAgregar").PerformClick();
+
+            objetos.Value = 102;
+            objetos.Value = 101;
+            Pantallas.Control<UltraNumericEditor>(dialogo, "txtMontoAsegurado").Value = 200000m;
+            Pantallas.Control<Button>(dialogo, "ubtnModificar").PerformClick();
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Empty(Pantallas.Mensajes);
+            var objeto = poliza.DatosDePoliza.Tables["ItemObjetos"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 200000m, 500m }, new[] { Convert.ToDecimal(objeto["valorAsegurado"]), Convert.ToDecimal(objeto["prima"]) });
+        }
+
         [Fact]
         public void ItemsGeneralNoAceptaUnItemSinObjetosYNoLoPasaALaPoliza()
         {
