@@ -38,7 +38,8 @@ namespace MdlPolizasProcesos
 
         /// <summary>
         /// Valores del item: valor = objetos y accesorios incluidos más coberturas adicionales incluidas; prima = objetos,
-        /// accesorios y coberturas básicas; prima1 (terremoto) = objetos; prima_cobertura_clausula = coberturas adicionales.
+        /// accesorios y coberturas básicas; prima1 (terremoto) = objetos; prima_cobertura_clausula = coberturas adicionales
+        /// (y, en el item de mayor valor, las de la póliza).
         /// </summary>
         public void CalcularValorDeItem(int secuencia)
         {
@@ -51,12 +52,13 @@ namespace MdlPolizasProcesos
             item["valor"] = objetos.Sum(o => Incluido(o, "incluirValor", "valorAsegurado")) + adicionales.Sum(c => Incluido(c, "incluirMonto", "montoMaximo"));
             item["prima"] = objetos.Sum(o => Incluido(o, "incluirPrima", "prima")) + coberturas.Where(c => Si(c, "esBasica")).Sum(c => Incluido(c, "incluirPrima", "prima"));
             item["prima1"] = objetos.Sum(o => Incluido(o, "incluirPrima1", "prima1"));
-            item["prima_cobertura_clausula"] = adicionales.Sum(c => Incluido(c, "incluirPrima", "prima"));
+            PonerPrimaDeCoberturas();
         }
 
         /// <summary>
-        /// Primas de los objetos (valor asegurado × tasa % × prorrateo) salvo las pactadas; con la cláusula flotante la
-        /// mercadería paga solo el porcentaje de prima en depósito.
+        /// Primas de los objetos (valor asegurado × tasa × prorrateo, la tasa por mil o por ciento como la toma el diálogo de
+        /// items del grupo) salvo las pactadas; con la cláusula flotante la mercadería paga solo el porcentaje de prima en
+        /// depósito.
         /// </summary>
         public void CalcularValoresItemObjetos()
         {
@@ -64,24 +66,27 @@ namespace MdlPolizasProcesos
             foreach (var objeto in Filas("ItemObjetos").Where(o => !Si(o, "primapactada", false)))
             {
                 var deposito = flotante && Convert.ToInt32(objeto["objetoId"]) == AnexoPrincipal.ObjetoMercaderia ? PrimaEnDeposito / 100 : 1;
-                objeto["prima"] = Math.Round(Imp(objeto, "valorAsegurado") * Dec(objeto, "tasa") / 100 * AnexoPrincipal.Prorrateo * deposito, 2);
+                objeto["prima"] = Math.Round(Imp(objeto, "valorAsegurado") * Dec(objeto, "tasa") / BaseDeTasaDeObjetos * AnexoPrincipal.Prorrateo * deposito, 2);
             }
             CalcularValorDeItem();
         }
 
         /// <summary>
         /// Valor del anexo: suma asegurada (items y coberturas, cláusulas y exclusiones de póliza incluidas), prima de
-        /// incendio (items), de terremoto (items) y de coberturas y cláusulas; prima neta con la prima mínima fijada.
-        /// Luego impuestos e IVA.
+        /// incendio (items), de terremoto (items) y de coberturas y cláusulas (la de las coberturas de póliza, como la pone
+        /// UcCoberturasAdicionales, en el item de mayor valor; en la póliza solo si el anexo no tiene items); prima neta con la
+        /// prima mínima fijada. Luego impuestos e IVA.
         /// </summary>
         public void CalcularValorDePoliza()
         {
+            PonerPrimaDeCoberturas();
             var items = Filas("Items").ToList();
             var dePoliza = Filas("PolizaCoberturas").Where(c => !Si(c, "esBasica", false))
                 .Concat(Filas("PolizaClausulas")).Concat(Filas("PolizaExclusiones")).ToList();
             var incendio = items.Sum(i => Imp(i, "prima"));
             var terremoto = items.Sum(i => Imp(i, "prima1"));
-            var coberturas = items.Sum(i => Imp(i, "prima_cobertura_clausula")) + dePoliza.Sum(c => Incluido(c, "incluirPrima", "prima"));
+            var coberturas = items.Sum(i => Imp(i, "prima_cobertura_clausula")) + (items.Count == 0 ? PrimaDeCoberturasDePoliza() : 0)
+                             + Filas("PolizaClausulas").Concat(Filas("PolizaExclusiones")).Sum(c => Incluido(c, "incluirPrima", "prima"));
             var neta = incendio + terremoto + coberturas;
             if (PrimaMinima > 0 && neta > 0 && neta < PrimaMinima)
             {
@@ -160,8 +165,10 @@ namespace MdlPolizasProcesos
 
         /// <summary>
         /// Plan de pagos: la cuota inicial es el % del total contado (más los impuestos y derechos si se incluyen) o,
-        /// con cuotas iguales, la ya fijada; el resto se financia a la tasa del plan (nada al contado) y se reparte en
-        /// cuotas cada "frecuencia" meses desde la fecha inicial. Devuelve la cuota inicial.
+        /// con cuotas iguales, la ya fijada; el resto se financia a la tasa del plan y se reparte en cuotas cada
+        /// "frecuencia" meses desde la fecha inicial. Los cargos de financiación escritos en el anexo fuera del plan (Ajuste
+        /// de impuestos) pasan al plan (al contado, en su única cuota; financiado, con la tasa que dan). Devuelve la cuota
+        /// inicial.
         /// </summary>
         public decimal CalcularFinanciamiento(bool cuotasIguales, bool incluyeImpuestos = true)
         {
@@ -176,7 +183,10 @@ namespace MdlPolizasProcesos
                 : cuotasIguales ? plan.CuotaInicial
                 : Math.Round((contado - impuestos) * (decimal)plan.TasaCuotaInicial / 100, 2) + impuestos;
             var financiado = contado - inicial;
-            var financiamiento = alContado ? 0 : Math.Round(financiado * (decimal)plan.TasaFinanciamiento / 100, 2);
+            var ajustados = a.CargosFinanciacion != plan.Financiamiento;
+            if (ajustados && !alContado && financiado != 0)
+                plan.TasaFinanciamiento = (double)(a.CargosFinanciacion * 100 / financiado);
+            var financiamiento = alContado || ajustados ? a.CargosFinanciacion : Math.Round(financiado * (decimal)plan.TasaFinanciamiento / 100, 2);
             plan.CuotaInicial = inicial;
             plan.Financiamiento = financiamiento;
             plan.DrPlanDePagos["primaNeta"] = a.PrimaNeta;
@@ -190,7 +200,7 @@ namespace MdlPolizasProcesos
             var cuotas = DatosDePoliza.Tables["PlanDePagosDescripcion"];
             cuotas.Rows.Clear();
             var fechaInicial = plan.FechaInicial ?? DateTime.Today;
-            Cuota(cuotas, plan, 0, a.FechaEmision ?? DateTime.Today, inicial, inicial);
+            Cuota(cuotas, plan, 0, a.FechaEmision ?? DateTime.Today, alContado ? inicial + financiamiento : inicial, inicial);
             for (var i = 1; i <= pagos; i++)
             {
                 var ultima = i == pagos;
@@ -434,6 +444,25 @@ namespace MdlPolizasProcesos
             cuota["valor"] = valor;
             cuota["valorSinFinanciamiento"] = sinFinanciamiento;
             cuotas.Rows.Add(cuota);
+        }
+
+        // Las tasas de los objetos, como las toma el diálogo de items del grupo: por mil en incendio (UcObjetosIncendio) y
+        // vida (UcObjetosVida), por ciento en los demás.
+        private decimal BaseDeTasaDeObjetos =>
+            Referencias.Ramo.GrupoDeRamo == Enumeradores.GruposDeRamos.Incendio || Referencias.Ramo.GrupoDeRamo == Enumeradores.GruposDeRamos.Vida ? 1000m : 100m;
+
+        // La prima de las coberturas de póliza que suman prima, como la totaliza UcCoberturasAdicionales.
+        private decimal PrimaDeCoberturasDePoliza() => Filas("PolizaCoberturas").Sum(c => Incluido(c, "incluirPrima", "prima"));
+
+        // prima_cobertura_clausula de cada item: sus coberturas adicionales y, en el de mayor valor (el primero si empatan),
+        // la prima de las coberturas de póliza, donde la pone UcCoberturasAdicionales; así se cuenta una sola vez.
+        private void PonerPrimaDeCoberturas()
+        {
+            var items = Filas("Items").ToList();
+            var mayor = items.OrderByDescending(i => Imp(i, "valor")).FirstOrDefault();
+            foreach (var item in items)
+                item["prima_cobertura_clausula"] = Filas("ItemCoberturas", "secuenciaItem = " + item["secuencia"]).Where(c => !Si(c, "esBasica"))
+                                                       .Sum(c => Incluido(c, "incluirPrima", "prima")) + (item == mayor ? PrimaDeCoberturasDePoliza() : 0);
         }
 
         private IEnumerable<DataRow> Filas(string tabla, string filtro = null) =>

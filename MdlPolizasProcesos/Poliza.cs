@@ -116,11 +116,15 @@ namespace MdlPolizasProcesos
             DatosAcumuladosDePoliza = poliza > 0 ? Acumulado(poliza, null, false) : DatosDePoliza.Clone();
             var fila = NuevaFila(poliza, vigenciaDesde, vigenciaHasta, _tipoDocumento);
             Iniciar(fila);
-            // Un endoso sigue con las compañías del coaseguro de la póliza (la cedente del aceptado, las del cedido).
+            // Un endoso sigue con las compañías del coaseguro de la póliza (la cedente del aceptado, las del cedido) y con su
+            // transporte (límites, tasa y vía de la póliza abierta a la que se aplica).
             if (poliza > 0)
-                foreach (DataRow origen in Traer_Filtrado("SOL_SEGURO_POLIZAS_ANEXO_C", _ciaId, _sucursal, _ramo, poliza, "0")
-                             .Tables[_nombres.IndexOf("PolizaAseguros") + 1].Rows)
-                    Copiar(origen, "PolizaAseguros");
+            {
+                var emision = Traer_Filtrado("SOL_SEGURO_POLIZAS_ANEXO_C", _ciaId, _sucursal, _ramo, poliza, "0");
+                foreach (var tabla in new[] { "PolizaAseguros", "PolizaTransporte" })
+                    foreach (DataRow origen in emision.Tables[_nombres.IndexOf(tabla) + 1].Rows)
+                        Copiar(origen, tabla);
+            }
             CalcularValorDePoliza();
         }
 
@@ -147,12 +151,11 @@ namespace MdlPolizasProcesos
         /// <summary>
         /// Guarda el anexo en una sola llamada a Transaction: borra lo guardado, inserta cada tabla (importes con el
         /// signo del anexo) y numera la póliza y el anexo nuevos, con el plan de pagos al que apunta (al contado si no se
-        /// le dio otro). Deja los números asignados en DatosDePoliza.
+        /// le dio otro), recalculado sobre el total que se guarda. Deja los números asignados en DatosDePoliza.
         /// </summary>
         public void Guardar()
         {
-            if (DatosDePoliza.Tables["PlanDePagos"].Rows.Count == 0)
-                CalcularFinanciacionYPlanDePagos();
+            CalcularFinanciacionYPlanDePagos();
             var ds = new DataSet();
             ds.Tables.Add(TablaDeClaves("SOL_SEGURO_POLIZAS_E"));
             var tablas = new DataTable("SOL_SEGURO_POLIZAS_TABLA_A");
@@ -223,7 +226,7 @@ namespace MdlPolizasProcesos
             {
                 objeto["tasa"] = tasa;
                 objeto["prima"] = objeto == declarado ? prima : 0;
-                objeto["valorAsegurado"] = objeto == declarado && tasa != 0 ? Math.Round(prima * 100 / tasa, 2) : 0;
+                objeto["valorAsegurado"] = objeto == declarado && tasa != 0 ? Math.Round(prima * BaseDeTasaDeObjetos / tasa, 2) : 0;
                 objeto["prima1"] = 0;
                 objeto["primapactada"] = true;
             }
@@ -257,9 +260,10 @@ namespace MdlPolizasProcesos
                 foreach (var r in Filas(nombre).Where(r => !Si(r, "primapactada", false)))
                 {
                     var monto = Imp(r, nombre == "ItemObjetos" ? "valorAsegurado" : "montoMaximo");
-                    var divisor = r.Table.Columns.Contains("sobre100") && r["sobre100"] is bool sobre100 && !sobre100 ? 1000m : 100m;
+                    var divisor = nombre == "ItemObjetos" ? BaseDeTasaDeObjetos
+                        : r.Table.Columns.Contains("sobre100") && r["sobre100"] is bool sobre100 && !sobre100 ? 1000m : 100m;
                     r["prima"] = Math.Round(monto * Dec(r, "tasa") / divisor * prorrateo, 2);
-                    if (r.Table.Columns.Contains("tasa1")) r["prima1"] = Math.Round(monto * Dec(r, "tasa1") / 100 * prorrateo, 2);
+                    if (r.Table.Columns.Contains("tasa1")) r["prima1"] = Math.Round(monto * Dec(r, "tasa1") / divisor * prorrateo, 2);
                 }
             CalcularValorDeItem();
             CalcularValorDePoliza();

@@ -61,7 +61,8 @@ namespace MdlPolizas.Tests.Movimientos
             var anexo = Bd.Tabla("SELECT p.tipo_documento, p.prima_neta, o.valorAsegurado FROM SOL_SEGURO_POLIZAS p JOIN SOL_SEGURO_ITEMS_OBJETOS o " +
                                  "ON o.ciaId = p.ciaId AND o.sucursal = p.sucursal AND o.ramo = p.ramo AND o.poliza = p.poliza AND o.anexo = p.anexo " +
                                  "WHERE p.ciaId = 'POR' AND p.sucursal = 1 AND p.ramo = 1 AND p.poliza = @p0 AND p.anexo = '1'", _poliza).Rows[0];
-            Assert.Equal("7|250.00|50000", string.Join("|", anexo.ItemArray));
+            // En incendio la tasa es por mil: 250 al 0,5 ‰ declaran 500.000.
+            Assert.Equal("7|250.00|500000", string.Join("|", anexo.ItemArray));
         }
     }
 }

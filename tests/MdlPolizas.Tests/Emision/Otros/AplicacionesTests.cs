@@ -2,15 +2,18 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTabControl;
 using MdlPolizasEmisionUI.Emision;
 using MdlPolizasEmisionUI.Emision.Dialogos;
+using MdlPolizasEmisionUI.Emision.UIControles.Items;
 using MdlPolizasProcesos;
 using Xunit;
 
 namespace MdlPolizas.Tests.Emision.Otros
 {
     /// <summary>Aplicaciones a pólizas abiertas (Busqueda_Polizas_Aplicaciones) en el ramo de transporte 943 y en el ramo de
-    /// transporte 7 de la semilla (la póliza que se emite se borra).</summary>
+    /// transporte 7 de la semilla (las pólizas que se emiten se borran).</summary>
     public class AplicacionesTests : IDisposable
     {
         private const int Ramo = 943;
@@ -33,20 +36,8 @@ namespace MdlPolizas.Tests.Emision.Otros
         public void LaAplicacionEsUnAnexoNuevoDeLaPolizaAbiertaElegida()
         {
             var abierta = Abierta(true);
-            Respuestas.Al<Busqueda_Polizas_Aplicaciones>(b =>
-            {
-                Buscar(b, abierta);
-                b.ugPolizas.Rows.Single().Selected = true;
-                Pantallas.Pulsar(Pantallas.Control<Control>(b, "btnConsultar"));
-            });
-            Respuestas.Al<FrmTipoDocumento>(f =>
-            {
-                Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = 2m;
-                Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
-            });
-            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
 
-            var vista = (PolizaVista)Pantallas.Abrir("Aplicación a póliza abierta");
+            var vista = Aplicar(abierta);
 
             var aplicacion = ((Poliza)vista.Tag).AnexoPrincipal;
             Assert.Equal(new object[] { Ramo, abierta.AnexoPrincipal.Poliza, "-1", 2 },
@@ -116,6 +107,79 @@ namespace MdlPolizas.Tests.Emision.Otros
             {
                 Movimientos.Movimiento.Limpiar(7, p.AnexoPrincipal.Poliza);
             }
+        }
+
+        // La póliza abierta del ramo 7 guarda su transporte (sublímite 50.000, límite anual 500.000, tasa 0,5 %). Su aplicación lo
+        // lleva: el item incrementado toma la tasa y acepta un embarque de 10.000 dentro de los límites, y se guarda con ese transporte.
+        [Fact]
+        public void LaAplicacionLlevaElTransporteDeLaPolizaAbiertaYSeGuarda()
+        {
+            Bd.Ejecutar("INSERT IGNORE INTO SOL_SEGURO_REF_RAMOS_CARACTERISTICAS (ramo, caracteristica) VALUES (7, 10), (7, 12)");
+            var abierta = Anexos.Guardar(7, DateTime.Today, DateTime.Today.AddYears(1), 100000, 0.5m, completar: p =>
+            {
+                p.AnexoPrincipal.DrAnexo["codigo_subseccion"] = "AB";
+                p.DatosDePoliza.Tables["ItemObjetos"].Rows[0]["objetoId"] = 103;
+                p.DatosDePoliza.Tables["ItemObjetos"].Rows[0]["primapactada"] = false;
+                var transporte = p.DatosDePoliza.Tables["PolizaTransporte"].NewRow();
+                transporte["secuencia"] = 1;
+                transporte["modalidad"] = "AB";
+                transporte["via"] = "1";
+                transporte["fechaEmbarque"] = DateTime.Today;
+                transporte["subLimite"] = 50000m;
+                transporte["limiteAnual"] = 500000m;
+                transporte["tasa"] = 0.5m;
+                p.DatosDePoliza.Tables["PolizaTransporte"].Rows.Add(transporte);
+            });
+            try
+            {
+                var vista = Aplicar(abierta);
+                vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+                Application.DoEvents();
+                var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAcumulado");
+                items.ActiveRow = items.Rows[0];
+                items.Rows[0].Selected = true;
+                Pantallas.Herramienta(vista, "tsbIncrementar");
+                var dialogo = Application.OpenForms.OfType<ItemTransporte>().Single();
+                var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
+                pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
+                Application.DoEvents();
+                pestanas.SelectedTab = pestanas.Tabs["ItemObjetos"];
+                var tasa = Pantallas.Control<UltraNumericEditor>(dialogo, "uneTasa").Value;
+                Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = 103;
+                Pantallas.Control<UltraNumericEditor>(dialogo, "uneMonto").Value = 10000m;
+                Pantallas.Control<Button>(dialogo, "ubtnAgregar").PerformClick();
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+
+                Pantallas.Herramienta(vista, "btonGuardar");
+
+                Assert.Equal(0.5m, Convert.ToDecimal(tasa));
+                Assert.Equal($"Se guardó la póliza {abierta.AnexoPrincipal.Poliza}, anexo 1.", Pantallas.Mensajes.Single());
+                Assert.Equal(new object[] { 50000m, 500000m }, Bd.Tabla("SELECT subLimite, limiteAnual FROM SOL_SEGURO_POLIZAS_TRANSPORTE " +
+                                                                         "WHERE sucursal = 1 AND ramo = 7 AND poliza = @p0 AND anexo = '1'", abierta.AnexoPrincipal.Poliza).Rows[0].ItemArray);
+            }
+            finally
+            {
+                Movimientos.Movimiento.Limpiar(7, abierta.AnexoPrincipal.Poliza);
+            }
+        }
+
+        // La aplicación (una adición) a la póliza abierta elegida, como la abre el inicio.
+        private static PolizaVista Aplicar(Poliza abierta)
+        {
+            Respuestas.Al<Busqueda_Polizas_Aplicaciones>(b =>
+            {
+                Buscar(b, abierta);
+                b.ugPolizas.Rows.Single(r => Convert.ToInt32(r.Cells["ramoId"].Value) == abierta.AnexoPrincipal.Ramo).Selected = true;
+                Pantallas.Pulsar(Pantallas.Control<Control>(b, "btnConsultar"));
+            });
+            Respuestas.Al<FrmTipoDocumento>(f =>
+            {
+                Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = 2m;
+                Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
+            });
+            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
+            return (PolizaVista)Pantallas.Abrir("Aplicación a póliza abierta");
         }
 
         // Una póliza de transporte de subsección AB (abierta).
