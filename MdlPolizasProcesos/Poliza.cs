@@ -117,11 +117,11 @@ namespace MdlPolizasProcesos
             var fila = NuevaFila(poliza, vigenciaDesde, vigenciaHasta, _tipoDocumento);
             Iniciar(fila);
             // Un endoso sigue con las compañías del coaseguro de la póliza (la cedente del aceptado, las del cedido) y con su
-            // transporte (límites, tasa y vía de la póliza abierta a la que se aplica).
+            // transporte (límites, tasa y vía de la póliza abierta a la que se aplica) y con el contrato de la fianza.
             if (poliza > 0)
             {
                 var emision = Traer_Filtrado("SOL_SEGURO_POLIZAS_ANEXO_C", _ciaId, _sucursal, _ramo, poliza, "0");
-                foreach (var tabla in new[] { "PolizaAseguros", "PolizaTransporte" })
+                foreach (var tabla in new[] { "PolizaAseguros", "PolizaTransporte", "PolizaFianzas" })
                     foreach (DataRow origen in emision.Tables[_nombres.IndexOf(tabla) + 1].Rows)
                         Copiar(origen, tabla);
             }
@@ -261,7 +261,7 @@ namespace MdlPolizasProcesos
                 {
                     var monto = Imp(r, nombre == "ItemObjetos" ? "valorAsegurado" : "montoMaximo");
                     var divisor = nombre == "ItemObjetos" ? BaseDeTasaDeObjetos
-                        : r.Table.Columns.Contains("sobre100") && r["sobre100"] is bool sobre100 && !sobre100 ? 1000m : 100m;
+                        : r.Table.Columns.Contains("sobre100") && r["sobre100"] is bool sobre100 && sobre100 ? 1000m : 100m;
                     r["prima"] = Math.Round(monto * Dec(r, "tasa") / divisor * prorrateo, 2);
                     if (r.Table.Columns.Contains("tasa1")) r["prima1"] = Math.Round(monto * Dec(r, "tasa1") / divisor * prorrateo, 2);
                 }
@@ -448,6 +448,9 @@ namespace MdlPolizasProcesos
                     tabla.Columns[columna].DefaultValue = true;
                 if (tabla.Columns.Contains("incluirPrima") && tabla.Columns.Contains("prima"))
                     tabla.Columns["prima"].DefaultValue = 0m;
+                // Un objeto sin prima mínima aplicada lo dice (UcItemFianzas lo lee con bool.Parse).
+                if (tabla.Columns.Contains("esPrimaMinima"))
+                    tabla.Columns["esPrimaMinima"].DefaultValue = false;
             }
             if (quitarLista) ds.Tables.Remove(lista);
             return ds;

@@ -32,7 +32,7 @@ namespace MdlPolizas.Tests.Emision
             Respuestas.Limpiar();
         }
 
-        // ROBO (50.000 al 1,2 %) agregada en su panel: UcCoberturasAdicionales pone su prima en el item y la póliza la cuenta una vez.
+        // ROBO (50.000 al 1,2 por mil) agregada en su panel: UcCoberturasAdicionales pone su prima en el item y la póliza la cuenta una vez.
         [Fact]
         public void LaPrimaDeUnaCoberturaAdicionalSeSumaUnaVezALaPolizaNueva()
         {
@@ -40,20 +40,23 @@ namespace MdlPolizas.Tests.Emision
             var poliza = (Poliza)vista.Tag;
             EmisionTests.Llenar(poliza, 10000, 1.5m, true);
             var neta = (decimal)poliza.AnexoPrincipal.PrimaNeta;
-            // La póliza acumulada que el inicio da a la póliza que muestra, como frmAnexoLiqFlotante.
-            poliza.PolizaAcumulada = poliza.ConsolidarAcumulado();
             vista.uebMain.Groups["Intervinientes"].Items["coberturasAdicionales"].Active = true;
             Application.DoEvents();
             var panel = Pantallas.Control<UserControl>(vista, "ucCoberturasAdicionales");
             Pantallas.Control<Infragistics.Win.UltraWinGrid.UltraCombo>(panel, "cmbCoberturaAdic").Value = 103;
+            Pantallas.Control<RadioButton>(panel, "rbtnX1000").Checked = true;
             Pantallas.Control<UltraNumericEditor>(panel, "txtMonto").Value = 50000m;
             Pantallas.Control<UltraNumericEditor>(panel, "txtTasa").Value = 1.2m;
 
             Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnAgregar"));
 
             var prima = Convert.ToDecimal(poliza.DatosDePoliza.Tables["PolizaCoberturas"].Select("coberturaId = 103").Single()["prima"]);
-            Assert.True(prima > 0);
+            Assert.Equal(Math.Round(60m * poliza.AnexoPrincipal.Prorrateo, 2), prima);
             Assert.Equal(neta + prima, (decimal)poliza.AnexoPrincipal.PrimaNeta);
+            // Recalculada con la misma vigencia, la tasa por mil de la cobertura sigue siéndolo.
+            Respuestas.Al<DlgDatosInicialesDePoliza>(d => Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick());
+            Pantallas.Pulsar(Pantallas.Control<Control>(vista, "btnActualizar"));
+            Assert.Equal(neta + prima, (decimal)((Poliza)vista.Tag).AnexoPrincipal.PrimaNeta);
         }
 
         // 100.000 al 2,5 por mil en el diálogo del item; a 200 días (el botón de la vigencia) la prima es 250 × 200 / 365, 136,99.

@@ -268,6 +268,13 @@ namespace MdlPolizas.Tests.Emision
             Assert.Equal($"Se guardó la póliza {numero}, anexo 0.", Pantallas.Mensajes.Last());
             Assert.Equal("CONTRATO DE OBRA 45", Bd.Escalar("SELECT Contrato FROM SOL_SEGURO_POLIZAS_FIANZAS WHERE sucursal = 1 AND ramo = 21 AND poliza = @p0", numero));
             Assert.Equal("CONTRATO DE OBRA 45", Bd.Escalar("SELECT TRIM(descripcion) FROM SOL_SEGURO_ITEMS WHERE sucursal = 1 AND ramo = 21 AND poliza = @p0", numero));
+            // Consultada, la fianza muestra su contrato.
+            Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, numero, "0", 21));
+            var consulta = (PolizaVista)Pantallas.Abrir("Consultar póliza");
+            consulta.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Assert.Equal("CONTRATO DE OBRA 45", Pantallas.Control<UltraTextEditor>(Pantallas.Control<UserControl>(consulta, "ucItemFianzas1"), "txtContrato").Text);
+            Assert.Empty(Pantallas.Errores);
             poliza.Eliminar();
         }
 
