@@ -230,11 +230,7 @@ namespace MdlPolizas.Tests.Emision
             Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
             Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
             Application.DoEvents();
-            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
-            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
-            deducible["deducibleId"] = 101;
-            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
-            AgregarBasica(vista, 106);
+            Completar(vista, 101, 106);
 
             Pantallas.Herramienta(vista, "btonGuardar");
 
@@ -256,11 +252,8 @@ namespace MdlPolizas.Tests.Emision
             Pantallas.Control<UltraTextEditor>(fianzas, "txtContrato").Value = "CONTRATO DE OBRA 45";
             Escribir(Pantallas.Control<UltraNumericEditor>(fianzas, "txtValorAsegurado"), 50000m);
             Escribir(Pantallas.Control<UltraNumericEditor>(fianzas, "txtTasa"), 2m);
-            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = poliza.AnexoPrincipal.AfianzadoCodigo = 1001;
-            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
-            deducible["deducibleId"] = 103;
-            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
-            AgregarBasica(vista, 108);
+            poliza.AnexoPrincipal.AfianzadoCodigo = 1001;
+            Completar(vista, 103, 108);
 
             Pantallas.Herramienta(vista, "btonGuardar");
 
@@ -339,6 +332,17 @@ namespace MdlPolizas.Tests.Emision
         }
 
         // La cobertura en el panel de coberturas básicas, como la deja su búsqueda, y su botón Agregar.
+        // Lo que falta a una póliza nueva para guardarse: solicitante y asegurado (el cliente 1001), un deducible y una cobertura básica.
+        internal static void Completar(PolizaVista vista, int deducibleId, int cobertura)
+        {
+            var poliza = (Poliza)vista.Tag;
+            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
+            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
+            deducible["deducibleId"] = deducibleId;
+            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
+            AgregarBasica(vista, cobertura);
+        }
+
         private static void AgregarBasica(PolizaVista vista, int cobertura)
         {
             vista.uebMain.Groups["Intervinientes"].Items["coberturasBasicas"].Active = true;

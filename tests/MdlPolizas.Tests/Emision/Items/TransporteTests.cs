@@ -33,17 +33,7 @@ namespace MdlPolizas.Tests.Emision.Items
             Application.DoEvents();
             Agregar(vista, 40000m, 50000m, 500000m, "AÉREO");
             Agregar(vista, 20000m, 30000m, 300000m, "TERRESTRE");
-            poliza.AnexoPrincipal.SolicitanteCodigo = poliza.AnexoPrincipal.AseguradoCodigo = 1001;
-            var deducible = poliza.DatosDePoliza.Tables["PolizaDeducibles"].NewRow();
-            deducible["deducibleId"] = 101;
-            poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
-            vista.uebMain.Groups["Intervinientes"].Items["coberturasBasicas"].Active = true;
-            Application.DoEvents();
-            var panel = Pantallas.Control<UserControl>(vista, "ucCoberturas");
-            var cobertura = Pantallas.Control<UltraTextEditor>(panel, "txtCobertura");
-            cobertura.Tag = 106;
-            cobertura.Value = "TODO RIESGO DE TRANSPORTE";
-            Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnAgregar"));
+            EmisionTests.Completar(vista, 101, 106);
 
             Pantallas.Herramienta(vista, "btonGuardar");
 
