@@ -116,7 +116,9 @@ namespace MdlPolizasProcesos
         public int ClausulaFlotante { get; }
         public int ObjetoMercaderia { get; }
 
-        public object BuscarNombreDeCobertura(object coberturaId, DataTable coberturas) => Nombre(coberturas, "id", coberturaId);
+        // Las coberturas del ramo como las da SOL_SEGURO_RAMOS_COBERTURAS_C (UcCoberturasAdicionales) traen su nombre en titulo.
+        public object BuscarNombreDeCobertura(object coberturaId, DataTable coberturas) =>
+            Nombre(coberturas, "id", coberturaId, coberturas != null && !coberturas.Columns.Contains("descripcion") ? "titulo" : "descripcion");
 
         public string BuscarNombreDeDeducible(object deducibleId) => Nombre(DtDeducibles, "id", deducibleId);
 
@@ -207,11 +209,11 @@ namespace MdlPolizasProcesos
             }
         }
 
-        private static string Nombre(DataTable tabla, string columna, object id)
+        private static string Nombre(DataTable tabla, string columna, object id, string nombre = "descripcion")
         {
             if (id == null || id == DBNull.Value || tabla == null) return "";
             var fila = tabla.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[columna]) == Convert.ToString(id));
-            return fila == null ? "" : Convert.ToString(fila["descripcion"]);
+            return fila == null ? "" : Convert.ToString(fila[nombre]);
         }
 
         private static int Entero(DataTable parametros, int codigo, string contenido)

@@ -93,6 +93,26 @@ namespace Infragistics.Win.Misc
         public GroupBoxBorderStyle BorderStyle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>
+        /// Windows Forms scales a control's minimum and maximum size with its bounds; Mono scales only the bounds, so a box
+        /// kept to its designed MaximumSize cut off its scaled controls (the Agregar/Modificar buttons of the coverage panels).
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Size minimo = this.MinimumSize;
+            Size maximo = this.MaximumSize;
+            this.MinimumSize = Size.Empty;
+            this.MaximumSize = Size.Empty;
+            base.ScaleControl(factor, specified);
+            this.MaximumSize = Escalar(maximo, factor);
+            this.MinimumSize = Escalar(minimo, factor);
+        }
+
+        private static Size Escalar(Size tamano, SizeF factor)
+        {
+            return new Size((int)Math.Round(tamano.Width * factor.Width), (int)Math.Round(tamano.Height * factor.Height));
+        }
     }
 
     /// <summary>The panel inside an UltraExpandableGroupBox that holds its controls.</summary>

@@ -290,6 +290,44 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Null(Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(detalle, "udteFechaEmbarque").Value);
         }
 
+        // ROBO agregada en el panel de coberturas adicionales de una póliza nueva de incendio se ve en la grilla del anexo, con su
+        // nombre (el de SOL_SEGURO_RAMOS_COBERTURAS_C, en titulo).
+        [Fact]
+        public void UnaCoberturaAdicionalAgregadaSeVeEnLaGrillaDelPanel()
+        {
+            var panel = PanelDeCoberturasAdicionales();
+            Pantallas.Control<Infragistics.Win.UltraWinGrid.UltraCombo>(panel, "cmbCoberturaAdic").Value = 103;
+            Pantallas.Control<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtMonto").Value = 10000m;
+            Pantallas.Control<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtTasa").Value = 1m;
+
+            Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnAgregar"));
+
+            var grilla = Pantallas.Control<Infragistics.Win.UltraWinGrid.UltraGrid>(panel, "ugCoberturasAnexo");
+            Assert.Equal(1, Pantallas.Descendiente<DataGridView>(grilla).RowCount);
+            Assert.Equal("ROBO Y/O ASALTO", grilla.Rows[0].Cells["Cobertura"].Value);
+        }
+
+        // Los botones Agregar, Modificar y Remover del panel caben en su recuadro, también con la fuente que escala los controles.
+        [Fact]
+        public void LosBotonesDelPanelDeCoberturasAdicionalesCabenEnSuRecuadro()
+        {
+            var panel = PanelDeCoberturasAdicionales();
+
+            var recuadro = Pantallas.Control<Control>(panel, "ugbInformacion").ClientRectangle;
+            foreach (var boton in new[] { "btnAgregar", "btnModificar", "btnRemover" })
+                Assert.True(recuadro.Contains(Pantallas.Control<Control>(panel, boton).Bounds), boton);
+        }
+
+        // El panel de coberturas adicionales de una póliza nueva de incendio (ramo 1), como lo abre el inicio.
+        private UserControl PanelDeCoberturasAdicionales()
+        {
+            var vista = EmisionTests.AbrirNueva(1);
+            _ventana = vista;
+            vista.uebMain.Groups["Intervinientes"].Items["coberturasAdicionales"].Active = true;
+            Application.DoEvents();
+            return Pantallas.Control<UserControl>(vista, "ucCoberturasAdicionales");
+        }
+
         // Entidad (persona o empresa) con la identificación dada; devuelve su código.
         private static int Entidad(string identificacion, string apellidoPaterno, string apellidoMaterno, string nombres,
             string razonSocial = null)
