@@ -74,9 +74,14 @@ namespace Infragistics.Win.UltraWinGrid
             };
             this.vista.CellClick += (s, e) =>
             {
+                // ClickCell comes once the click is over and its selection read, so that it sees the clicked row selected.
                 if (this.Celda(e.RowIndex, e.ColumnIndex) is UltraGridCell c)
                 {
-                    this.ClickCell?.Invoke(this, new ClickCellEventArgs(c));
+                    this.BeginInvoke((Action)(() =>
+                    {
+                        this.LeerSeleccion();
+                        this.ClickCell?.Invoke(this, new ClickCellEventArgs(c));
+                    }));
                 }
             };
             this.vista.CellContentClick += (s, e) =>

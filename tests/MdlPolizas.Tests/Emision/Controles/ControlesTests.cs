@@ -303,8 +303,16 @@ namespace MdlPolizas.Tests.Emision.Controles
             Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnAgregar"));
 
             var grilla = Pantallas.Control<Infragistics.Win.UltraWinGrid.UltraGrid>(panel, "ugCoberturasAnexo");
-            Assert.Equal(1, Pantallas.Descendiente<DataGridView>(grilla).RowCount);
+            var vista = Pantallas.Descendiente<DataGridView>(grilla);
+            Assert.Equal(1, vista.RowCount);
             Assert.Equal("ROBO Y/O ASALTO", grilla.Rows[0].Cells["Cobertura"].Value);
+            // Un primer clic en la fila la lleva a los editores para modificarla.
+            var celda = vista.GetCellDisplayRectangle(vista.Columns["Cobertura"].Index, 0, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vista, new object[] { clic });
+            Application.DoEvents();
+            Assert.Equal(10000m, Pantallas.Control<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtMonto").Value);
         }
 
         // Los botones Agregar, Modificar y Remover del panel caben en su recuadro, también con la fuente que escala los controles.
