@@ -33,7 +33,8 @@ namespace MdlPolizasProcesos
         public void CalcularValorDeItem()
         {
             foreach (var item in Filas("Items"))
-                CalcularValorDeItem(Convert.ToInt32(item["secuencia"]));
+                ValoresDelItem(item);
+            PonerPrimaDeCoberturas();
         }
 
         /// <summary>
@@ -45,14 +46,19 @@ namespace MdlPolizasProcesos
         {
             var item = Filas("Items").FirstOrDefault(r => Convert.ToInt32(r["secuencia"]) == secuencia);
             if (item == null) return;
-            var delItem = "secuenciaItem = " + secuencia;
+            ValoresDelItem(item);
+            PonerPrimaDeCoberturas();
+        }
+
+        private void ValoresDelItem(DataRow item)
+        {
+            var delItem = "secuenciaItem = " + item["secuencia"];
             var objetos = Filas("ItemObjetos", delItem).Concat(Filas("ItemAccesorios", delItem)).ToList();
             var coberturas = Filas("ItemCoberturas", delItem).ToList();
             var adicionales = coberturas.Where(c => !Si(c, "esBasica")).ToList();
             item["valor"] = objetos.Sum(o => Incluido(o, "incluirValor", "valorAsegurado")) + adicionales.Sum(c => Incluido(c, "incluirMonto", "montoMaximo"));
             item["prima"] = objetos.Sum(o => Incluido(o, "incluirPrima", "prima")) + coberturas.Where(c => Si(c, "esBasica")).Sum(c => Incluido(c, "incluirPrima", "prima"));
             item["prima1"] = objetos.Sum(o => Incluido(o, "incluirPrima1", "prima1"));
-            PonerPrimaDeCoberturas();
         }
 
         /// <summary>
@@ -81,12 +87,12 @@ namespace MdlPolizasProcesos
         {
             PonerPrimaDeCoberturas();
             var items = Filas("Items").ToList();
-            var dePoliza = Filas("PolizaCoberturas").Where(c => !Si(c, "esBasica", false))
-                .Concat(Filas("PolizaClausulas")).Concat(Filas("PolizaExclusiones")).ToList();
+            var clausulas = Filas("PolizaClausulas").Concat(Filas("PolizaExclusiones")).ToList();
+            var dePoliza = Filas("PolizaCoberturas").Where(c => !Si(c, "esBasica", false)).Concat(clausulas).ToList();
             var incendio = items.Sum(i => Imp(i, "prima"));
             var terremoto = items.Sum(i => Imp(i, "prima1"));
             var coberturas = items.Sum(i => Imp(i, "prima_cobertura_clausula")) + (items.Count == 0 ? PrimaDeCoberturasDePoliza() : 0)
-                             + Filas("PolizaClausulas").Concat(Filas("PolizaExclusiones")).Sum(c => Incluido(c, "incluirPrima", "prima"));
+                             + clausulas.Sum(c => Incluido(c, "incluirPrima", "prima"));
             var neta = incendio + terremoto + coberturas;
             if (PrimaMinima > 0 && neta > 0 && neta < PrimaMinima)
             {

@@ -116,9 +116,7 @@ namespace MdlPolizasProcesos
         public int ClausulaFlotante { get; }
         public int ObjetoMercaderia { get; }
 
-        // Las coberturas del ramo como las da SOL_SEGURO_RAMOS_COBERTURAS_C (UcCoberturasAdicionales) traen su nombre en titulo.
-        public object BuscarNombreDeCobertura(object coberturaId, DataTable coberturas) =>
-            Nombre(coberturas, "id", coberturaId, coberturas != null && !coberturas.Columns.Contains("descripcion") ? "titulo" : "descripcion");
+        public object BuscarNombreDeCobertura(object coberturaId, DataTable coberturas) => Nombre(coberturas, "id", coberturaId);
 
         public string BuscarNombreDeDeducible(object deducibleId) => Nombre(DtDeducibles, "id", deducibleId);
 
@@ -209,11 +207,12 @@ namespace MdlPolizasProcesos
             }
         }
 
-        private static string Nombre(DataTable tabla, string columna, object id, string nombre = "descripcion")
+        // El nombre de la fila está en descripcion o, en las tablas de asignación por ramo (SOL_SEGURO_RAMOS_COBERTURAS_C), en titulo.
+        private static string Nombre(DataTable tabla, string columna, object id)
         {
             if (id == null || id == DBNull.Value || tabla == null) return "";
             var fila = tabla.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[columna]) == Convert.ToString(id));
-            return fila == null ? "" : Convert.ToString(fila[nombre]);
+            return fila == null ? "" : Convert.ToString(fila[tabla.Columns.Contains("descripcion") ? "descripcion" : "titulo"]);
         }
 
         private static int Entero(DataTable parametros, int codigo, string contenido)
