@@ -121,6 +121,17 @@ namespace MdlPolizas.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Clicks the cell's centre as the user's mouse does (down, up and click), then lets the posted work run.</summary>
+        public static void Clic(DataGridView vista, int columna, int fila)
+        {
+            var celda = vista.GetCellDisplayRectangle(columna, fila, false);
+            var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
+            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(MouseEventArgs) }, null)
+                    .Invoke(vista, new object[] { clic });
+            Application.DoEvents();
+        }
+
         /// <summary>
         /// Runs abrir (which may show a modal window) and applies accion, which closes the window or leaves it, to the window T
         /// (of that name, if given) once it shows. If accion throws, closes that window and the visible modal ones (so that

@@ -187,10 +187,7 @@ namespace MdlPolizas.Tests.Otros
             Pantallas.Control<UltraDropDownButton>(form, "ultraDropDownButton1").PerformClick();
             Application.DoEvents();
             var transporte = vista.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["descripcion"].Value, "TRANSPORTE")).Index;
-            var casilla = vista.GetCellDisplayRectangle(vista.Columns["Marcado"].Index, transporte, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, casilla.X + casilla.Width / 2, casilla.Y + casilla.Height / 2, 0);
-            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                Invocar(vista, evento, clic);
+            Pantallas.Clic(vista, vista.Columns["Marcado"].Index, transporte);
             consultar.PerformClick();
             var despues = ((DataSet)informacion.DataSource).Tables[0].Select("ramo = 7").Length;
             form.Close();

@@ -307,11 +307,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal(1, vista.RowCount);
             Assert.Equal("ROBO Y/O ASALTO", grilla.Rows[0].Cells["Cobertura"].Value);
             // Un primer clic en la fila la lleva a los editores para modificarla.
-            var celda = vista.GetCellDisplayRectangle(vista.Columns["Cobertura"].Index, 0, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, celda.X + celda.Width / 2, celda.Y + celda.Height / 2, 0);
-            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vista, new object[] { clic });
-            Application.DoEvents();
+            Pantallas.Clic(vista, vista.Columns["Cobertura"].Index, 0);
             Assert.Equal(10000m, Pantallas.Control<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(panel, "txtMonto").Value);
         }
 

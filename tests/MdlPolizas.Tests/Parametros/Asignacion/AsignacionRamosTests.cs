@@ -141,11 +141,7 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             var form = Pantallas.Abrir("Cláusulas por ramo");
             var vista = Pantallas.Descendiente<DataGridView>(Grilla(form, "ugRamos"));
             var celda = vista.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).First(c => "Ramo asig A".Equals(c.Value));
-            var centro = vista.GetCellDisplayRectangle(celda.ColumnIndex, celda.RowIndex, false);
-            var clic = new MouseEventArgs(MouseButtons.Left, 1, centro.X + centro.Width / 2, centro.Y + centro.Height / 2, 0);
-            foreach (var evento in new[] { "OnMouseDown", "OnMouseUp" })
-                typeof(DataGridView).GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(vista, new object[] { clic });
-            Application.DoEvents();
+            Pantallas.Clic(vista, celda.ColumnIndex, celda.RowIndex);
             Assert.Empty(Pantallas.Errores);
             Assert.Equal("Asig dos CLAUSULAS", Fila(Grilla(form, "ugClausulasSucursal"), 97002).Cells["Titulo"].Value);
             form.Close();
