@@ -336,8 +336,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             {
                 // A failed parse leaves the value at 0, so an empty or non-numeric field counts as
                 // not entered.
-                double.TryParse(ucDetalle.uneSublimite.Value.ToString(), out var subLimite);
-                double.TryParse(ucDetalle.uneLimiteAnual.Value.ToString(), out var limiteAnual);
+                double.TryParse(ucDetalle.uneSublimite.Value?.ToString(), out var subLimite);
+                double.TryParse(ucDetalle.uneLimiteAnual.Value?.ToString(), out var limiteAnual);
 
                 if (subLimite == 0 || limiteAnual == 0)
                     mensaje = "\nDebe de ingresar los campos SubLímite y Límite Anual para la póliza";

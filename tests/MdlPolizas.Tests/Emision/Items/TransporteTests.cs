@@ -45,6 +45,28 @@ namespace MdlPolizas.Tests.Emision.Items
             poliza.Eliminar();
         }
 
+        // En una póliza ABIERTA un item con el sublímite vacío (el editor queda en null) no se acepta: se pide el sublímite y el límite anual.
+        [Fact]
+        public void UnItemDeUnaPolizaAbiertaSinSublimitePideSusLimites()
+        {
+            var vista = EmisionTests.AbrirNueva("OD", 7, "AB");
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+            var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
+            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
+            Application.DoEvents();
+            Pantallas.Control<UltraNumericEditor>(item, "uneSublimite").Value = "";
+            Pantallas.Control<UltraNumericEditor>(item, "uneLimiteAnual").Value = 500000m;
+
+            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal("\nDebe de ingresar los campos SubLímite y Límite Anual para la póliza", Pantallas.Mensajes.Last());
+            Assert.False(item.IsDisposed);
+        }
+
         // Un item: en la pestaña "Información funcional" sus límites y la vía elegida en su lista; luego su mercadería al 1 %.
         private static void Agregar(PolizaVista vista, decimal monto, decimal subLimite, decimal limiteAnual, string via)
         {
