@@ -135,7 +135,7 @@ CREATE TABLE IF NOT EXISTS SOL_SEGURO_POLIZAS_CONTRAGARANTIAS (
 CREATE TABLE IF NOT EXISTS SOL_SEGURO_POLIZAS_TRANSPORTE (
     ciaId VARCHAR(5) NOT NULL, sucursal BIGINT NOT NULL, ramo INT NOT NULL, poliza INT NOT NULL, anexo VARCHAR(10) NOT NULL,
     secuencia INT NOT NULL, Aplicacion VARCHAR(50), modalidad VARCHAR(5), via VARCHAR(10), desde VARCHAR(250), hasta VARCHAR(250),
-    fechaEmbarque DATETIME, lugarEmbarque VARCHAR(250), embarcadoPor VARCHAR(250), consignadoPor VARCHAR(250), embalado VARCHAR(10),
+    fechaEmbarque DATETIME, lugarEmbarque VARCHAR(250), embarcadoPor VARCHAR(250), consignadoPor VARCHAR(250), embalado VARCHAR(250),
     dinero VARCHAR(10), diasAduana INT, limiteAnual DECIMAL(18,2), subLimite DECIMAL(18,2), tasa DECIMAL(18,8), prima DECIMAL(18,2),
     incluirPrima TINYINT(1), comentario VARCHAR(1000),
     PRIMARY KEY (ciaId, sucursal, ramo, poliza, anexo, secuencia)
@@ -179,7 +179,7 @@ CREATE TABLE IF NOT EXISTS SOL_SEGURO_ITEMS_TRANSPORTES (
     ciaId VARCHAR(5) NOT NULL, sucursal BIGINT NOT NULL, ramo INT NOT NULL, poliza INT NOT NULL, anexo VARCHAR(10) NOT NULL,
     secuenciaItem INT NOT NULL, secuencia INT NOT NULL, Aplicacion VARCHAR(50), objetoId INT, modalidad VARCHAR(5), via VARCHAR(10),
     desde VARCHAR(250), hasta VARCHAR(250), fechaEmbarque DATETIME, lugarEmbarque VARCHAR(250), embarcadoPor VARCHAR(250),
-    consignadoPor VARCHAR(250), embalado VARCHAR(10), valor DOUBLE, tasa DECIMAL(18,8), prima DECIMAL(18,2),
+    consignadoPor VARCHAR(250), embalado VARCHAR(250), valor DOUBLE, tasa DECIMAL(18,8), prima DECIMAL(18,2),
     PRIMARY KEY (ciaId, sucursal, ramo, poliza, anexo, secuenciaItem, secuencia)
 );
 

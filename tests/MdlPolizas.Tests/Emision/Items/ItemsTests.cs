@@ -5,8 +5,10 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Common_UI.Busqueda;
 using Common_UI.Estilos;
 using DocumentFormat.OpenXml.Packaging;
+using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
@@ -281,6 +283,53 @@ namespace MdlPolizas.Tests.Emision.Items
                                      "JOIN SOL_SEGURO_ITEMS_COBERTURAS c ON c.ramo = i.ramo AND c.poliza = i.poliza AND c.anexo = i.anexo AND c.secuenciaItem = i.secuencia AND c.esBasica = 1 " +
                                      "WHERE i.sucursal = 1 AND i.ramo = 6 AND i.poliza = @p0 ORDER BY i.secuencia", _polizaVida);
             Assert.Equal(new[] { "1|10000|1|104", "2|8000|1|105" }, guardados.Rows.Cast<DataRow>().Select(f => string.Join("|", f.ItemArray)));
+        }
+
+        // Transporte (ramo 7, sembrado) desde el inicio: el embalado que el item toma de su lista en "Información funcional",
+        // "CAJAS DE CARTÓN", se guarda entero, y el item de la póliza consultada lo muestra otra vez.
+        [Fact]
+        public void ElEmbaladoDelItemDeTransporteSeGuardaEnteroYSeVeAlConsultar()
+        {
+            var vista = EmisionTests.AbrirNueva("OD", 7, "ES");
+            var poliza = (Poliza)vista.Tag;
+            var dialogo = Agregar(poliza);
+            var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
+            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
+            Application.DoEvents();
+            var embalado = Pantallas.Control<UltraComboEditor>(dialogo, "cmbEmbalado");
+            embalado.Value = embalado.Items.Cast<ValueListItem>().Single(i => i.DisplayText == "CAJAS DE CARTÓN").DataValue;
+            pestanas.SelectedTab = pestanas.Tabs["ItemObjetos"];
+            AgregarObjeto(dialogo, 80000m, 1.25m, 103);
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            EmisionTests.Completar(vista, 101, 106);
+            Pantallas.Herramienta(vista, "btonGuardar");
+            var numero = poliza.AnexoPrincipal.Poliza;
+            Assert.Equal($"Se guardó la póliza {numero}, anexo 0.", Pantallas.Mensajes.Last());
+
+            Respuestas.Al<Busqueda_Polizas>(b =>
+            {
+                Pantallas.Control<TextBox>(b, "txtPoliza").Text = numero.ToString();
+                b.Buscar();
+                b.sp_bus.ActiveRow = b.sp_bus.Rows.First(r => Convert.ToInt32(r.Cells["ramoId"].Value) == 7 && r.Cells["anexo"].Value.ToString() == "0");
+                Pantallas.Control<Button>(b, "btnAceptar").PerformClick();
+            });
+            var consulta = (PolizaVista)Pantallas.Abrir("Consultar póliza");
+            consulta.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            var filas = Pantallas.Descendiente<DataGridView>(Pantallas.Control<UltraGrid>(consulta, "ugItemsAnexo"));
+            var columna = filas.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
+            Pantallas.Clic(filas, columna, 0);
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(filas, new object[] { new DataGridViewCellEventArgs(columna, 0) });
+            Application.DoEvents();
+            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+            pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
+            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
+            Application.DoEvents();
+
+            Assert.Equal("CAJAS DE CARTÓN", Pantallas.Control<UltraComboEditor>(item, "cmbEmbalado").Text);
+            poliza.Eliminar();
         }
 
         // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
