@@ -27,6 +27,10 @@ namespace MdlPolizasProcesos
             { "PolizaExclusiones", new[] { "exclusionId" } }
         };
 
+        // El financiamiento que el último cálculo dejó en el plan (y en qué fila): otro en esa fila lo escribió el usuario.
+        private DataRow _planCalculado;
+        private decimal _financiamientoCalculado;
+
         /// <summary>
         /// Recalcula todos los items del anexo.
         /// </summary>
@@ -173,8 +177,8 @@ namespace MdlPolizasProcesos
         /// Plan de pagos: la cuota inicial es el % del total contado (más los impuestos y derechos si se incluyen) o,
         /// con cuotas iguales, la ya fijada; el resto se financia a la tasa del plan y se reparte en cuotas cada
         /// "frecuencia" meses desde la fecha inicial. Los cargos de financiación escritos en el anexo fuera del plan (Ajuste
-        /// de impuestos) pasan al plan (al contado, en su única cuota; financiado, con la tasa que dan). Devuelve la cuota
-        /// inicial.
+        /// de impuestos) o en el plan (su financiamiento, distinto del que dejó el último cálculo) quedan como financiamiento
+        /// del plan (al contado, en su única cuota; financiado, con la tasa que dan). Devuelve la cuota inicial.
         /// </summary>
         public decimal CalcularFinanciamiento(bool cuotasIguales, bool incluyeImpuestos = true)
         {
@@ -189,12 +193,14 @@ namespace MdlPolizasProcesos
                 : cuotasIguales ? plan.CuotaInicial
                 : Math.Round((contado - impuestos) * (decimal)plan.TasaCuotaInicial / 100, 2) + impuestos;
             var financiado = contado - inicial;
-            var ajustados = a.CargosFinanciacion != plan.Financiamiento;
+            var ajustados = a.CargosFinanciacion != plan.Financiamiento
+                            || (plan.DrPlanDePagos == _planCalculado && plan.Financiamiento != _financiamientoCalculado);
             if (ajustados && !alContado && financiado != 0)
                 plan.TasaFinanciamiento = (double)(a.CargosFinanciacion * 100 / financiado);
             var financiamiento = alContado || ajustados ? a.CargosFinanciacion : Math.Round(financiado * (decimal)plan.TasaFinanciamiento / 100, 2);
             plan.CuotaInicial = inicial;
-            plan.Financiamiento = financiamiento;
+            plan.Financiamiento = _financiamientoCalculado = financiamiento;
+            _planCalculado = plan.DrPlanDePagos;
             plan.DrPlanDePagos["primaNeta"] = a.PrimaNeta;
             plan.DrPlanDePagos["totalContado"] = contado;
             plan.DrPlanDePagos["total"] = contado + financiamiento;

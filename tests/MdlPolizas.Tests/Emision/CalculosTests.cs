@@ -16,8 +16,8 @@ namespace MdlPolizas.Tests.Emision
 {
     /// <summary>
     /// Las cifras que Poliza calcula tras los controles de una póliza nueva de incendio (el ramo 1 de la semilla, con tasas por
-    /// mil): coberturas adicionales, días de vigencia cambiados y el plan de pagos tras el ajuste de impuestos. Borra la póliza
-    /// que guarda.
+    /// mil): coberturas adicionales, días de vigencia cambiados y el plan de pagos tras el ajuste de impuestos o con cargos
+    /// escritos en él. Borra la póliza que guarda.
     /// </summary>
     public class CalculosTests : IDisposable
     {
@@ -123,6 +123,39 @@ namespace MdlPolizas.Tests.Emision
             Application.DoEvents();
             Assert.Equal(new object[] { 3m, guardada[1] },
                 new[] { poliza.AnexoPrincipal.CargosFinanciacion, Pantallas.Control<UltraNumericEditor>(ajustada, "txtTotal").Value });
+        }
+
+        // Cargos de financiación de 5 escritos en la forma de pago en cuotas: son el financiamiento del plan, van en las cuotas, el
+        // ajuste de impuestos los muestra y se guardan en la póliza, en su total y en el plan.
+        [Fact]
+        public void LosCargosEscritosEnElPlanDePagosVanEnLasCuotasYSeGuardan()
+        {
+            var vista = EmisionTests.AbrirNueva(1, d => { });
+            var poliza = (Poliza)vista.Tag;
+            EmisionTests.Llenar(poliza, 100000, 2m, true);
+            vista.uebMain.Groups["Valores"].Items["planPagos"].Active = true;
+            Application.DoEvents();
+            Pantallas.Control<UltraComboEditor>(vista, "uceFormaDePago").Value = "FC";
+
+            Pantallas.Control<UltraNumericEditor>(vista, "txtFinanciamiento").Text = "5";
+
+            var cuotas = poliza.DatosDePoliza.Tables["PlanDePagosDescripcion"].Rows.Cast<DataRow>().Sum(c => Convert.ToDecimal(c["valor"]));
+            Assert.Equal(poliza.AnexoPrincipal.TotalContado + 5m, cuotas);
+            object cargos = null;
+            Respuestas.Al<DlgAjusteDeImpuestos>(d =>
+            {
+                cargos = Pantallas.Control<UltraNumericEditor>(d, "uneDCCargosFinanciacion").Value;
+                Pantallas.Control<Button>(d, "ubtnCancelar").PerformClick();
+            });
+            Pantallas.Abrir("Ajuste de impuestos");
+            Assert.Equal(5m, Convert.ToDecimal(cargos));
+            Pantallas.Herramienta(vista, "btonGuardar");
+            _guardada = poliza.AnexoPrincipal.Poliza;
+            var guardada = Bd.Tabla("SELECT p.cargos_financiacion, p.total - p.total_contado, g.financiamiento, g.total - p.total, " +
+                                    "(SELECT SUM(valor) FROM SOL_SEGURO_PLAN_PAGOS_DETALLE d WHERE d.planDePagosId = g.id) - p.total " +
+                                    "FROM SOL_SEGURO_POLIZAS p JOIN SOL_SEGURO_PLAN_PAGOS g ON g.id = p.planDePagosId " +
+                                    "WHERE p.sucursal = 1 AND p.ramo = 1 AND p.poliza = @p0", _guardada).Rows[0];
+            Assert.Equal(new object[] { 5m, 5m, 5m, 0m, 0m }, guardada.ItemArray);
         }
     }
 }
