@@ -70,7 +70,7 @@ namespace Seguros
                 // El contrato de una fianza (y su descripción, que UcItemFianzas escribe) es la fila de PolizaFianzas.
                 if (referencias.Ramo.GrupoDeRamo == GruposDeRamos.FIANZAS)
                     NuevaFila(poliza, "PolizaFianzas");
-                poliza.ReestructurarPoliza(datos.Desde.Value, datos.Hasta, datos.Dias, datos.Negocio, datos.Sector, datos.ViaDeTransporte,
+                poliza.ReestructurarPoliza(datos.Desde.Value, poliza.AnexoPrincipal.VigenciaHasta, datos.Dias, datos.Negocio, datos.Sector, datos.ViaDeTransporte,
                     datos.Modalidad, datos.TipoDeContrato, datos.DiasAnio);
             }
             if (poliza.AnexoPrincipal.TipoContrato == "CA" || poliza.AnexoPrincipal.TipoContrato == "CC")

@@ -214,6 +214,39 @@ namespace MdlPolizas.Tests.Emision
             Assert.Equal(new object[] { 2, 5000d }, Bd.Tabla("SELECT secuencia, valor FROM SOL_SEGURO_ITEMS WHERE sucursal = 1 AND ramo = 930 AND poliza = @p0 AND anexo = '1'", numero).Rows[0].ItemArray);
         }
 
+        // Sin "Vigente hasta" ni "Días" en los datos iniciales la póliza nueva es de 365 días, y su item tiene prima: 5.000 al 1,5 %, 75.
+        [Fact]
+        public void UnaPolizaNuevaSinVigenteHastaNiDiasEsDe365Dias()
+        {
+            var vista = AbrirNueva(Ramo, d =>
+            {
+                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = null;
+                Escribir(Pantallas.Control<UltraNumericEditor>(d, "uneDias"), null);
+            });
+            var poliza = (Poliza)vista.Tag;
+            var desde = poliza.AnexoPrincipal.VigenciaDesde.Value;
+            Assert.Equal(365, poliza.AnexoPrincipal.VigenciaDias);
+            Assert.Equal(desde.AddDays(365), poliza.AnexoPrincipal.VigenciaHasta);
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<ItemsGeneral>().Single();
+            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 106;
+            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = 5000m;
+            Pantallas.Control<UltraNumericEditor>(item, "uneTasa1").Value = 1.5m;
+            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
+            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            Completar(vista, 103, 107);
+
+            Pantallas.Herramienta(vista, "btonGuardar");
+
+            var numero = poliza.AnexoPrincipal.Poliza;
+            Assert.Equal($"Se guardó la póliza {numero}, anexo 0.", Pantallas.Mensajes.Last());
+            Assert.Equal(new object[] { 365, 75m }, Bd.Tabla("SELECT vigencia_dias, prima_neta FROM SOL_SEGURO_POLIZAS WHERE sucursal = 1 AND ramo = 930 " +
+                                                               "AND poliza = @p0 AND anexo = '0'", numero).Rows[0].ItemArray);
+        }
+
         // El item de transporte de una póliza específica (ES) del ramo 7 (80.000 de mercadería al 1,25 %) aceptado en su diálogo deja una fila de transporte.
         [Fact]
         public void UnaPolizaDeTransporteSeGuardaConSuItemYSuTransporte()
