@@ -197,16 +197,7 @@ namespace MdlPolizas.Tests.Emision
         {
             var numero = Emitida();
             var vista = Endosar(numero, 2m);
-            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
-            Application.DoEvents();
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var item = Application.OpenForms.OfType<ItemsGeneral>().Single();
-            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 106;
-            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = 5000m;
-            Pantallas.Control<UltraNumericEditor>(item, "uneTasa1").Value = 1.5m;
-            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
-            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
-            Application.DoEvents();
+            AgregarItem<ItemsGeneral>(vista, 106, 5000m, "uneTasa1", 1.5m);
 
             Pantallas.Herramienta(vista, "btonGuardar");
 
@@ -227,16 +218,7 @@ namespace MdlPolizas.Tests.Emision
             var desde = poliza.AnexoPrincipal.VigenciaDesde.Value;
             Assert.Equal(365, poliza.AnexoPrincipal.VigenciaDias);
             Assert.Equal(desde.AddDays(365), poliza.AnexoPrincipal.VigenciaHasta);
-            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
-            Application.DoEvents();
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var item = Application.OpenForms.OfType<ItemsGeneral>().Single();
-            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 106;
-            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = 5000m;
-            Pantallas.Control<UltraNumericEditor>(item, "uneTasa1").Value = 1.5m;
-            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
-            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
-            Application.DoEvents();
+            AgregarItem<ItemsGeneral>(vista, 106, 5000m, "uneTasa1", 1.5m);
             Completar(vista, 103, 107);
 
             Pantallas.Herramienta(vista, "btonGuardar");
@@ -253,16 +235,7 @@ namespace MdlPolizas.Tests.Emision
         {
             var vista = AbrirNueva("OD", 7, "ES");
             var poliza = (Poliza)vista.Tag;
-            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
-            Application.DoEvents();
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
-            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 103;
-            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = 80000m;
-            Pantallas.Control<UltraNumericEditor>(item, "uneTasa").Value = 1.25m;
-            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
-            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
-            Application.DoEvents();
+            AgregarItem<ItemTransporte>(vista, 103, 80000m, "uneTasa", 1.25m);
             Completar(vista, 101, 106);
 
             Pantallas.Herramienta(vista, "btonGuardar");
@@ -364,7 +337,21 @@ namespace MdlPolizas.Tests.Emision
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS WHERE codEntidad = 1001 AND codigo >= @p0", codigo);
         }
 
-        // La cobertura en el panel de coberturas básicas, como la deja su búsqueda, y su botón Agregar.
+        // Items > Agregar: el diálogo T toma el objeto con su monto y su tasa (en el editor de ese nombre), lo agrega y se acepta.
+        internal static void AgregarItem<T>(PolizaVista vista, int objeto, decimal monto, string tasa, decimal valor) where T : Form
+        {
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<T>().Single();
+            Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = objeto;
+            Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = monto;
+            Pantallas.Control<UltraNumericEditor>(item, tasa).Value = valor;
+            Pantallas.Control<Button>(item, "ubtnAgregar").PerformClick();
+            Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+        }
+
         // Lo que falta a una póliza nueva para guardarse: solicitante y asegurado (el cliente 1001), un deducible y una cobertura básica.
         internal static void Completar(PolizaVista vista, int deducibleId, int cobertura)
         {
@@ -376,6 +363,7 @@ namespace MdlPolizas.Tests.Emision
             AgregarBasica(vista, cobertura);
         }
 
+        // La cobertura en el panel de coberturas básicas, como la deja su búsqueda, y su botón Agregar.
         private static void AgregarBasica(PolizaVista vista, int cobertura)
         {
             vista.uebMain.Groups["Intervinientes"].Items["coberturasBasicas"].Active = true;
