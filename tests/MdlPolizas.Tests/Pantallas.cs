@@ -63,6 +63,10 @@ namespace MdlPolizas.Tests
         public static Form Abrir(string caption)
         {
             Cerrar(f => f != Principal && f.MdiParent != Principal);
+            // libgdiplus frees a font on the finalizer thread unsafely while this thread draws text (the test host aborted
+            // in GdipDeleteFont, "double free"): the fonts of the windows closed so far are finalized now, while this thread waits.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             Mensajes.Clear();
             Errores.Clear();
             Respuesta = DialogResult.Yes;
