@@ -63,7 +63,7 @@ namespace Seguros
             {
                 datos.SetVigencia((int)TipoDeAnexo.Emision, desde, hasta);
                 if (datos.ShowDialog(this) != DialogResult.OK || !datos.Desde.HasValue) return null;
-                poliza.Nuevo(0, datos.Desde.Value, datos.Hasta ?? datos.Desde.Value.AddDays(datos.Dias ?? 365));
+                poliza.Nuevo(0, datos.Desde.Value, datos.Hasta ?? datos.HastaLimite(datos.Desde.Value.AddDays(datos.Dias ?? 365)).Value);
                 // El transporte del ramo 7 (vía y modalidad del diálogo) es una fila de PolizaTransporte.
                 if (referencias.Ramo.Id == 7)
                     NuevaFila(poliza, "PolizaTransporte")["secuencia"] = 1;

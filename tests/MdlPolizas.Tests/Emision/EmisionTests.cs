@@ -217,7 +217,7 @@ namespace MdlPolizas.Tests.Emision
             var poliza = (Poliza)vista.Tag;
             var desde = poliza.AnexoPrincipal.VigenciaDesde.Value;
             Assert.Equal(365, poliza.AnexoPrincipal.VigenciaDias);
-            Assert.Equal(desde.AddDays(365), poliza.AnexoPrincipal.VigenciaHasta);
+            Assert.Equal(desde.AddDays(365).Date.AddHours(12).AddSeconds(-1), poliza.AnexoPrincipal.VigenciaHasta);
             AgregarItem<ItemsGeneral>(vista, 106, 5000m, "uneTasa1", 1.5m);
             Completar(vista, 103, 107);
 
