@@ -1,6 +1,8 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net.Configuration;
 using System.Windows.Forms;
 using MdlPolizasEmisionUI.MenuMovimientos;
 using Xunit;
@@ -11,7 +13,9 @@ namespace MdlPolizas.Tests.Movimientos
     public class LiberacionTests : IDisposable
     {
         private const int Ramo = 932;
-        private const string Correo = "/tmp/seguros_test/correo";
+        // The pickup folder of the mail the test configuration sends.
+        private static readonly string Correo = ((SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp"))
+            .SpecifiedPickupDirectory.PickupDirectoryLocation;
 
         public LiberacionTests()
         {
