@@ -52,11 +52,7 @@ namespace MdlPolizas.Tests.Emision.Items
             var vista = EmisionTests.AbrirNueva("OD", 7, "AB");
             vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
             Application.DoEvents();
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
-            var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
-            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
-            Application.DoEvents();
+            var item = Funcional(vista);
             Pantallas.Control<UltraNumericEditor>(item, "uneSublimite").Value = "";
             Pantallas.Control<UltraNumericEditor>(item, "uneLimiteAnual").Value = 500000m;
 
@@ -70,16 +66,12 @@ namespace MdlPolizas.Tests.Emision.Items
         // Un item: en la pestaña "Información funcional" sus límites y la vía elegida en su lista; luego su mercadería al 1 %.
         private static void Agregar(PolizaVista vista, decimal monto, decimal subLimite, decimal limiteAnual, string via)
         {
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
-            var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
-            Assert.True(pestanas.Tabs["InformaciónFuncional"].Visible);
-            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
-            Application.DoEvents();
+            var item = Funcional(vista);
             Pantallas.Control<UltraNumericEditor>(item, "uneSublimite").Value = subLimite;
             Pantallas.Control<UltraNumericEditor>(item, "uneLimiteAnual").Value = limiteAnual;
             var vias = Pantallas.Control<UltraComboEditor>(item, "uceItemsTipoTransporte");
             vias.Value = vias.Items.Cast<ValueListItem>().Single(i => i.DisplayText == via).DataValue;
+            var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
             pestanas.SelectedTab = pestanas.Tabs["ItemObjetos"];
             Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 103;
             Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = monto;
@@ -88,6 +80,18 @@ namespace MdlPolizas.Tests.Emision.Items
             Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
             Application.DoEvents();
             Assert.True(item.IsDisposed);
+        }
+
+        // Items > Agregar: el diálogo del item en su pestaña "Información funcional", que carga sus controles al mostrarse.
+        private static ItemTransporte Funcional(PolizaVista vista)
+        {
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+            var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
+            Assert.True(pestanas.Tabs["InformaciónFuncional"].Visible);
+            pestanas.SelectedTab = pestanas.Tabs["InformaciónFuncional"];
+            Application.DoEvents();
+            return item;
         }
     }
 }
