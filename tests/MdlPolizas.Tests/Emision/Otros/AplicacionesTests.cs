@@ -109,8 +109,9 @@ namespace MdlPolizas.Tests.Emision.Otros
             }
         }
 
-        // La póliza abierta del ramo 7 guarda su transporte (sublímite 50.000, límite anual 500.000, tasa 0,5 %). Su aplicación lo
-        // lleva: el item incrementado toma la tasa y acepta un embarque de 10.000 dentro de los límites, y se guarda con ese transporte.
+        // La póliza abierta del ramo 7 guarda un transporte por item: el 1 a tasa 0,5 %, el 2 a 0,8 % (sublímite 50.000, límite anual
+        // 500.000). Su aplicación lo lleva: el item 2 incrementado toma su propia tasa y acepta un embarque de 10.000 dentro de sus
+        // límites, y se guarda con el transporte de ambos items, cada uno con su tasa.
         [Fact]
         public void LaAplicacionLlevaElTransporteDeLaPolizaAbiertaYSeGuarda()
         {
@@ -120,15 +121,26 @@ namespace MdlPolizas.Tests.Emision.Otros
                 p.AnexoPrincipal.DrAnexo["codigo_subseccion"] = "AB";
                 p.DatosDePoliza.Tables["ItemObjetos"].Rows[0]["objetoId"] = 103;
                 p.DatosDePoliza.Tables["ItemObjetos"].Rows[0]["primapactada"] = false;
-                var transporte = p.DatosDePoliza.Tables["PolizaTransporte"].NewRow();
-                transporte["secuencia"] = 1;
-                transporte["modalidad"] = "AB";
-                transporte["via"] = "1";
-                transporte["fechaEmbarque"] = DateTime.Today;
-                transporte["subLimite"] = 50000m;
-                transporte["limiteAnual"] = 500000m;
-                transporte["tasa"] = 0.5m;
-                p.DatosDePoliza.Tables["PolizaTransporte"].Rows.Add(transporte);
+                var item = p.DatosDePoliza.Tables["Items"].NewRow();
+                item["secuencia"] = 2;
+                p.DatosDePoliza.Tables["Items"].Rows.Add(item);
+                var objeto = p.DatosDePoliza.Tables["ItemObjetos"].NewRow();
+                objeto.ItemArray = p.DatosDePoliza.Tables["ItemObjetos"].Rows[0].ItemArray;
+                objeto["secuenciaItem"] = 2;
+                objeto["tasa"] = 0.8m;
+                p.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
+                foreach (var tasa in new[] { 0.5m, 0.8m })
+                {
+                    var transporte = p.DatosDePoliza.Tables["PolizaTransporte"].NewRow();
+                    transporte["secuencia"] = tasa == 0.5m ? 1 : 2;
+                    transporte["modalidad"] = "AB";
+                    transporte["via"] = "1";
+                    transporte["fechaEmbarque"] = DateTime.Today;
+                    transporte["subLimite"] = 50000m;
+                    transporte["limiteAnual"] = 500000m;
+                    transporte["tasa"] = tasa;
+                    p.DatosDePoliza.Tables["PolizaTransporte"].Rows.Add(transporte);
+                }
             });
             try
             {
@@ -136,8 +148,8 @@ namespace MdlPolizas.Tests.Emision.Otros
                 vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
                 Application.DoEvents();
                 var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAcumulado");
-                items.ActiveRow = items.Rows[0];
-                items.Rows[0].Selected = true;
+                items.ActiveRow = items.Rows[1];
+                items.Rows[1].Selected = true;
                 Pantallas.Herramienta(vista, "tsbIncrementar");
                 var dialogo = Application.OpenForms.OfType<ItemTransporte>().Single();
                 var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
@@ -147,16 +159,20 @@ namespace MdlPolizas.Tests.Emision.Otros
                 var tasa = Pantallas.Control<UltraNumericEditor>(dialogo, "uneTasa").Value;
                 Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = 103;
                 Pantallas.Control<UltraNumericEditor>(dialogo, "uneMonto").Value = 10000m;
+                var prima = Pantallas.Control<UltraNumericEditor>(dialogo, "unePrima").Value;
                 Pantallas.Control<Button>(dialogo, "ubtnAgregar").PerformClick();
                 Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
                 Application.DoEvents();
 
                 Pantallas.Herramienta(vista, "btonGuardar");
 
-                Assert.Equal(0.5m, Convert.ToDecimal(tasa));
+                Assert.Equal(new[] { 0.8m, 80m }, new[] { Convert.ToDecimal(tasa), Convert.ToDecimal(prima) });
                 Assert.Equal($"Se guardó la póliza {abierta.AnexoPrincipal.Poliza}, anexo 1.", Pantallas.Mensajes.Single());
-                Assert.Equal(new object[] { 50000m, 500000m }, Bd.Tabla("SELECT subLimite, limiteAnual FROM SOL_SEGURO_POLIZAS_TRANSPORTE " +
-                                                                         "WHERE sucursal = 1 AND ramo = 7 AND poliza = @p0 AND anexo = '1'", abierta.AnexoPrincipal.Poliza).Rows[0].ItemArray);
+                Assert.Equal(new[] { 1, 50000m, 500000m, 0.5m, 2, 50000m, 500000m, 0.8m }, Bd.Tabla("SELECT secuencia, subLimite, limiteAnual, tasa " +
+                    "FROM SOL_SEGURO_POLIZAS_TRANSPORTE WHERE sucursal = 1 AND ramo = 7 AND poliza = @p0 AND anexo = '1' ORDER BY secuencia",
+                    abierta.AnexoPrincipal.Poliza).Rows.Cast<System.Data.DataRow>().SelectMany(r => r.ItemArray.Select(Convert.ToDecimal)));
+                Assert.Equal(0.8m, Convert.ToDecimal(Bd.Escalar("SELECT tasa FROM SOL_SEGURO_ITEMS_OBJETOS WHERE sucursal = 1 AND ramo = 7 " +
+                                                                "AND poliza = @p0 AND anexo = '1' AND secuenciaItem = 2", abierta.AnexoPrincipal.Poliza)));
             }
             finally
             {

@@ -136,9 +136,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
             if (_polizaAbierta)
             {
                 DataTable dtTrans = Poliza.DatosDePoliza.Tables["PolizaTransporte"];
-                if (dtTrans.Rows.Count > 0)
+                DataRow[] drsTrans = dtTrans.Select("secuencia = " + Secuencia);
+                if (drsTrans.Length > 0)
                 {
-                    uneTasa.Value = dtTrans.Rows[0]["tasa"];
+                    uneTasa.Value = drsTrans[0]["tasa"];
                     uneTasa.ReadOnly = true;
                 }
 
@@ -148,9 +149,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                     DataRow[] drs = dtTrans.Select("secuenciaItem = " + Secuencia);
                     if (drs.Length > 0)
                     {
-                        // The first row of the whole table supplies the tasa for this item's first
-                        // object.
-                        drs[0]["tasa"] = dtTrans.Rows[0]["tasa"];
+                        // This item's transport row supplies the tasa for this item's first object.
+                        drs[0]["tasa"] = drsTrans.Length > 0 ? drsTrans[0]["tasa"] : drs[0]["tasa"];
                         uceItems.Value = drs[0]["objetoId"];
                         uceItems.Enabled = false;
                         ubtnRemover.Visible = false;
@@ -1068,11 +1068,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
 
             _dtObjetos.Rows.Add(drObjeto);
 
-            // The policy's single transport row is pointed at this item's sequence.
+            // This item's own transport row keeps this item's sequence.
             DataTable dt = Poliza.DatosDePoliza.Tables["PolizaTransporte"];
-            if (dt.Rows.Count > 0)
+            DataRow[] drsTrans = dt.Select("secuencia = " + Secuencia);
+            if (drsTrans.Length > 0)
             {
-                DataRow dr2 = dt.Rows[0];
+                DataRow dr2 = drsTrans[0];
                 dr2["secuencia"] = Secuencia;
             }
         }
