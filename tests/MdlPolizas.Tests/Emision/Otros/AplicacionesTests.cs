@@ -129,10 +129,10 @@ namespace MdlPolizas.Tests.Emision.Otros
                 objeto["secuenciaItem"] = 2;
                 objeto["tasa"] = 0.8m;
                 p.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-                foreach (var tasa in new[] { 0.5m, 0.8m })
+                foreach (var (secuencia, tasa) in new[] { (1, 0.5m), (2, 0.8m) })
                 {
                     var transporte = p.DatosDePoliza.Tables["PolizaTransporte"].NewRow();
-                    transporte["secuencia"] = tasa == 0.5m ? 1 : 2;
+                    transporte["secuencia"] = secuencia;
                     transporte["modalidad"] = "AB";
                     transporte["via"] = "1";
                     transporte["fechaEmbarque"] = DateTime.Today;

@@ -150,7 +150,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                     if (drs.Length > 0)
                     {
                         // This item's transport row supplies the tasa for this item's first object.
-                        drs[0]["tasa"] = drsTrans.Length > 0 ? drsTrans[0]["tasa"] : drs[0]["tasa"];
+                        if (drsTrans.Length > 0)
+                            drs[0]["tasa"] = drsTrans[0]["tasa"];
                         uceItems.Value = drs[0]["objetoId"];
                         uceItems.Enabled = false;
                         ubtnRemover.Visible = false;
@@ -1067,15 +1068,6 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
             drObjeto.EndEdit();
 
             _dtObjetos.Rows.Add(drObjeto);
-
-            // This item's own transport row keeps this item's sequence.
-            DataTable dt = Poliza.DatosDePoliza.Tables["PolizaTransporte"];
-            DataRow[] drsTrans = dt.Select("secuencia = " + Secuencia);
-            if (drsTrans.Length > 0)
-            {
-                DataRow dr2 = drsTrans[0];
-                dr2["secuencia"] = Secuencia;
-            }
         }
 
         #endregion  
