@@ -697,10 +697,10 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 if (!(_numeroPagina_local > 0))
                     _numeroPagina_local = 1;
 
-                // The page is capped at totalpag + 1. For example, with 4 total pages, typing 9
-                // becomes 5.
-                if (_numeroPagina_local > totalpag + 1)
-                    _numeroPagina_local = totalpag + 1;
+                // The page is capped at totalpag. For example, with 4 total pages, typing 9
+                // becomes 4.
+                if (_numeroPagina_local > Math.Max(totalpag, 1))
+                    _numeroPagina_local = Math.Max(totalpag, 1);
 
                 unePagina.Value = _numeroPagina_local;
                 _numeroPagina = (int)_numeroPagina_local;
@@ -730,8 +730,8 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
             if (cBoton == ubtnPaginacionFinal)
             {
                 int totalpag = Convert.ToInt32(ubtnPaginacionFinal.Tag);
-                // This lands on totalpag + 1, the same upper limit the Ir branch allows.
-                unePagina.Value = totalpag + 1;
+                // This lands on totalpag, the same upper limit the Ir branch allows.
+                unePagina.Value = totalpag;
 
                 ubtnPaginacionIr_Click(ubtnPaginacionIr, EventArgs.Empty);
             }
