@@ -427,10 +427,15 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
             else
                 DiasAnio = 365;
 
-            // Only "CA" reaches the contract check. _hasta.Value throws if no end date was
-            // entered.
+            // Only "CA" reaches the contract check. An empty end date is rejected with a
+            // message.
             if (TipoDeContrato != "OD" && TipoDeContrato != "CC")
             {
+                if (!_hasta.HasValue)
+                {
+                    MessageBox.Show("Debe de ingresar la fecha de vigencia hasta", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return;
+                }
                 var contratosVigentes = _referencias.ValidarContratoExistenteParaPoliza(_connectionInformation.SeguroAcceso.CodigoEmpresa, _referencias.Ramo.Id, _desde.Value, _hasta.Value);
 
                 if (!contratosVigentes)
