@@ -128,7 +128,7 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
             }
             // Only the first row receives the entered amount; any other rows keep the accumulated
             // total set at load.
-            DtSubLimites.Rows[0]["monto"] = txtSubLimite.Value;
+            if (DtSubLimites.Rows.Count > 0) DtSubLimites.Rows[0]["monto"] = txtSubLimite.Value;
             DialogResult = DialogResult.OK;
 
         }
