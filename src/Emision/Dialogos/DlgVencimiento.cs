@@ -112,7 +112,12 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
             // range.
             if (_referencias.Ramo.Grupo != "FI" && TipoDocumento != (int)Estaticas.Documentos.Emision)
             {
-                // This reads _hasta.Value, so reaching this line with an empty 'hasta' throws.
+                // This reads _hasta.Value, so an empty 'hasta' is turned back first.
+                if (_hasta == null)
+                {
+                    MessageBox.Show("El rango de vigencia es inválido.", "Error");
+                    return;
+                }
                 bool existecontrato = _referencias.ValidarContratoExistenteParaPoliza(_connectionInformation.SeguroAcceso.CodigoEmpresa, _referencias.Ramo.Id, _desde.Value, _hasta.Value);
                 if (!existecontrato)
                 {
@@ -208,14 +213,14 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 #endregion
                 #region Actualizar 'hasta'
                 // For a receipt a change to 'desde' moves 'hasta' along with it; the day count is
-                // measured to the new 'desde', so 'hasta' ends up at its old value and the day box
+                // taken from the day box, so 'hasta' keeps the same span and the day box
                 // is not touched.
                 if (TipoDocumento == (int)Estaticas.Documentos.Recibo)
                 {
                     if (uneDias.Value == null) return;
                     if (udteVigenteHasta.Value == null) return;
 
-                    int dias = udteVigenteHasta.DateTime.Subtract(nudoDesde).Days;
+                    int dias = Convert.ToInt32(uneDias.Value);
                     udteVigenteHasta.DateTime = ((DateTime)_desde).AddDays(dias);               
                 }
                 else
@@ -357,6 +362,7 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 udteVigenteDesde.Value = desde;
                 udteVigenteHasta.Value = hasta;
             }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
             finally
             {
                 udteVigenteDesde.ValueChanged += udteVigenteDesde_ValueChanged;

@@ -337,6 +337,29 @@ namespace MdlPolizas.Tests.Emision
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDADES_CONTRAGARANTIAS WHERE codEntidad = 1001 AND codigo >= @p0", codigo);
         }
 
+        // En la vigencia de una adición, "Vigente hasta" borrado se rechaza con el mensaje del rango.
+        [Fact]
+        public void EnUnaAdicionSinVigenteHastaLaVigenciaSeRechaza()
+        {
+            var numero = Emitida();
+            Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, numero, "0"));
+            Respuestas.Al<FrmTipoDocumento>(f =>
+            {
+                Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = 2m;
+                Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
+            });
+
+            Pantallas.EnVentana<DlgVencimiento>(() => Pantallas.Abrir("Endoso de póliza"), d =>
+            {
+                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = null;
+                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
+                d.Close();
+            });
+
+            Assert.Equal(new[] { "El rango de vigencia es inválido." }, Pantallas.Mensajes);
+            Assert.Empty(Pantallas.Errores);
+        }
+
         // Items > Agregar: el diálogo T toma el objeto con su monto y su tasa (en el editor de ese nombre), lo agrega y se acepta.
         internal static void AgregarItem<T>(PolizaVista vista, int objeto, decimal monto, string tasa, decimal valor) where T : Form
         {
