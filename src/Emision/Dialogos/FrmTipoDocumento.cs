@@ -28,9 +28,15 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 return;
             }
             // The list items carry decimal values 2 (Adición) and 3 (Disminución), so ToString
-            // gives "2" or "3". Free-typed text that matches no item is not parsed safely and can
-            // throw here.
-            IdTipoDoc = int.Parse(cmbTipoDoc.Value.ToString()); 
+            // gives "2" or "3". Free-typed text that matches no item is rejected with the same
+            // message.
+            int idTipoDoc;
+            if (!int.TryParse(cmbTipoDoc.Value.ToString(), out idTipoDoc))
+            {
+                MessageBox.Show("Debe de seleccionar un documento","Administrador", MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+                return;
+            }
+            IdTipoDoc = idTipoDoc; 
             Selecciono = true;
             Close();
         }
