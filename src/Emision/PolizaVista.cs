@@ -1203,7 +1203,23 @@ namespace MdlPolizasEmisionUI.Emision
 			catch (Exception exception)
 			{
 				MessageBox.Show(exception.Message);
-				_poliza = tmpPoliza;
+				// The clone's rows go back into the policy's own tables and rows, which the child
+				// controls, their grids and the start keep, so edits and save stay on one policy.
+				foreach (DataTable copia in tmpPoliza.DatosDePoliza.Tables)
+				{
+					var tabla = _poliza.DatosDePoliza.Tables[copia.TableName];
+					if (tabla.Rows.Count == copia.Rows.Count && copia.Rows.Cast<DataRow>().All(f => f.RowState != DataRowState.Deleted))
+					{
+						for (var i = 0; i < copia.Rows.Count; i++)
+							tabla.Rows[i].ItemArray = copia.Rows[i].ItemArray;
+					}
+					else
+					{
+						tabla.Rows.Clear();
+						foreach (DataRow fila in copia.Rows)
+							tabla.ImportRow(fila);
+					}
+				}
 				UpdatePoliza();
 			}
 			finally
