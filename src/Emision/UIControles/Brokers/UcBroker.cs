@@ -266,7 +266,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Brokers
                 Poliza.DatosDePoliza.Tables["PolizaBroker"].Rows[0]["comision2"] = 0;
                 Poliza.DatosDePoliza.Tables["PolizaBroker"].Rows[0]["tasa2"] = 0;
                 Poliza.DatosDePoliza.Tables["PolizaBroker"].Rows[0]["saldoMinimo"] = 0;
+                Poliza.DatosDePoliza.Tables["PolizaBroker"].Rows[0]["porcentajeTasa1"] = 0;
+                Poliza.DatosDePoliza.Tables["PolizaBroker"].Rows[0]["porcentajeTasa2"] = 0;
+                Poliza.DatosDePoliza.Tables["PolizaBroker"].Rows[0]["agente"] = DBNull.Value;
             }
+            // With no broker the agent list is emptied and hidden, so no agent of the old broker
+            // can be chosen again.
+            InfoAgentes();
 
             // Order matters: policy commission, then broker commission, then taxes, which depend
             // on the commissions. Coinsurance tables are recalculated only for "CC" contracts.
@@ -370,7 +376,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Brokers
                     decimal primasSabotaje = 0;
                     foreach (DataRow row in coberturas.Rows)
                     {
-                        if (row["esBasica"] == null || bool.Parse(row["esBasica"].ToString()))
+                        if (row["esBasica"] == null || row.IsNull("esBasica") || bool.Parse(row["esBasica"].ToString()))
                             continue;
                         if (coberturaSabotaje == int.Parse(row["coberturaId"].ToString()))
                             primasSabotaje += decimal.Parse(row["prima"].ToString());
@@ -488,6 +494,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Brokers
             txtBroker.Value = "";
             txtBroker.Value = dt.Rows[0]["razonSocial"];
             CargarComisiones(int.Parse(txtBroker.Tag.ToString()));
+            InfoAgentes();
         }
 
         /// <summary>
