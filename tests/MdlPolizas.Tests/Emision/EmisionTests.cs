@@ -360,6 +360,23 @@ namespace MdlPolizas.Tests.Emision
             Assert.Empty(Pantallas.Errores);
         }
 
+        // En una adición, la cobertura básica elegida en su panel se agrega, se quita y, agregada otra vez, se ve en la grilla.
+        [Fact]
+        public void EnUnaAdicionLaCoberturaBasicaQuitadaYAgregadaOtraVezSeVeEnElPanel()
+        {
+            var vista = Endosar(Emitida(), 2m);
+            AgregarBasica(vista, 107);
+            var panel = Pantallas.Control<UserControl>(vista, "ucCoberturas");
+            Pantallas.Pulsar(Pantallas.Control<Control>(panel, "btnRemover"));
+            Assert.Empty(((Poliza)vista.Tag).DatosDePoliza.Tables["PolizaCoberturas"].Rows);
+
+            AgregarBasica(vista, 107);
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Single(Pantallas.Descendiente<Infragistics.Win.UltraWinGrid.UltraGrid>(panel).Rows);
+            Assert.Single(((Poliza)vista.Tag).DatosDePoliza.Tables["PolizaCoberturas"].Rows);
+        }
+
         // Items > Agregar: el diálogo T toma el objeto con su monto y su tasa (en el editor de ese nombre), lo agrega y se acepta.
         internal static void AgregarItem<T>(PolizaVista vista, int objeto, decimal monto, string tasa, decimal valor) where T : Form
         {

@@ -24,6 +24,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Coberturas
         public UcCoberturasBasicas()
         {
             InitializeComponent();
+            _dtCoberturasAcumuladas.Columns.Add("coberturaId", typeof(int));
+            _dtCoberturasAcumuladas.Columns.Add("esbasica", typeof(bool));
         }
 
         public Enumeradores.EstadosAcciones Estilo
@@ -96,10 +98,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Coberturas
 
             //Refrescar grid
             DataView dv = new DataView(_dtCoberturas) { RowFilter = "esbasica=1" };
-            // After AcceptChanges the grid gets a detached copy, so later additions to
-            // _dtCoberturas no longer show in the grid until it is rebound; an empty result binds
-            // an empty clone so the columns stay defined.
-            ugCoberturasBasicas.DataSource = dv.Count > 0 ? dv.ToTable() : _dtCoberturas.Clone();
+            // After AcceptChanges the grid is bound to a live view of _dtCoberturas, so later
+            // additions and edits show in the grid.
+            ugCoberturasBasicas.DataSource = dv;
             ugCoberturasBasicas.Update();
             ugCoberturas_AfterSelectChange();
 
