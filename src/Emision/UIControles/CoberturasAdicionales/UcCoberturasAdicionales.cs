@@ -781,6 +781,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.CoberturasAdicionales
 
         private void ubtnRemover_Click(object sender, EventArgs e)
         {
+            if (cmbCoberturaAdic.Value == null || cmbCoberturaAdic.Value == DBNull.Value) return;
             int cobertura = Convert.ToInt32(cmbCoberturaAdic.Value.ToString());
             DataRow[] foundItem = _dtDatos.Select("coberturaId=" + cobertura);
             if (foundItem.Length == 0) return;
@@ -800,13 +801,15 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.CoberturasAdicionales
                 Poliza.DatosDePoliza.Tables["Items"].Rows.Clear();
                 Poliza.DatosDePoliza.Tables["Items"].Merge(dtAllItemsOrdenado);
             }
-            // Remove accepts the policy changes and runs the calculations in a different order
-            // from add and modify. It also skips the broker commission and the refresh of the item
-            // list.
+            // Remove accepts the policy changes before running the same calculations as add and
+            // modify.
             Poliza.DatosDePoliza.AcceptChanges();
-            Poliza.CalcularValorDePoliza();
             Poliza.CalcularAcumuladoCoberturas();
             Poliza.CalcularAcumuladoAllItem();
+            Poliza.CalcularValorDePoliza();
+            Poliza.CalcularValorDeComisionDeBroker();
+            List<ModeloDeDatos.SOL_SEGURO_ITEMS> listaItems = Utilidad.Emision.ConvierteTablaAObjeto(Poliza.DatosAcumuladosDePoliza);
+            Poliza.PolizaAcumulada.SOL_SEGURO_ITEMS = listaItems;
             _vista.UpdatePoliza();
             txtMonto.Value = 0;
             txtTasa.Value = 0;
