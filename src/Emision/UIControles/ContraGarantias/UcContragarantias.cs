@@ -58,7 +58,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.ContraGarantias
             {
                 CodigoAfianzado = CodigoAfianzado, 
                 StartPosition = FormStartPosition.CenterParent, 
-                MdiParent = formularioPadre.MdiParent, 
+                MdiParent = formularioPadre?.MdiParent, 
                 Dock = DockStyle.Bottom
             };
 
@@ -81,7 +81,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.ContraGarantias
             {
                 CodigoAfianzado = CodigoAfianzado, 
                 StartPosition = FormStartPosition.CenterParent, 
-                MdiParent = formularioPadre.MdiParent,
+                Owner = formularioPadre.MdiParent,
                 Dock = DockStyle.Bottom
             };
 
@@ -91,8 +91,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.ContraGarantias
 
         private void tsbRemover_Click(object sender, EventArgs e)
         {
-            // With nothing selected, indexing Rows[0] fails before the null test below is reached.
-            UltraGridRow row = ugContragarantias.Selected.Rows[0];
+            // With nothing selected, row is null and the null test below returns.
+            UltraGridRow row = ugContragarantias.Selected.Rows.Count > 0 ? ugContragarantias.Selected.Rows[0] : null;
 
             if (row == null) return;
 
