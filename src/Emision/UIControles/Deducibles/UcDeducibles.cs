@@ -314,6 +314,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Deducibles
                     }
                     break;
                 default:
+                    rows = _dtDatos.Select("deducibleId=" + deducibleId.ToString());
                     if (rows.Length > 0)
                     {
                         uneNormal.Value = Math.Abs(Convert.ToDecimal(rows[0]["normal"]));
@@ -481,6 +482,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Deducibles
             // longer finds it. The deletion is then no longer held as a pending change of the
             // table.
             _dtDatos.AcceptChanges();
+
+            Poliza.CalcularAcumuladoDeducibles();
 
             // Passing -1 matches no row, which clears the amount fields and resets the references
             // and buttons for an empty selection.
