@@ -133,7 +133,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Exclusiones
             txtExclusiones.Tag = exclusionId;
             txtExclusiones.Text = nomExclusion;
             uteDescripcion.Text = fila["descripcion"].ToString();
-            uosSumaValorAsegurado.Value = Convert.ToDecimal(grid.Selected.Rows[0].Cells["montoMaximo"].Value);
+            uneMonto.Value = Convert.ToDecimal(grid.Selected.Rows[0].Cells["montoMaximo"].Value);
             uneTasa.Value = Convert.ToDecimal(grid.Selected.Rows[0].Cells["tasa"].Value);
             unePrima.Value = Convert.ToDecimal(grid.Selected.Rows[0].Cells["prima"].Value);
         }
