@@ -377,6 +377,22 @@ namespace MdlPolizas.Tests.Emision
             Assert.Single(((Poliza)vista.Tag).DatosDePoliza.Tables["PolizaCoberturas"].Rows);
         }
 
+        // Elegido el asegurado (1001, que llena también solicitante y beneficiario), otro solicitante (1002) elegido después no
+        // reemplaza al asegurado ni al beneficiario que muestra la pantalla.
+        [Fact]
+        public void ElSolicitanteElegidoDespuesDelAseguradoNoLoReemplaza()
+        {
+            var vista = AbrirNueva("OD");
+            var panel = Pantallas.Control<UserControl>(vista, "ucIntervinientes");
+
+            ElegirEntidad(panel, "btnListarAsegurados", "1712345678");
+            ElegirEntidad(panel, "btnListarSolicitantes", "1790012345001");
+
+            var a = ((Poliza)vista.Tag).AnexoPrincipal;
+            Assert.Equal(new int?[] { 1002, 1001, 1001 }, new[] { a.SolicitanteCodigo, a.AseguradoCodigo, a.BeneficiarioCodigo });
+            Assert.Empty(Pantallas.Errores);
+        }
+
         // Items > Agregar: el diálogo T toma el objeto con su monto y su tasa (en el editor de ese nombre), lo agrega y se acepta.
         internal static void AgregarItem<T>(PolizaVista vista, int objeto, decimal monto, string tasa, decimal valor) where T : Form
         {
@@ -401,6 +417,17 @@ namespace MdlPolizas.Tests.Emision
             deducible["deducibleId"] = deducibleId;
             poliza.DatosDePoliza.Tables["PolizaDeducibles"].Rows.Add(deducible);
             AgregarBasica(vista, cobertura);
+        }
+
+        // En el panel de intervinientes, el botón abre la consulta de entidades, donde se busca la identificación y se acepta.
+        private static void ElegirEntidad(Control panel, string boton, string identificacion)
+        {
+            Pantallas.Pulsar(Pantallas.Control<Control>(panel, boton));
+            var consulta = Application.OpenForms.OfType<global::Common_UI.ConsultarEntidades>().Last();
+            Pantallas.Control<TextBox>(consulta, "txtBuscar").Text = identificacion;
+            Pantallas.Pulsar((Control)consulta.AcceptButton);
+            consulta.sp_bus.ActiveRow = consulta.sp_bus.Rows[0];
+            Pantallas.Pulsar(Pantallas.Control<Control>(consulta, "btnAceptar"));
         }
 
         // La cobertura en el panel de coberturas básicas, como la deja su búsqueda, y su botón Agregar.

@@ -320,11 +320,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
 
             txtSolicitante.Value = nombre;
 
-            // Choosing the applicant also overwrites the insured and beneficiary codes with the
-            // same entity.
+            // Choosing the applicant also fills empty insured and beneficiary codes with the
+            // same entity. In ramos 6, 23 and 32 the header's insured is always the applicant, as
+            // the insured picker sets it for their lists.
             this.Poliza.AnexoPrincipal.SolicitanteCodigo = new int?(Convert.ToInt32(codigo.ToString()));
-            this.Poliza.AnexoPrincipal.AseguradoCodigo = new int?(Convert.ToInt32(codigo.ToString()));
-            this.Poliza.AnexoPrincipal.BeneficiarioCodigo = new int?(Convert.ToInt32(codigo.ToString()));
+            if (Poliza.AnexoPrincipal.Ramo == 6 || Poliza.AnexoPrincipal.Ramo == 23 || Poliza.AnexoPrincipal.Ramo == 32)
+                this.Poliza.AnexoPrincipal.AseguradoCodigo = this.Poliza.AnexoPrincipal.SolicitanteCodigo;
+            this.Poliza.AnexoPrincipal.AseguradoCodigo = this.Poliza.AnexoPrincipal.AseguradoCodigo ?? new int?(Convert.ToInt32(codigo.ToString()));
+            this.Poliza.AnexoPrincipal.BeneficiarioCodigo = this.Poliza.AnexoPrincipal.BeneficiarioCodigo ?? new int?(Convert.ToInt32(codigo.ToString()));
         }
 
         //beneficiario
@@ -568,8 +571,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
         {
             var value = cmbNegocioNaturaleza.Value;
             // cmbNegocioNaturaleza items carry string values such as "C", so this check leaves
-            // null unless an int is assigned. A null Value throws on GetType.
-            if (value.GetType() != typeof(int))
+            // null unless an int is assigned. A null Value stays null.
+            if (value != null && value.GetType() != typeof(int))
                 value = null;
             Poliza.AnexoPrincipal.NegocioNaturaleza = value as int?;
         }
