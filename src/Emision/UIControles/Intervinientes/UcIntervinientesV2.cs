@@ -43,12 +43,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
                 return;
 
             // Surety ramos show the "Fianzas" tab; removing the second option leaves one, and
-            // CheckedIndex is then set to 1.
+            // CheckedIndex is then set to 0.
             if (Referencias.Ramo.Grupo == "FI" || Referencias.Ramo.Id == 33)
             {
                 ultraTabControl1.Tabs["Fianzas"].Selected = true;
                 uosEnCalidadDeFianzas.Items.RemoveAt(1);
-                uosEnCalidadDeFianzas.CheckedIndex = 1;
+                uosEnCalidadDeFianzas.CheckedIndex = 0;
             }
             else
                 ultraTabControl1.Tabs["Normal"].Selected = true;
@@ -115,6 +115,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
                     else
                     {
                         txtAsegurado.Value = MPoliza.AnexoPrincipal.AseguradoCodigo == null ? null : MPoliza.GetEntidad((int)MPoliza.AnexoPrincipal.AseguradoCodigo);
+                        txtBeneficiario.Value = MPoliza.AnexoPrincipal.BeneficiarioCodigo == null ? null : MPoliza.GetEntidad((int)MPoliza.AnexoPrincipal.BeneficiarioCodigo);
                     }
                 }
                 else
@@ -166,9 +167,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             txtGiroDelNegocio.Tag = MPoliza.AnexoPrincipal.NegocioGiro;
             txtGiroDelNegocio.Value = n;
             cmbNegocioNaturaleza.Value = MPoliza.AnexoPrincipal.NegocioNaturaleza;
-            // TipoNegocio goes into the filter unquoted, so a null value leaves "id=" and Compute
-            // throws.
-            txtNegocioTipo.Value = Referencias.DtTiposDeNegocios.Compute("max(descripcion)", "id=" + MPoliza.AnexoPrincipal.TipoNegocio);
+            // TipoNegocio goes into the filter unquoted, so a null value skips the lookup and
+            // leaves the field empty.
+            txtNegocioTipo.Value = MPoliza.AnexoPrincipal.TipoNegocio == null ? null : Referencias.DtTiposDeNegocios.Compute("max(descripcion)", "id=" + MPoliza.AnexoPrincipal.TipoNegocio);
 
             // Assumes the Poliza table always has at least one row.
             ultraTextEditorMotivoALR.Text = MPoliza.DatosDePoliza.Tables["Poliza"].Rows[0]["comentario"].ToString();
