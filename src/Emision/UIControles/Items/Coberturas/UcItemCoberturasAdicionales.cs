@@ -632,9 +632,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                         dr.Delete();
                     DtDatosTmp.AcceptChanges();
 
-                    // Sublimits are removed by coverage only, so every item's sublimits for this
-                    // coverage are deleted.
-                    drs = Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"].Select("coberturaId=" + coberturaId);
+                    // Only this item's sublimits for this coverage are deleted.
+                    drs = Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"].Select(string.Format("secuenciaItem={0} AND coberturaId={1}", Secuencia, coberturaId));
                     foreach (DataRow dr in drs)
                         dr.Delete();
                     Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"].AcceptChanges();
@@ -879,9 +878,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                 var dtLocal = Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"];
                 foreach (DataRow item in dtLimites.Rows)
                 {
-                    // Existing sublimits are matched by subLimite alone, without filtering by item
-                    // or coverage.
-                    drs = dtLocal.Select("subLimite=" + item["subLimite"]);
+                    // Existing sublimits are matched by subLimite within this item and coverage.
+                    drs = dtLocal.Select(string.Format("secuenciaItem={0} AND coberturaId={1} AND subLimite={2}", Secuencia, coberturaId, item["subLimite"]));
                     if (drs.Length == 0)
                     {
                         DataRow dr = dtLocal.NewRow();
@@ -1085,8 +1083,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
 
                 dr["secuenciaItem"] = Secuencia;
                 dr["coberturaId"] = coberturaId;
-                dr["descripcion"] = uteCobertura.Text;
-                dr["Coberturas"] = uteDescripcion.Text;
+                dr["descripcion"] = uteDescripcion.Text;
+                dr["Coberturas"] = uteCobertura.Text;
 
                 var incluirMontoint = (decimal)((bool)uosSumaValorAsegurado.Value? 1 :0)  ;
                 var incluirprimaint = (decimal)((bool)uosSumaPrima.Value ? 1 : 0);
@@ -1130,9 +1128,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                 // dt.Rows[0]["id"], so it throws there if the stored type is different.
                 int coberturaId = (int)uteCobertura.Tag;
 
-                // This filter matches coberturaId on any item, and the first match supplies
-                // montoMaximo.
-                DataRow[] drs = DtDatos.Select("coberturaId=" + coberturaId);
+                // This item's row of the coverage supplies montoMaximo.
+                DataRow[] drs = DtDatos.Select(string.Format("secuenciaItem={0} AND coberturaId={1}", Secuencia, coberturaId));
 
                 if (drs.Length == 0)
                 {
@@ -1155,7 +1152,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                 // proporcion / 100; for example 20000 × 25 / 100 = 5000.
                 foreach (DataRow item in dt.Rows)
                 {
-                    drs = dtLocal.Select("subLimite=" + item["id"]);
+                    drs = dtLocal.Select(string.Format("secuenciaItem={0} AND coberturaId={1} AND subLimite={2}", Secuencia, coberturaId, item["id"]));
 
                     if (drs.Length == 0)
                     {
@@ -1182,7 +1179,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
 
                 // Sublimits not in the catalog have their amount recalculated from their own
                 // proportion.
-                foreach (DataRow item in dtLocal.Rows)
+                foreach (DataRow item in dtLocal.Select(string.Format("secuenciaItem={0} AND coberturaId={1}", Secuencia, coberturaId)))
                 {
                     drs = dt.Select("id=" + item["subLimite"]);
 
