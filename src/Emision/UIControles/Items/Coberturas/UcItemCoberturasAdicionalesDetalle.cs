@@ -587,10 +587,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                         DtDatosTmp.Select("secuenciaItem=" + Secuencia + " AND coberturaId=" + cobertuaId);
                     foreach (var r in drTmp) r.Delete();
                     DtDatosTmp.AcceptChanges();
-                    // Every sub-limit of the coverage is removed, whatever its item sequence,
-                    // because this filter uses only coberturaId.
+                    // Every sub-limit of the coverage on this item is removed.
                     dr = Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"]
-                        .Select("coberturaId=" + cobertuaId);
+                        .Select("secuenciaItem=" + Secuencia + " AND coberturaId=" + cobertuaId);
                     foreach (var r in dr)
                         r.Delete();
                     Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"].AcceptChanges();
@@ -892,9 +891,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
             var dtOrigen = Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"];
             foreach (DataRow dr1 in dt.Rows)
             {
-                // Matching uses only subLimite, with no item or coverage filter, so a sub-limit id
-                // shared with another item updates that item's row.
-                dr = dtOrigen.Select("subLimite=" + dr1["subLimite"]);
+                // Matching uses the item, the coverage and subLimite.
+                dr = dtOrigen.Select(filtro + " AND subLimite=" + dr1["subLimite"]);
                 if (dr.Length == 0)
                 {
                     var row = dtOrigen.NewRow();
@@ -934,9 +932,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
             // This direct cast requires an int in the Tag. Assigning a boxed value of another type
             // here throws InvalidCastException.
             var coberturaId = (int) uteCobertura.Tag;
-            // This lookup filters by coverage only, not by item sequence, so with several items it
-            // may take the amount of another item.
-            var dr = DtDatos.Select("coberturaId=" + coberturaId);
+            // The amount is taken from this item's row of the coverage.
+            var dr = DtDatos.Select("secuenciaItem=" + Secuencia + " AND coberturaId=" + coberturaId);
             if (dr.Length == 0)
             {
                 MessageBox.Show("Debe seleccionar una cobertura.", "", MessageBoxButtons.OK);
@@ -949,7 +946,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
             var dtOrigen = Poliza.DatosDePoliza.Tables["ItemsSubLimitesDeCoberturas"];
             foreach (DataRow dr1 in dt.Rows)
             {
-                dr = dtOrigen.Select("subLimite=" + dr1["id"]);
+                dr = dtOrigen.Select("secuenciaItem=" + Secuencia + " AND coberturaId=" + coberturaId +
+                                     " AND subLimite=" + dr1["id"]);
                 if (dr.Length == 0)
                 {
                     var row = dtOrigen.NewRow();
@@ -971,8 +969,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                 }
             }
             // Rows that are not in the catalogue are also recalculated with the same amount. This
-            // loop covers every sub-limit in the policy table.
-            foreach (DataRow dr1 in dtOrigen.Rows)
+            // loop covers every sub-limit of this item and coverage.
+            foreach (DataRow dr1 in dtOrigen.Select("secuenciaItem=" + Secuencia + " AND coberturaId=" + coberturaId))
             {
                 dr = dt.Select("id=" + dr1["subLimite"]);
                 if (dr.Length == 0) dr1["monto"] = valorAsegurado*Convert.ToDecimal(dr1["proporcion"])/100;
@@ -1055,23 +1053,37 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
         {
             // The next sequence is the maximum plus one. The "0" prefix makes an empty table start
             // at 1.
-            var xmlsec = int.Parse("0" + _dtxmldetallebenficiaio.Compute("max(sec)", "")) + 1;
-            CArgaDebeneficiarios(xmlsec);
-            Habilitardetallebeneficiario(false);
+            try
+            {
+                var xmlsec = int.Parse("0" + _dtxmlbeneficiario.Compute("max(sec)", "")) + 1;
+                CArgaDebeneficiarios(xmlsec);
+                Habilitardetallebeneficiario(false);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void ultraButtonModificarDetalle_Click(object sender, EventArgs e)
         {
-            var xmlsec = int.Parse(ugbBeneficiario.Tag.ToString());
-            CArgaDebeneficiarios(xmlsec);
-            Habilitardetallebeneficiario(false);
+            try
+            {
+                var xmlsec = int.Parse(ugbBeneficiario.Tag.ToString());
+                CArgaDebeneficiarios(xmlsec);
+                Habilitardetallebeneficiario(false);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void ultraButtonDeleteDetalle_Click(object sender, EventArgs e)
         {
             var xmlsec = int.Parse(ugbBeneficiario.Tag.ToString());
             var dt = (DataTable) ultraGridBeneficiarios.DataSource;
-            foreach (var row in dt.Select("secuencia=" + xmlsec)) row.Delete();
+            foreach (var row in dt.Select("sec=" + xmlsec)) row.Delete();
             dt.AcceptChanges();
             Habilitardetallebeneficiario(true);
         }
@@ -1081,8 +1093,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
             ultraButtonAgregarDetalle.Enabled = band;
             ultraButtonModificarDetalle.Enabled = !band;
             ultraButtonDeleteDetalle.Enabled = !band;
-            ugbBeneficiario.Tag = null;
-            ugbBeneficiario.Text = "Nombres";
+            if (band) ugbBeneficiario.Tag = null;
+            if (band) ugbBeneficiario.Text = "Nombres";
         }
 
         private void CArgaDebeneficiarios(int sec)
@@ -1100,10 +1112,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                         row,
                         percentage = float.Parse(row["porcentaje"].ToString())
                     } into c
-                    where c.percentage != 0.00
+                    where c.percentage == 0.00
                     select c.percentage;
 
-                // Any row with a nonzero percentage stops the save with a message.
+                // Any row with a zero percentage stops the save with a message.
                 if (percentages.Any()) throw new Exception("Ingrese valores correctamente.");
 
                 float totalpercentge = float.Parse(ultraGridBeneficiarios.Rows.SummaryValues["Sumaporcentaje"].Value.ToString());
@@ -1111,7 +1123,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                 // exist in the grid layout. More than 100% is rejected.
                 if (totalpercentge > 100) throw new Exception("El total de porcentaje de distribución sobrepasa el 100 %.");
 
-                var xmlrows = dt.Select("secuencia=" + sec);
+                var xmlrows = dt.Select("sec=" + sec);
                 if (xmlrows.Length != 0)
                 {
                     xmlrows[0]["nombre"] = uteNombreBeneficiario.Value;
@@ -1122,7 +1134,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                     var row = dt.NewRow();
                     row["nombre"] = uteNombreBeneficiario.Value;
                     row["porcentaje"] = uneParticipacion.Value;
-                    dt.NewRow();
+                    row["sec"] = sec;
+                    dt.Rows.Add(row);
                 }
                 dt.AcceptChanges();
                 ugbBeneficiario.Tag = sec;
