@@ -332,6 +332,45 @@ namespace MdlPolizas.Tests.Emision.Items
             poliza.Eliminar();
         }
 
+        // Vida en grupo (ramo 6): cada item agregado con su cobertura básica, que queda con límite 0; al ver las coberturas básicas del
+        // primero (10.000) y después las del segundo (5.000), cada cobertura toma el valor de su propio item.
+        [Fact]
+        public void EnVidaLaCoberturaBasicaDeCadaItemTomaElValorDeSuItem()
+        {
+            var vista = EmisionTests.AbrirNueva(6);
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            var vida = Pantallas.Control<UserControl>(vista, "ucItemVida1");
+            foreach (var (monto, cobertura) in new[] { (10000m, 104), (5000m, 105) })
+            {
+                Pantallas.Herramienta(vida, "tsbAgregarVida");
+                var dialogo = Application.OpenForms.OfType<ItemsVida>().Single();
+                AgregarObjeto(dialogo, monto, 2m, 105);
+                VerCoberturasBasicas(dialogo);
+                var buscada = Pantallas.Control<UltraTextEditor>(dialogo, "txtCobertura");
+                buscada.Tag = cobertura;
+                buscada.Value = "COBERTURA";
+                Pantallas.Control<Button>(dialogo, "btnAgregar").PerformClick();
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+            }
+
+            var items = Pantallas.Control<UltraGrid>(vida, "ugItemsVida");
+            foreach (var fila in new[] { 0, 1 })
+            {
+                items.ActiveRow = items.Rows[fila];
+                Pantallas.Herramienta(vida, "tsbModificarVida");
+                var dialogo = Application.OpenForms.OfType<ItemsVida>().Single();
+                VerCoberturasBasicas(dialogo);
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+            }
+
+            Assert.Equal(new[] { "1 104 10000", "2 105 5000" }, poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>()
+                .Select(c => c["secuenciaItem"] + " " + c["coberturaId"] + " " + Convert.ToDecimal(c["montoMaximo"]).ToString("0")));
+        }
+
         // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
         private static Poliza Nueva(int ramo, string grupo, bool mostrar = true)
         {
@@ -361,6 +400,14 @@ namespace MdlPolizas.Tests.Emision.Items
             Application.DoEvents();
             Pantallas.Herramienta(vista, "tsbAgregar");
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Namespace == typeof(ItemsGeneral).Namespace);
+        }
+
+        // La pestaña de coberturas básicas del diálogo de vida, que carga su control al mostrarse.
+        private static void VerCoberturasBasicas(Form dialogo)
+        {
+            var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
+            pestanas.SelectedTab = pestanas.Tabs["ItemCoberturasBasicas"];
+            Application.DoEvents();
         }
 
         // Objeto, monto y tasa en el control de objetos del diálogo y su botón Agregar.

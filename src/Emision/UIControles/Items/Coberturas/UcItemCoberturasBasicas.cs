@@ -69,7 +69,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
             _dtDatos = Poliza.DatosDePoliza.Tables["ItemCoberturas"];
 
             //Recorre las coberturas basicas y coloca el valor por defecto del bien.
-            foreach (DataRow row in _dtDatos.Rows.Cast<DataRow>().Where(row => bool.Parse(row["esBasica"].ToString())).Where(row => double.Parse(row["montoMaximo"].ToString()) == 0))
+            foreach (DataRow row in _dtDatos.Rows.Cast<DataRow>().Where(row => row["secuenciaItem"].ToString() == this.Secuencia.ToString()).Where(row => bool.Parse(row["esBasica"].ToString())).Where(row => double.Parse(row["montoMaximo"].ToString()) == 0))
             {
                 row["montoMaximo"] = valorBien;
             }
@@ -184,7 +184,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
                     if (coberturaId == Poliza.ParametrosGenerales.IdCoberturaTerremoto)
                         SinTasaTerremoto = true;
                 }
-                DataRow[] row = _dtDatos.Select(@"coberturaId=" + coberturaId);
+                DataRow[] row = _dtDatos.Select(@"coberturaId=" + coberturaId + " AND secuenciaItem = " + this.Secuencia);
                 if (row.Length != 0)
                 {
                     // Delete followed by AcceptChanges takes the row out of the table, so the grid
@@ -572,9 +572,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
             }
 
             var imagenBanco =
-                _dtDatos.Select(@"coberturaId = " + txtCobertura.Tag?.ToString());
+                _dtDatos.Select(@"coberturaId = " + txtCobertura.Tag?.ToString() + " AND secuenciaItem = " + this.Secuencia);
 
-            // Nothing is changed unless exactly one row has this coverage id.
+            // Nothing is changed unless exactly one row of this item has this coverage id.
             if (imagenBanco.Length != 1)
                 return;
 
