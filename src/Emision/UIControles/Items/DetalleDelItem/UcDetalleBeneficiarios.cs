@@ -262,6 +262,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.DetalleDelItem
                 dt.AcceptChanges();
             }
             LimpiarBeneficiario();
+            txtIdentificacion.ReadOnly = false;
+            txtNombres.ReadOnly = false;
+            txtApellidos.ReadOnly = false;
+            cmbParentezco.Enabled = true;
             btnAgregar.Enabled = true;
             btnModificar.Enabled = false;
             btnRemover.Enabled = false;
@@ -284,9 +288,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.DetalleDelItem
             txtApellidos.Text = apellidos.ToUpper();
             txtNombres.Text = nombres.ToUpper();
             txtIdentificacion.Text = identificacion;
-            // The grid holds the fraction, so the editor receives the fraction as well and not the
-            // percent.
-            txtPorParticipacion.Value = decimal.Parse(participacion);
+            // The grid holds the fraction, so it is scaled back to percent for the editor.
+            txtPorParticipacion.Value = decimal.Parse(participacion) * 100;
             txtIdentificacion.ReadOnly = true;
             txtNombres.ReadOnly = true;
             txtApellidos.ReadOnly = true;
@@ -319,7 +322,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.DetalleDelItem
                 // Stored shares are fractions, so their sum is scaled back to percent before the
                 // editor value is added. Example: rows of 0.40 and 0.35 give 75, so a new 30 makes
                 // 105 and is rejected, while 25 is accepted.
-                var porParticipacion = dt.AsEnumerable().Select(d => d.Field<decimal>("PARTICIPACION")).Sum() *
+                var porParticipacion = dt.AsEnumerable().Select(d => decimal.Parse(d["PARTICIPACION"].ToString())).Sum() *
                                        100;
                 porParticipacion += decimal.Parse(txtPorParticipacion.Value.ToString());
                 // Only the upper bound is enforced; a total under 100 is accepted. When an
