@@ -378,6 +378,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                         row["ramo"] = _poliza.AnexoPrincipal.Ramo;
                         row["anexo"] = _poliza.AnexoPrincipal.Anexo;
                         row["modalidad"] = _poliza.AnexoPrincipal.SubseccionCodigo;
+                        row["poliza"] = _poliza.AnexoPrincipal.Poliza;
                         row["desde"] = ucDetalle.txtOrigen.Text;
                         row["hasta"] = ucDetalle.txtHasta.Text;
                         row["secuencia"] = _secuencia;
@@ -428,11 +429,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 // Deleting and then accepting changes removes the item's old detail rows at once,
                 // so the merge that follows adds the control's rows without leaving the old ones
                 // beside them.
+                var dtDetalle = ucObjeto.DtDatosDetalle.Copy();
                 foreach (DataRow dr in DsDatosTemporales.Tables["ItemObjetosSubRubros"].Select("secuenciaItem = " +
                                                                                                 _secuencia))
                     dr.Delete();
                 DsDatosTemporales.Tables["ItemObjetosSubRubros"].AcceptChanges();
-                DsDatosTemporales.Tables["ItemObjetosSubRubros"].Merge(ucObjeto.DtDatosDetalle);
+                DsDatosTemporales.Tables["ItemObjetosSubRubros"].Merge(dtDetalle);
 
                 DsDatosTemporales.Tables["PolizaTransporte"].Merge(_poliza.DatosParcialesDePoliza.Tables["PolizaTransporte"]);
 
@@ -445,8 +447,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
 
                 // The objects table is emptied and refilled from the control, so the control's
                 // rows are the only ones handed back.
+                var dtObjetosControl = ucObjeto._dtObjetos.Copy();
                 DsDatosTemporales.Tables["ItemObjetos"].Rows.Clear();
-                DsDatosTemporales.Tables["ItemObjetos"].Merge(ucObjeto._dtObjetos);
+                DsDatosTemporales.Tables["ItemObjetos"].Merge(dtObjetosControl);
 
                 DataRow[] array = DsDatosTemporales.Tables["Items"].Select($"secuencia={_secuencia}");
 
@@ -686,11 +689,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             if (datosIniciales.Tables["ItemObjetos"] != null &&
                 datosIniciales.Tables["ItemObjetos"].Rows.Count > 0)
             {
-                var dr = datosIniciales.Tables["ItemObjetos"].Rows[0];
-                dr["poliza"] = _poliza.AnexoPrincipal.Poliza;
-                dr["anexo"] = _poliza.AnexoPrincipal.Anexo;
-                dr["secuenciaItem"] = sec;
-                DsDatosTemporales.Tables["ItemObjetos"].ImportRow(dr);
+                foreach (DataRow dr in datosIniciales.Tables["ItemObjetos"].Rows)
+                {
+                    dr["poliza"] = _poliza.AnexoPrincipal.Poliza;
+                    dr["anexo"] = _poliza.AnexoPrincipal.Anexo;
+                    dr["secuenciaItem"] = sec;
+                    DsDatosTemporales.Tables["ItemObjetos"].ImportRow(dr);
+                }
             }
 
             if (datosIniciales.Tables["ItemAccesorios"] != null &&

@@ -371,6 +371,30 @@ namespace MdlPolizas.Tests.Emision.Items
                 .Select(c => c["secuenciaItem"] + " " + c["coberturaId"] + " " + Convert.ToDecimal(c["montoMaximo"]).ToString("0")));
         }
 
+        // Transporte (ramo 7): el sub rubro de 50.000 que el objeto del item recibe en su diálogo de sub rubros sigue en la póliza
+        // cuando el item se acepta.
+        [Fact]
+        public void LosSubRubrosDelObjetoDeTransportePasanALaPoliza()
+        {
+            var poliza = (Poliza)EmisionTests.AbrirNueva("OD", 7, "ES").Tag;
+            var dialogo = Agregar(poliza);
+            AgregarObjeto(dialogo, 80000m, 1.25m, 103);
+
+            Pantallas.EnVentana<SubCargarRubros>(() => Pantallas.Control<Button>(dialogo, "btnSubRubros").PerformClick(), rubros =>
+            {
+                Pantallas.Control<Button>(rubros, "btnAgregar").PerformClick();
+                var fila = Pantallas.Campo<DataTable>(rubros, "_dt").Rows[0];
+                fila["descripcion"] = "CAJAS DE REPUESTOS";
+                fila["valor"] = 50000m;
+                Pantallas.Herramienta(rubros, "btonGuardar");
+            });
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal(new[] { "103 CAJAS DE REPUESTOS 50000" }, poliza.DatosDePoliza.Tables["ItemObjetosSubRubros"].Rows.Cast<DataRow>()
+                .Select(r => r["objetoId"] + " " + r["descripcion"] + " " + Convert.ToDecimal(r["valor"]).ToString("0")));
+        }
+
         // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
         private static Poliza Nueva(int ramo, string grupo, bool mostrar = true)
         {
