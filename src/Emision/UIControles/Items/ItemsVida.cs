@@ -29,6 +29,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         private DataTable _dtObjetosAcumulados;
         private DataTable _dtCoberturasAcumulados;
         private DataTable _dtDeduciblesAcumulados;
+        private DataRow _filaDiferencia;
         #endregion
         #region propiedades
         public DataSet DsDatosTemporales { get; }
@@ -322,7 +323,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             var sumaMontos = decimal.Zero;
             var sumaPrimas = decimal.Zero;
             var sumaPrimas1 = decimal.Zero;
-            var multiplicadorCertificador = 0.1m;
+            var multiplicadorCertificador = 0m;
             var drCertificados = DsDatosTemporales.Tables["ItemObjetos"].Select("secuenciaItem=" + _secuencia);
             foreach ( var dr in drCertificados)
             {
@@ -331,14 +332,15 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 // by default, so 10.125 becomes 10.12.
                 sumaMontos += Math.Round(Convert.ToDecimal(dr["valorAsegurado"]) * Convert.ToInt32(dr["incluirValor"]), 2);
                 sumaPrimas += Math.Round(Convert.ToDecimal(dr["prima"]) * Convert.ToInt32(dr["incluirPrima"]), 4);
-                multiplicadorCertificador += sumaPrimas;
+                multiplicadorCertificador = sumaPrimas;
                 sumaPrimas1 += Math.Round(Convert.ToDecimal(dr["prima1"]) * Convert.ToInt32(dr["incluirPrima1"]), 4);
             }
 
             // The minimum premium applies only when the control enables it, the branch is "6", and
             // a life row exists. Example: 12.34 × 3 certificates = 37.02. With a minimum of 50,
-            // Diferencia becomes 12.98 and a new row with that value is added to
-            // DistribucionValorAp. Otherwise Diferencia keeps its previous value.
+            // Diferencia becomes 12.98 and this dialog's row in DistribucionValorAp is added, or
+            // updated on a later recalculation, with that value. Otherwise Diferencia keeps its
+            // previous value.
             if (ucObjetosVida1.AplicarPrimaMinima)
                 if (_poliza.DatosDePoliza.Tables["Poliza"].Rows[0]["ramo"].ToString().Equals("6")) //Todavía no se hace la prima mínima para todos los ramos
                     if (DsDatosTemporales.Tables["ItemVida"].Rows.Count > 0)
@@ -348,9 +350,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                         if (multiplicadorCertificador < ucObjetosVida1.PrimaMinima)
                         {
                             Diferencia = ucObjetosVida1.PrimaMinima - multiplicadorCertificador;
-                            var nuevaFila = _poliza.DatosDePoliza.Tables["DistribucionValorAp"].NewRow();
-                            nuevaFila["Valor"] = Diferencia;
-                            _poliza.DatosDePoliza.Tables["DistribucionValorAp"].Rows.Add(nuevaFila);
+                            if (_filaDiferencia == null || _filaDiferencia.RowState == DataRowState.Detached || _filaDiferencia.RowState == DataRowState.Deleted)
+                            {
+                                var nuevaFila = _poliza.DatosDePoliza.Tables["DistribucionValorAp"].NewRow();
+                                nuevaFila["Valor"] = Diferencia;
+                                _poliza.DatosDePoliza.Tables["DistribucionValorAp"].Rows.Add(nuevaFila);
+                                _filaDiferencia = nuevaFila;
+                            }
+                            else _filaDiferencia["Valor"] = Diferencia;
                         }
                     }
             // Accessories add to valor and prima but not to prima1.
@@ -414,7 +421,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         }
         private void CalcularAcumuladoCoberturas()
         {
-            var drow = new DataView(_poliza.CalcularAcumuladoItemCoberturas(_dtCoberturas), "secuenciaItem=" + _secuencia, "", DataViewRowState.CurrentRows);
+            var drow = new DataView(_poliza.CalcularAcumuladoItemCoberturas(DsDatosTemporales.Tables["ItemCoberturas"]), "secuenciaItem=" + _secuencia, "", DataViewRowState.CurrentRows);
             _dtCoberturasAcumulados = _dsDatosAcumuladosTemporales.Tables["ItemCoberturas"];
             foreach (var dr in _dtCoberturasAcumulados.Select("secuenciaItem=" + _secuencia)) dr.Delete();
             _dtCoberturasAcumulados.Merge(drow.ToTable());
@@ -422,7 +429,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         }
         private void CalcularAcumuladoDeducibles()
         {
-            var drow = new DataView(_poliza.CalcularAcumuladoItemDeducibles(_dtDeducibles), "secuenciaItem=" + _secuencia, "", DataViewRowState.CurrentRows);
+            var drow = new DataView(_poliza.CalcularAcumuladoItemDeducibles(DsDatosTemporales.Tables["ItemDeducibles"]), "secuenciaItem=" + _secuencia, "", DataViewRowState.CurrentRows);
             _dtDeduciblesAcumulados = _dsDatosAcumuladosTemporales.Tables["ItemDeducibles"];
             foreach (var dr in _dtDeduciblesAcumulados.Select("secuenciaItem=" + _secuencia)) dr.Delete();
             _dtDeduciblesAcumulados.Merge(drow.ToTable());
@@ -525,9 +532,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             if (datosIniciales.Tables["ItemCoberturas"] != null && datosIniciales.Tables["ItemCoberturas"].Rows.Count > 0)
             {
                 foreach(DataRow dr in datosIniciales.Tables["ItemCoberturas"].Rows)
-                    if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"]).Any())
+                    if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"] + " and secuenciaItem = " + sec).Any())
                     {
-                        foreach (var row in _poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"]))
+                        foreach (var row in _poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"] + " and secuenciaItem = " + sec))
                         {
                             row["montoMaximo"] = dr["montoMaximo"];
                             row["incluirMonto"] = dr["incluirMonto"];
@@ -602,6 +609,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             if (drs1.Length != 0) mensaje += "\nLos objetos no deben tener valor asegurado igual a cero (0).\n";
             drs1 = DsDatosTemporales.Tables["ItemCoberturas"].AsEnumerable().Where(d => d.Field<double>("montoMaximo") == 0 && d.Field<string>("anexo") == _poliza.AnexoPrincipal.Anexo && d.Field<int>("secuenciaItem") == _secuencia && !d.Field<bool>("esBasica")).ToArray();
             if (drs1.Length != 0) mensaje += "\nLas coberturas con prima diferente de cero (0) no deben tener valor asegurado igual a cero (0).\n";
+            if (!string.IsNullOrEmpty(mensaje))
+            {
+                MessageBox.Show(mensaje);
+                return false;
+            }
 
             return true;
         }

@@ -332,6 +332,33 @@ namespace MdlPolizas.Tests.Emision.Items
             poliza.Eliminar();
         }
 
+        // Vida en grupo (ramo 6) con una prima mínima de 50: el objeto del item, de 10.000 al 2 por mil (prima 20) con "Aplicar Prima
+        // Mínima", se agrega, se quita y se agrega otra vez: DistribucionValorAp queda con una sola diferencia, la de 30.
+        [Fact]
+        public void EnVidaLaPrimaMinimaDelItemDejaUnaSolaDiferencia()
+        {
+            var minima = Bd.Escalar("SELECT primaminima FROM SOL_SEGURO_RAMOS WHERE ciaId = 'POR' AND sucursal = 1 AND id = 6");
+            Bd.Ejecutar("UPDATE SOL_SEGURO_RAMOS SET primaminima = 50 WHERE ciaId = 'POR' AND sucursal = 1 AND id = 6");
+            try
+            {
+                var poliza = (Poliza)EmisionTests.AbrirNueva(6).Tag;
+                var dialogo = Agregar(poliza);
+                Pantallas.Control<UltraCheckEditor>(dialogo, "utckAplicarPrima").Checked = true;
+                AgregarObjeto(dialogo, 10000m, 2m, 105);
+                Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = 105;
+                Pantallas.Control<Button>(Pantallas.Control<UserControl>(dialogo, "ucObjetosVida1"), "ubtnRemover").PerformClick();
+                AgregarObjeto(dialogo, 10000m, 2m, 105);
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { 30m }, poliza.DatosDePoliza.Tables["DistribucionValorAp"].Rows.Cast<DataRow>().Select(d => Convert.ToDecimal(d["Valor"])));
+            }
+            finally
+            {
+                Bd.Ejecutar("UPDATE SOL_SEGURO_RAMOS SET primaminima = @p0 WHERE ciaId = 'POR' AND sucursal = 1 AND id = 6", minima);
+            }
+        }
+
         // Vida en grupo (ramo 6): cada item agregado con su cobertura básica, que queda con límite 0; al ver las coberturas básicas del
         // primero (10.000) y después las del segundo (5.000), cada cobertura toma el valor de su propio item.
         [Fact]
