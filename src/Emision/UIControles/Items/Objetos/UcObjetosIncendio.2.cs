@@ -20,7 +20,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
         //CUANDO SE SELECIONA EL OBJETO ASEGURADO INVOCAMOS LA PROPIEDAD
         private void uceItems_ValueChanged(object sender, EventArgs e)
         {
-            // This throws if no object is selected, because Value is read before any null check.
+            // Nothing is done while no object is selected.
+            if (uceItems.Value == null) return;
             int objetoId = Convert.ToInt32(uceItems.Value.ToString());
             // Looks up the object for this item sequence in the annex table. A null result means
             // the object has not been entered in this annex yet.
@@ -129,6 +130,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                 case 3:
                     if (objetoAnex != null)
                     {
+                        txtMontoAsegurado.ReadOnly = false;
+                        txtTasaIncendio.ReadOnly = false;
                         txtTasaTerremoto.ReadOnly = false;
                         txtPrimaIncendio.ReadOnly = false;
                         txtPrimaTerremoto.ReadOnly = false;
@@ -175,8 +178,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                     }
                     else
                     {
-                        // The fire rate and insured amount are locked here but are not unlocked in
-                        // the branch above. They stay read-only until some other code resets them.
+                        // The fire rate and insured amount are locked here and are unlocked in
+                        // the branch above.
                         txtMontoAsegurado.ReadOnly = true;
                         txtTasaIncendio.ReadOnly = true;
                         txtTasaTerremoto.ReadOnly = true;
@@ -197,6 +200,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                 case 4:
                     if (objetoAnex != null)
                     {
+                        txtMontoAsegurado.ReadOnly = false;
+                        txtTasaIncendio.ReadOnly = false;
                         txtTasaTerremoto.ReadOnly = false;
                         txtPrimaIncendio.ReadOnly = false;
                         txtPrimaTerremoto.ReadOnly = false;
@@ -333,13 +338,16 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
 
                 string estado = "";
                 // The state written to the row follows the document kind. Kinds 1 and 7 use "A",
-                // kind 3 uses "R" or "E", and kind 4 uses "E". Any other kind leaves the state
-                // empty.
+                // kind 2 uses "I", kind 3 uses "R" or "E", and kinds 4 and 8 use "E". Any other
+                // kind leaves the state empty.
                 switch (_tipoDocumento)
                 {
                     case 1:
                     case 7:
                         estado = "A";
+                        break;
+                    case 2:
+                        estado = "I";
                         break;
                     case 3:
                         {
@@ -377,6 +385,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                             break;
                         }
                     case 4:
+                    case 8:
                         estado = "E";
                         break;
                 }
@@ -497,11 +506,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                         break;
                     case 3:
                         if (!ValidarObjetoDevolucion()) return;
-                        // This checks the accumulated policy data by objetoId alone, while the
-                        // change in ubtnModificar_Click reads the partial data filtered by item
-                        // sequence as well. If no row matches, nothing is added and no message is
-                        // shown.
-                        DataRow[] objetosPoliza = Poliza.DatosAcumuladosDePoliza.Tables["ItemObjetos"].Select(string.Format("objetoId = {0}", objetoId));
+                        // This checks the accumulated policy data by item sequence and objetoId,
+                        // as the change in ubtnModificar_Click does with the partial data. If no
+                        // row matches, nothing is added and no message is shown.
+                        DataRow[] objetosPoliza = Poliza.DatosAcumuladosDePoliza.Tables["ItemObjetos"].Select(string.Format("secuenciaItem = {0} AND objetoId = {1}", Secuencia, objetoId));
                         if (objetosPoliza.Length > 0) //--EXISTA CAMBIO
                         {
                             decimal nuevoMonto = Convert.ToDecimal(objetosPoliza[0]["valorAsegurado"]) + (Convert.ToDecimal(txtMontoAsegurado.Value) * _signo);
