@@ -222,7 +222,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
             // For a premium return, the entered amounts are applied with the sign in _signo
             // against the object's accumulated totals on the policy.
             var objetoId = Convert.ToInt32(uceItems.Value);
-            var row = Poliza.DatosAcumuladosDePoliza.Tables["ItemObjetos"].Select(string.Format("objetoId = {0}", objetoId)).FirstOrDefault();
+            var row = Poliza.DatosAcumuladosDePoliza.Tables["ItemObjetos"].Select(string.Format("secuenciaItem = {0} AND objetoId = {1}", Secuencia, objetoId)).FirstOrDefault();
 
             // If the object has no accumulated row, there is nothing to go below zero, so it
             // passes.
@@ -337,6 +337,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
 
                 // The item row stores the reference rate and type as read from the Tags, not the
                 // computed earthquake rate.
+                if (DrItem == null) return;
                 DrItem["tasaterremoto"] = tasaterremotoReferencia;
                 DrItem["tipotasaterremoto"] = tipotasaterremotoReferencia;
 
@@ -388,7 +389,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                     DrItem["tasaPaqueteincendio"] = tasapaqueteincendioReferencia;
                 }
 
-                DrItem["tasaterremoto"] = lblTasaTerremoto.Text;
+                DrItem["tasaterremoto"] = _parametrosGenerales.ValorOporcentajetasaTerremotoDefault;
                 // Only the first letter of the rate type is stored in the item row.
                 DrItem["tipotasaterremoto"] = lblTipotasaterremoto.Text.Substring(0, 1);
                 DrItem["idCoberturaincendio"] = IdCoberturaIncendio;
