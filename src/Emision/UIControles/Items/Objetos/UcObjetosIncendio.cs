@@ -271,8 +271,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
       // Rates are per mille and then scaled by the deposit percentage and the proration. For
       // example, a rate of 2 on 500,000 with a deposit of 100 and proration of 0.5 gives 2 / 1000
       // * 500,000 * 1 * 0.5 = 500.
-      var dPrimaIncendio = dTasaIncendio1 / Factor * dMontoAsegurado1 * dsPrimaEnDeposito / 100 * _prorrateo;
-      var dPrimaTerremoto = dTTerremoto / Factor * dMontoAsegurado1 * dsPrimaEnDeposito / 100 * _prorrateo;
+      var signoIncendio = uosIncluirPrima1.CheckedIndex == 0 ? Signos.Positivo : Signos.Negativo;
+      var signoTerremoto = uosIncluirPrima2.CheckedIndex == 0 ? Signos.Positivo : Signos.Negativo;
+      var dPrimaIncendio = dTasaIncendio1 / Factor * dMontoAsegurado1 * dsPrimaEnDeposito / 100 * _prorrateo * Convert.ToDecimal(signoIncendio);
+      var dPrimaTerremoto = dTTerremoto / Factor * dMontoAsegurado1 * dsPrimaEnDeposito / 100 * _prorrateo * Convert.ToDecimal(signoTerremoto);
       txtPrimaIncendio.Value = dPrimaIncendio;
       txtPrimaTerremoto.Value = dPrimaTerremoto;
       txtPrimaNeta.Value = dPrimaIncendio + dPrimaTerremoto;
