@@ -1,10 +1,13 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using MdlPolizasEmisionUI.Emision;
+using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasEmisionUI.Emision.UIControles.Items;
 using MdlPolizasProcesos;
 using Xunit;
@@ -61,6 +64,58 @@ namespace MdlPolizas.Tests.Emision.Items
 
             Assert.Equal("\nDebe de ingresar los campos SubLímite y Límite Anual para la póliza", Pantallas.Mensajes.Last());
             Assert.False(item.IsDisposed);
+        }
+
+        // Una póliza específica (ES) de seis meses: su mercadería de 10.000 al 1 %, elegida otra vez al reabrir el item, muestra su
+        // tasa (la prima prorrateada no la recalcula) y modificada a 20.000 queda al 1 % con su prima prorrateada.
+        [Fact]
+        public void ElObjetoModificadoEnUnaPolizaProrrateadaConservaSuTasa()
+        {
+            Respuestas.Al<Form>(f =>
+            {
+                Pantallas.Control<ComboBox>(f, "cmbRamo").SelectedValue = 7;
+                Pantallas.Control<Button>(f, "btnAceptar").PerformClick();
+            }, f => f.Text == "Nueva póliza");
+            Respuestas.Al<DlgVencimiento>(d =>
+            {
+                Pantallas.Control<UltraDateTimeEditor>(d, "udteVigenteHasta").Value = DateTime.Today.AddMonths(6);
+                Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick();
+            });
+            Respuestas.Al<DlgDatosInicialesDePoliza>(d =>
+            {
+                d.uosTipoContrato.Value = "OD";
+                d.uceSector.Value = "ES";
+                Pantallas.Control<Button>(d, "ubtnAceptar").PerformClick();
+            });
+            var vista = (PolizaVista)Pantallas.Abrir("Nueva póliza");
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            foreach (var (herramienta, monto, boton) in new[] { ("tsbAgregar", 10000m, "ubtnAgregar"), ("tsbIncrementar", 20000m, "ubtnModificar") })
+            {
+                var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
+                if (items.Rows.Count > 0)
+                {
+                    items.ActiveRow = items.Rows[0];
+                    items.Rows[0].Selected = true;
+                }
+                Pantallas.Herramienta(vista, herramienta);
+                var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+                var pestanas = Pantallas.Control<UltraTabControl>(item, "utcItems");
+                pestanas.SelectedTab = pestanas.Tabs["ItemObjetos"];
+                Pantallas.Control<UltraComboEditor>(item, "uceItems").Value = 103;
+                if (boton == "ubtnAgregar")
+                    Pantallas.Control<UltraNumericEditor>(item, "uneTasa").Value = 1m;
+                Pantallas.Control<UltraNumericEditor>(item, "uneMonto").Value = monto;
+                Pantallas.Control<Button>(item, boton).PerformClick();
+                Pantallas.Control<Button>(item, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+            }
+
+            Assert.True(poliza.AnexoPrincipal.Prorrateo < 1m);
+            var objeto = poliza.DatosDePoliza.Tables["ItemObjetos"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 1m, Math.Round(20000m * 0.01m * poliza.AnexoPrincipal.Prorrateo, 2) },
+                new[] { Convert.ToDecimal(objeto["tasa"]), Convert.ToDecimal(objeto["prima"]) });
         }
 
         // Un item: en la pestaña "Información funcional" sus límites y la vía elegida en su lista; luego su mercadería al 1 %.

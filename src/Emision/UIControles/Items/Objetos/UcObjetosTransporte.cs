@@ -656,8 +656,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                     }
                 }
 
-                // The detail table is replaced with the edited rows only.
-                DtDatosDetalle = dt.Copy();
+                // This object's rows in the detail table are replaced with the edited rows.
+                foreach (DataRow r in DtDatosDetalle.Select("secuenciaItem = " + Secuencia.ToString()
+                    + " and objetoId = " + uceItems.Value?.ToString()))
+                    DtDatosDetalle.Rows.Remove(r);
+                foreach (DataRow r in dt.Rows)
+                    DtDatosDetalle.ImportRow(r);
 
                 // The result is stored straight away through the modify path, which has the same
                 // minimum-premium check.
@@ -791,11 +795,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
             int objetoId = Convert.ToInt32(uceItems.Value);
             try
             {
-                // Both handlers stay detached while the fields are filled from a stored row, so
+                // The handlers stay detached while the fields are filled from a stored row, so
                 // loading a row never recalculates its stored prima or tasa. The finally block
                 // puts them back even when a conversion throws.
                 uneMonto.ValueChanged -= uneMonto_ValueChanged;
                 uneTasa.ValueChanged -= uneTasa1_ValueChanged;
+                unePrima.ValueChanged -= unePrima1_ValueChanged;
 
                 DataRow[] dr = _dtItems.Select("id = " + objetoId.ToString());
                 foreach (DataRow row in dr)
@@ -851,6 +856,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
             {
                 uneMonto.ValueChanged += uneMonto_ValueChanged;
                 uneTasa.ValueChanged += uneTasa1_ValueChanged;
+                unePrima.ValueChanged += unePrima1_ValueChanged;
             }
 
             //Configurar botones
