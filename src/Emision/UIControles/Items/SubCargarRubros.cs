@@ -125,7 +125,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                        .Select(row => new {row, descripcion = row["descripcion"].ToString()})
                        .Select(c => new {c, valor = decimal.Parse(c.row["valor"].ToString())})
                        .Select(c => new {c, secuencia = int.Parse(c.c.row["secuencia"].ToString())})
-                       .Where(c => (c.c.c.descripcion == "" || c.c.valor == decimal.Zero) && c.secuencia < 0)
+                       .Where(c => (c.c.c.descripcion == "" || c.c.valor == decimal.Zero && colvalor.OptionsColumn.AllowEdit) && c.secuencia > 0)
                        .Select(c => new {c.c.c.descripcion})
                        .Any())
                 {
@@ -139,7 +139,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 Valor = 0;
 
                 foreach (DataRow row in _dt.Rows)
-                    if (_tipoDocumento == 1 || _tipoDocumento == 7 && _ramo != 7 && _subseccion != "AB")
+                    if (_tipoDocumento == 1 || _tipoDocumento == 7)
                         Valor += decimal.Parse(row["valor"].ToString());
                     else if (_ramo == 7 && _subseccion == "AB")
                         Valor += decimal.Parse(row["valor"].ToString());
@@ -167,11 +167,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             var dtArchivo = Utilidad.CargaDeExcel.LeeArchivoExcel(archivo, "Detalle$");
 
             var dtDetalle = (DataTable) gcSubRubros.DataSource;
-            dtDetalle.Rows.Clear();
+            decimal valorArchivo;
 
             if (dtArchivo.Rows.Cast<DataRow>()
-                         .Select(row => decimal.Parse(row["valor"].ToString()))
-                         .Any(valor => valor <= 0))
+                         .Any(row => !decimal.TryParse(row["valor"].ToString(), out valorArchivo) || valorArchivo <= 0))
             {
                 MessageBox.Show("Todos los registros deben tener descripción con valor",
                                 "Administrador",
@@ -180,6 +179,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 return;
             }
 
+            dtDetalle.Rows.Clear();
             var secuencia = 1;
             foreach (DataRow row in dtArchivo.Rows)
             {
