@@ -70,9 +70,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             this.uceItems.DisplayMember = "descripcion";
             this.uceItems.ValueMember = "id";    
             
-            // On load the grid is rebound to the whole accumulated table, which replaces the
-            // per-item filtered view made by the DtDatosAcumulados setter.
-            this.ugDeducibles.DataSource = _dtDatosAcumulados;
+            // On load the grid is rebound through the DtDatosAcumulados setter, which keeps the
+            // per-item filtered view.
+            this.DtDatosAcumulados = _dtDatosAcumulados;
     }
 
         /// <summary>
