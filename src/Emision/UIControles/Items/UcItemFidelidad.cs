@@ -548,14 +548,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             // deletion is left behind in this table.
             _dtDatos.AcceptChanges();
 
-            // Here the ItemFidelidad and Items rows are matched by the object id used as the
-            // sequence number. Add always writes sequence 1.
-            filas = PolizaDatos.DatosDePoliza.Tables["ItemFidelidad"].Select("secuenciaItem=" + objetoId);
+            // Here the ItemFidelidad and Items rows are matched by sequence 1, the sequence
+            // number that Add always writes.
+            filas = PolizaDatos.DatosDePoliza.Tables["ItemFidelidad"].Select("secuenciaItem=1");
             if (filas.Length != 0)
                 filas[0].Delete();
             PolizaDatos.DatosDePoliza.Tables["ItemFidelidad"].AcceptChanges();
 
-            filas = PolizaDatos.DatosDePoliza.Tables["Items"].Select("secuencia=" + objetoId);
+            filas = PolizaDatos.DatosDePoliza.Tables["Items"].Select("secuencia=1");
             if (filas.Length != 0)
                 filas[0].Delete();
             PolizaDatos.DatosDePoliza.Tables["Items"].AcceptChanges();
@@ -563,6 +563,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             PolizaDatos.CalcularValorDeItem(objetoId);
             PolizaDatos.CalcularAcumuladoItemObjetos();
             PolizaDatos.CalcularAcumuladoItems();
+            PolizaDatos.CalcularImpuestos();
+            PolizaDatos.CalcularIva();
+            PolizaDatos.CalcularFinanciamiento(false, true);
+            PolizaDatos.CalcularValorDeComisionDePoliza();
+            PolizaDatos.CalcularValorDeComisionDeBroker();
 
             var pv = ParentForm as PolizaVista;
             pv.UpdatePoliza();
