@@ -363,6 +363,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                     case "ItemVidaAsegurado":
                     case "ItemVidaBeneficiario":
                     case "ItemTransportes":
+                    case "ItemCoberturas":
+                    case "ItemDeducibles":
+                    case "ItemVehiculos":
+                    case "ItemAccesorios":
                         _poliza.DatosDePoliza.Tables[dTable.TableName].Merge(dTable);
                         // Accepting right after the merge leaves the merged rows Unchanged, so a
                         // later AcceptChanges or Delete does not treat them as pending additions.
@@ -374,12 +378,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
 
             }
 
-            // PolizaTransporte rows are imported again after the merge. When the merge has already
-            // added the same rows, this can produce duplicates.
+            // PolizaTransporte rows are imported after the merge only when the merge has not
+            // already added rows for this secuencia.
             dr = dt.Tables["PolizaTransporte"].Select(string.Format("secuencia = {0}", secuencia));
 
-            foreach (var drow in dr)
-                _poliza.DatosDePoliza.Tables["PolizaTransporte"].ImportRow(drow);
+            if (_poliza.DatosDePoliza.Tables["PolizaTransporte"].Select(string.Format("secuencia = {0}", secuencia)).Length == 0)
+                foreach (var drow in dr)
+                    _poliza.DatosDePoliza.Tables["PolizaTransporte"].ImportRow(drow);
 
             // A negative policy number means the policy is not yet issued. The accumulated item
             // and object rows for this secuencia are marked deleted, but they are not accepted.
@@ -1073,8 +1078,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                         newSecuencia = _poliza.DatosDePoliza.Tables["Items"].Rows.Count == 0
                                            ? _poliza.DatosAcumuladosDePoliza.Tables["Items"].AsEnumerable().Select(
                                                d => d.Field<int>("secuencia")).Max() + 1
-                                           : _poliza.DatosDePoliza.Tables["Items"].AsEnumerable().Select(
-                                               d => d.Field<int>("secuencia")).Max() + 1;
+                                           : Math.Max(_poliza.DatosAcumuladosDePoliza.Tables["Items"].AsEnumerable().Select(
+                                               d => d.Field<int>("secuencia")).DefaultIfEmpty(0).Max(),
+                                               _poliza.DatosDePoliza.Tables["Items"].AsEnumerable().Select(
+                                               d => d.Field<int>("secuencia")).Max()) + 1;
                         break;
                 }
 
