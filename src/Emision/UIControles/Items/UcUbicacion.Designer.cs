@@ -276,6 +276,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         private void uceProvincia_ValueChanged(object sender, EventArgs e)
         {
             uceCiudad.Items.Clear();
+            uceCiudad.Value = null;
 
             int? provincia = null;
             try
@@ -322,11 +323,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 DrUbicacion["ciudad"] = Common.Common.NullToDBNull(ciudad);
 
             uceParroquia.Items.Add(null, "");
-            foreach (DataRow dr in Referencias.DtCiudadParroquias("EC", Convert.ToInt32(uceProvincia.Value), Convert.ToInt32(uceCiudad.Value)).Rows)
+            foreach (DataRow dr in Referencias.DtCiudadParroquias("EC", Convert.ToInt32(uceProvincia.Value), Convert.ToInt32(ciudad)).Rows)
                 uceParroquia.Items.Add(dr["codigo"], dr["descripcion"] as string);
 
             uceSector.Items.Add(null, "");
-            foreach (DataRow dr in Referencias.DtCiudadSectores("EC", Convert.ToInt32(uceProvincia.Value), Convert.ToInt32(uceCiudad.Value)).Rows)
+            foreach (DataRow dr in Referencias.DtCiudadSectores("EC", Convert.ToInt32(uceProvincia.Value), Convert.ToInt32(ciudad)).Rows)
                 uceSector.Items.Add(dr["codigo"], dr["descripcion"] as string);
         }
 
