@@ -120,13 +120,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       var porcentaje = valorCapacidad/valorAsegurado*100;
       var porcentajeDisponible = Poliza.PorcentajeDistribuir("54");
       // The new share is added to what PorcentajeDistribuir returns for type 54. When that returns
-      // zero, the 100% check is skipped.
-      if (porcentajeDisponible != 0 && porcentajeDisponible + porcentaje > 100)
+      // zero, only the new share itself is held to 100%.
+      if (porcentaje > 100 || (porcentajeDisponible != 0 && porcentajeDisponible + porcentaje > 100))
       {
         MessageBox.Show("El porcentaje ingresado supera el 100% de distribucion","Mensaje del Sistema",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
-        // On rejection only the percentage field is cleared. The amount field and the summary row
-        // stay as they were.
+        // On rejection the percentage and amount fields are both cleared.
         txtPorcAplicado.Value = 0;
+        txtVACapEspecial.Value = 0;
         return;
       }
       var tResumenReaseguro = Poliza.DatosDePoliza.Tables["DistribucionReaseguros"];
@@ -218,7 +218,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
             {
               // The percentages of all rows together may not pass 100. A rejected edit puts the
               // edited cell back to 0.
-              var sum = data.AsEnumerable().Select(d => d.Field<double>("participacion")).Sum();
+              var sum = data.AsEnumerable().Select(d => d.Field<double?>("participacion") ?? 0).Sum();
               if (sum > 100)
               {
                 MessageBox.Show("El porcentaje ingresado excede el 100% de distribucion", Text, MessageBoxButtons.OK,
@@ -231,7 +231,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
           case "valor_participacion_suma":
             {
               // The amounts of all rows together may not pass the capacity amount.
-              var sum = data.AsEnumerable().Select(d => d.Field<double>("valor_participacion_suma")).Sum();
+              var sum = data.AsEnumerable().Select(d => d.Field<double?>("valor_participacion_suma") ?? 0).Sum();
               if (sum > valorAsegurado)
               {
                 MessageBox.Show("El porcentaje ingresado excede el 100% de distribucion", Text, MessageBoxButtons.OK,
@@ -268,7 +268,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
           double.TryParse(gvCapacidadEspecial.GetRowCellValue(e.RowHandle, "valor_prima_neta").ToString(), out valorPrimaNeta);
           // The premium percentage applies to this reinsurer's participation amount, not to the
           // capacity. For example, 0.5% of 15,000 is 75.
-          primaNeta = valorPrimaNeta/valorParticipacion*100;
+          primaNeta = valorParticipacion == 0 ? 0 : valorPrimaNeta/valorParticipacion*100;
         }
         else
         {
@@ -284,7 +284,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
             out valorComision1);
           // Both commissions and the taxes are percentages of this row's premium amount. For
           // example, 10% of 75 is 7.5.
-          comision1 = valorComision1/ valorPrimaNeta * 100;
+          comision1 = valorPrimaNeta == 0 ? 0 : valorComision1/ valorPrimaNeta * 100;
         }
         else
         {
@@ -298,7 +298,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         {
           double.TryParse(gvCapacidadEspecial.GetRowCellValue(e.RowHandle, "valor_comision2").ToString(),
             out valorComision2);
-          comision2 = valorComision2/valorPrimaNeta*100;
+          comision2 = valorPrimaNeta == 0 ? 0 : valorComision2/valorPrimaNeta*100;
         }
         else
         {
@@ -312,7 +312,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         {
           double.TryParse(gvCapacidadEspecial.GetRowCellValue(e.RowHandle, "valor_impuestos").ToString(),
             out valorImpuestos);
-          impuestos = valorImpuestos/ valorPrimaNeta * 100;
+          impuestos = valorPrimaNeta == 0 ? 0 : valorImpuestos/ valorPrimaNeta * 100;
         }
         else
         {
@@ -350,7 +350,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       double porcentaje;
       double.TryParse(txtPorcAplicado.Value.ToString(), out porcentaje);
       var porcentajeDisponible = Poliza.PorcentajeDistribuir("54");
-      if (porcentajeDisponible != 0 && porcentajeDisponible + porcentaje > 100)
+      if (porcentaje > 100 || (porcentajeDisponible != 0 && porcentajeDisponible + porcentaje > 100))
       {
         MessageBox.Show("El porcentaje ingresado supera el 100% de distribucion", "Mensaje del Sistema",
           MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -508,7 +508,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         if (participacion == 0)
         {
           double.TryParse(fila["valor_participacion_suma"].ToString(), out valorParticipacion);
-          participacion = valorParticipacion / capacidad * 100;
+          participacion = capacidad == 0 ? 0 : valorParticipacion / capacidad * 100;
         }
         else
         {
@@ -521,7 +521,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         if (primaNeta == 0)
         {
           double.TryParse(fila["valor_prima_neta"].ToString(), out valorPrimaNeta);
-          primaNeta = valorPrimaNeta / valorParticipacion * 100;
+          primaNeta = valorParticipacion == 0 ? 0 : valorPrimaNeta / valorParticipacion * 100;
         }
         else
         {
@@ -534,7 +534,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         if (comision1 == 0)
         {
           double.TryParse(fila["valor_comision1"].ToString(), out valorComision1);
-          comision1 = valorComision1 / valorPrimaNeta * 100;
+          comision1 = valorPrimaNeta == 0 ? 0 : valorComision1 / valorPrimaNeta * 100;
         }
         else
         {
@@ -547,7 +547,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         if (comision2 == 0)
         {
           double.TryParse(fila["valor_comision2"].ToString(), out valorComision2);
-          comision2 = valorComision2 / valorPrimaNeta * 100;
+          comision2 = valorPrimaNeta == 0 ? 0 : valorComision2 / valorPrimaNeta * 100;
         }
         else
         {
@@ -560,7 +560,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         if (impuestos == 0)
         {
           double.TryParse(fila["valor_impuestos"].ToString(), out valorImpuestos);
-          impuestos = valorImpuestos / valorPrimaNeta * 100;
+          impuestos = valorPrimaNeta == 0 ? 0 : valorImpuestos / valorPrimaNeta * 100;
         }
         else
         {
