@@ -313,11 +313,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.txtAnexoCedente.Text = this.DrPolizaAseguros["AnexoCedente"].ToString();
       // The percentage and amount columns are parsed from their string form back into decimals for
       // the numeric editors.
-      this.txtPorcParticipacion.Value = (object) decimal.Parse(this.DrPolizaAseguros["participacion"].ToString());
-      this.txtPorcManejo.Value = (object) decimal.Parse(this.DrPolizaAseguros["comision_manejo"].ToString());
-      this.txtComisionManejo.Value = (object) decimal.Parse(this.DrPolizaAseguros["valor_comision_manejo"].ToString());
-      this.txtPorcBroker.Value = (object) decimal.Parse(this.DrPolizaAseguros["comision_broker"].ToString());
-      this.txtComisionBroker.Value = (object) decimal.Parse(this.DrPolizaAseguros["valor_comision_broker"].ToString());
+      this.txtPorcParticipacion.Value = string.IsNullOrEmpty(this.DrPolizaAseguros["participacion"].ToString()) ? null : (object) decimal.Parse(this.DrPolizaAseguros["participacion"].ToString());
+      this.txtPorcManejo.Value = string.IsNullOrEmpty(this.DrPolizaAseguros["comision_manejo"].ToString()) ? null : (object) decimal.Parse(this.DrPolizaAseguros["comision_manejo"].ToString());
+      this.txtComisionManejo.Value = string.IsNullOrEmpty(this.DrPolizaAseguros["valor_comision_manejo"].ToString()) ? null : (object) decimal.Parse(this.DrPolizaAseguros["valor_comision_manejo"].ToString());
+      this.txtPorcBroker.Value = string.IsNullOrEmpty(this.DrPolizaAseguros["comision_broker"].ToString()) ? null : (object) decimal.Parse(this.DrPolizaAseguros["comision_broker"].ToString());
+      this.txtComisionBroker.Value = string.IsNullOrEmpty(this.DrPolizaAseguros["valor_comision_broker"].ToString()) ? null : (object) decimal.Parse(this.DrPolizaAseguros["valor_comision_broker"].ToString());
       this.txtFactura.Text = this.DrPolizaAseguros["documento"].ToString();
       this.txtCoaseguro.Text = this.DrPolizaAseguros["numero_aplicacion"].ToString();
       this.dtpFechaNeg.ValueChanged += new EventHandler(this.dtpFechaNeg_ValueChanged);
