@@ -154,9 +154,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         {
             // Rows with id_facultativo equal to 0 are counted. If any exist, only those rows are
             // shown; if none do, the whole Reaseguros table is used.
-            var numeroFacultativos = Poliza.DatosDePoliza.Tables["Reaseguros"].Rows.Cast<DataRow>().Where(row => row["id_facultativo"] != null && int.Parse(row["id_facultativo"].ToString()) == 0).Count();
+            var numeroFacultativos = Poliza.DatosDePoliza.Tables["Reaseguros"].Rows.Cast<DataRow>().Where(row => !row.IsNull("id_facultativo") && int.Parse(row["id_facultativo"].ToString()) == 0).Count();
 
-            var reaseguros = numeroFacultativos > 0 ? Poliza.DatosDePoliza.Tables["Reaseguros"].AsEnumerable().Cast<DataRow>().Where(d => d["id_facultativo"] != null && int.Parse(d["id_facultativo"].ToString()) == 0).CopyToDataTable() : Poliza.DatosDePoliza.Tables["Reaseguros"];
+            var reaseguros = numeroFacultativos > 0 ? Poliza.DatosDePoliza.Tables["Reaseguros"].AsEnumerable().Cast<DataRow>().Where(d => !d.IsNull("id_facultativo") && int.Parse(d["id_facultativo"].ToString()) == 0).CopyToDataTable() : Poliza.DatosDePoliza.Tables["Reaseguros"];
             txtEjercicio.Text = reaseguros.Rows.Count > 0 ? reaseguros.Rows[0]["ejercicio_reaseguro"].ToString(): "";
 
 
@@ -251,7 +251,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
                 // The distribution row is updated only when exactly one contract-53 row exists.
                 // With none or with duplicates it is left as is.
                 if (dataRow.Length == 1)
-                    dataRow[0]["porcentaje"] = porcentaje;
+                    dataRow[0]["porcentaje"] = porcentaje / 100;
                 txtValorAplicado.Value = aplicado;
                 // The header receives a fraction. For example, (50 + 25) / 100 = 0.75.
                 ucReasegurosCabecera.mostrarValores(Poliza.AnexoPrincipal.SumaAsegurada, Poliza.AnexoPrincipal.PrimaNeta, (porcentajeAplicado + porcentaje) / 100);
