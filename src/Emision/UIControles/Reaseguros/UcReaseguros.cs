@@ -159,7 +159,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
                 double nIncendio2 = 0;
                 double.TryParse(drReasegurosCoberturasRow["valor_comision_incendio"].ToString(), out nIncendio1);
                 double.TryParse(drReasegurosCoberturasRow["valor_comision_incendio"].ToString(), out nIncendio2);
-                nComisionCC += nIncendio1 + nIncendio2;
+                nComisionCC += nIncendio1;
             }
 
             this.txtSaCc.Value = nSumaAseguradaCC;
@@ -204,7 +204,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
                 int idFacultativo;
                 int.TryParse(drReasegurosCoberturasRow["id_facultativo"].ToString(), out idFacultativo);
 
-                if (idFacultativo != 55)
+                if (idFacultativo != 56)
                     continue;
                 nSumaAseguradaFac += double.Parse(drReasegurosCoberturasRow["valor_participacion_suma"].ToString());
                 nPrimaNetaFac += double.Parse(drReasegurosCoberturasRow["valor_prima_neta"].ToString());
@@ -212,7 +212,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
                 double nIncendio2 = 0;
                 double.TryParse(drReasegurosCoberturasRow["valor_comision_incendio"].ToString(), out nIncendio1);
                 double.TryParse(drReasegurosCoberturasRow["valor_comision_incendio"].ToString(), out nIncendio2);
-                nComisionFac += nIncendio1 + nIncendio2;
+                nComisionFac += nIncendio1;
             }
 
             this.txtSaFa.Value = nSumaAseguradaFac;
