@@ -22,15 +22,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
             double vaPend = valorAseg - vaDist;
             double primaPend = prima - primaDist;
 
-            // Zero or negative amounts leave the editor's current value unchanged.
-            if (vaDist > 0)
-                txtVaDist.Value = vaDist;
-            if (primaDist > 0)
-                txtPrimaDist.Value = primaDist;
-            if (vaPend > 0)
-                txtVaPendiente.Value = vaPend;
-            if (primaPend > 0)
-                txtPrimaPendiente.Value = primaPend;
+            // Zero or negative amounts are shown as zero.
+            txtVaDist.Value = vaDist > 0 ? vaDist : 0;
+            txtPrimaDist.Value = primaDist > 0 ? primaDist : 0;
+            txtVaPendiente.Value = vaPend > 0 ? vaPend : 0;
+            txtPrimaPendiente.Value = primaPend > 0 ? primaPend : 0;
         }
     }
 }
