@@ -122,9 +122,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.ResumenEconomico
                 uneDCSuperBancos.Value = Math.Abs(PolizaDatos.AnexoPrincipal.SuperIntendenciaBancos * PolizaDatos.AnexoPrincipal.Signo);
                 uneDCSegSocCamp.Value = Math.Abs(PolizaDatos.AnexoPrincipal.SeguroSocialCampesino * PolizaDatos.AnexoPrincipal.Signo);
                 uneDCDerechosEmision.Value = Math.Abs(PolizaDatos.AnexoPrincipal.DerechoDeEmision * (decimal)PolizaDatos.AnexoPrincipal.Signo);
-                // Signo multiplies only the VAT part of other services before Math.Abs, because
-                // multiplication binds tighter than addition.
-                uneDCOtrosServicios.Value = Math.Abs(PolizaDatos.AnexoPrincipal.OtrosServicios + PolizaDatos.AnexoPrincipal.OtrosServiciosIva * PolizaDatos.AnexoPrincipal.Signo);
+                // Signo multiplies the sum of other services and their VAT before Math.Abs.
+                uneDCOtrosServicios.Value = Math.Abs((PolizaDatos.AnexoPrincipal.OtrosServicios + PolizaDatos.AnexoPrincipal.OtrosServiciosIva) * PolizaDatos.AnexoPrincipal.Signo);
                 uneDCCargosFinanciacion.Value = Math.Abs(PolizaDatos.AnexoPrincipal.CargosFinanciacion * PolizaDatos.AnexoPrincipal.Signo);
                 uneDCValorGrabado.Value = Math.Abs(PolizaDatos.AnexoPrincipal.BaseImponibleIva * PolizaDatos.AnexoPrincipal.Signo);
                 uneSubTotal1.Value = Math.Abs(PolizaDatos.AnexoPrincipal.BaseImponible * PolizaDatos.AnexoPrincipal.Signo);
