@@ -31,7 +31,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Textos_Predefinidos
                 return;
 
             // Set at load time, so the font applies even when no policy is assigned.
-            this.rTextBox.Font = new Font(new FontFamily("Montserrat Light"), 10, FontStyle.Regular);
+            this.rTextBox.Font = new Font("Montserrat Light", 10, FontStyle.Regular);
             if (this.Poliza == null)
                 return;
             // Without a PolizaCoberturas table the insured sum is not read and keeps its previous
