@@ -96,7 +96,7 @@ namespace MdlPolizasEmisionUI.EmisionFactura
 
         /// <summary>
         /// Builds one row with the old keys and the new values and passes it to Transaction. Empty
-        /// editors put nulls into typed columns.
+        /// editors put DBNull into typed columns.
         /// </summary>
         private void ubtnModificar_Click(object sender, EventArgs e)
         {
@@ -117,13 +117,13 @@ namespace MdlPolizasEmisionUI.EmisionFactura
             lDr["ciaId"] = _codigoEmpresa;
             // Values are taken as they are shown, so a save without a prior search sends whatever
             // is in the fields.
-            lDr["sucursal"] = plSucursal.Value;
-            lDr["ramo"] = plRamo.Value;
-            lDr["poliza"] = plPoliza.Value;
-            lDr["anexo"] = plAnexo.Value;
-            lDr["nuevaPoliza"] = NuevaPoliza.Value;
-            lDr["nuevoAnexo"] = NuevoAnexo.Value;
-            lDr["nuevaFactura"] = NuevaFactura.Value;
+            lDr["sucursal"] = plSucursal.Value ?? DBNull.Value;
+            lDr["ramo"] = plRamo.Value ?? DBNull.Value;
+            lDr["poliza"] = plPoliza.Value ?? DBNull.Value;
+            lDr["anexo"] = plAnexo.Value ?? DBNull.Value;
+            lDr["nuevaPoliza"] = NuevaPoliza.Value ?? DBNull.Value;
+            lDr["nuevoAnexo"] = NuevoAnexo.Value ?? DBNull.Value;
+            lDr["nuevaFactura"] = NuevaFactura.Value ?? DBNull.Value;
             lDt.Rows.Add(lDr);
 
             try
