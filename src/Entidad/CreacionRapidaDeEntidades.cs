@@ -155,7 +155,7 @@ namespace MdlPolizasEmisionUI.Entidad
             uteApellidoMaterno.Text = "";
             uteNombres.Text = "";
             // Setting the province to null raises ValueChanged, which reloads the city list for no
-            // province; the city combo is otherwise left as it was.
+            // province and clears the selected city.
             uceProvincia.Value = null;
             uteCallePrincipal.Text = "";
             uteNumero.Text = "";
@@ -212,14 +212,14 @@ namespace MdlPolizasEmisionUI.Entidad
             dt.Columns.Add("calleSecundaria", typeof(string));
             dt.Columns.Add("telefono", typeof(string));
             dt.Columns.Add("email", typeof(string));
-            // Combo values arrive as strings but the int columns convert them on Rows.Add; a
-            // typed-in text that matches no item gives a non-numeric value and throws here,
-            // outside the try, so it is not caught by the message handling below.
-            dt.Rows.Add(new object[] { tipoDeIdentificacion, numeroDeIdentificacion, apellidoPaterno, apellidoMaterno, nombres, provincia, ciudad, callePrincipal, numero, calleSecundaria, telefono, email });
-            ds.Tables.Add(dt);
-
             try
             {
+                // Combo values arrive as strings but the int columns convert them on Rows.Add; a
+                // typed-in text that matches no item gives a non-numeric value and throws here,
+                // which the message handling below reports.
+                dt.Rows.Add(new object[] { tipoDeIdentificacion, numeroDeIdentificacion, apellidoPaterno, apellidoMaterno, nombres, provincia, ciudad, callePrincipal, numero, calleSecundaria, telefono, email });
+                ds.Tables.Add(dt);
+
                 ds = Transaction(ds);
 
                 // Transaction must return a DataSet whose first table's first row holds the new
@@ -267,13 +267,14 @@ namespace MdlPolizasEmisionUI.Entidad
         {
             DataTable dtCiudades;
 
-            // The cast assumes the province items were added with int codes; unboxing any other
-            // type throws. When the value is cleared to null, the lookup runs with a null
+            // A value that is not an int code, such as typed text matching no item, is treated
+            // as no province. When the value is cleared to null, the lookup runs with a null
             // province.
-            dtCiudades = consultas.DetalleDeLasCiudades(CodigoDePais, (int?)uceProvincia.Value, null);
+            dtCiudades = consultas.DetalleDeLasCiudades(CodigoDePais, uceProvincia.Value as int?, null);
             // Cities are reloaded on every province change so the list never mixes cities from
-            // another province, but the selected city value is not reset here.
+            // another province, and the selected city value is reset here.
             uceCiudad.Items.Clear();
+            uceCiudad.Value = null;
             foreach (DataRow fila in dtCiudades.Rows) uceCiudad.Items.Add(fila["codigo"], Convert.ToString(fila["descripcion"]));
         }
 

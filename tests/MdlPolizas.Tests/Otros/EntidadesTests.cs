@@ -136,6 +136,21 @@ namespace MdlPolizas.Tests.Otros
                               "Debe ingresar el(los) nombre(s).\nDebe ingresar la provincia.\n", incompleto);
         }
 
+        // Otra provincia vacía la ciudad: QUITO no se guarda con GUAYAS.
+        [Fact]
+        public void LaCiudadDeOtraProvinciaNoSeGuarda()
+        {
+            var form = (CreacionRapidaDeEntidades)Pantallas.Abrir("Creación rápida de clientes");
+            Cliente(form, "0999999957");
+            Pantallas.Control<UltraComboEditor>(form, "uceProvincia").Value = 9;
+            Pantallas.Herramienta(form, "btonGuardar");
+            var mensaje = Pantallas.Mensaje(form);
+            form.Close();
+
+            Assert.Equal("Debe ingresar la ciudad.", mensaje);
+            Assert.Equal(0L, Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_ENTIDAD WHERE numeroDeIdentificacion = '0999999957'"));
+        }
+
         private static void Editar(Form form, string herramienta, Action<DlgContragarantia> llenar)
         {
             Pantallas.EnVentana<DlgContragarantia>(() => Pantallas.Herramienta(form, herramienta), d =>
