@@ -293,7 +293,9 @@ namespace MdlPolizasEmisionUI.Impresion
             if (ugListaDeDocumentos.Selected.Rows.Count > 0)
                 if (DialogResult.Yes == MessageBox.Show("¿Esta seguro de querer eliminar los registros seleccionados?", "Eliminar", MessageBoxButtons.YesNo))
                 {
+                    ugListaDeDocumentos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
                     ugListaDeDocumentos.DeleteSelectedRows(false);
+                    ugListaDeDocumentos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
                     // After DeleteSelectedRows, the removed rows remain in the table with Deleted
                     // state until the next AcceptChanges. This view picks exactly those rows.
                     // ToTable with distinct true keeps one row per six-column key and names the
