@@ -141,7 +141,9 @@ namespace MdlPolizasEmisionUI.Impresion
             if (this.ugListaDeDocumentos.Selected.Rows.Count > 0)
                 if (DialogResult.Yes == MessageBox.Show("¿Esta seguro de querer eliminar los registros seleccionados?", "Eliminar", MessageBoxButtons.YesNo))
                 {
+                    ugListaDeDocumentos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
                     ugListaDeDocumentos.DeleteSelectedRows(false);
+                    ugListaDeDocumentos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
 
                     // Same pattern as printing: the grid marks the rows Deleted, and this view
                     // collects only those keys into a table whose name selects the operation.
@@ -206,7 +208,9 @@ namespace MdlPolizasEmisionUI.Impresion
                             // DeleteSelectedRows(false) deletes without a confirmation prompt,
                             // since the user already confirmed; the rows stay in the DataTable in
                             // Deleted state, which is what the next step reads.
+                            this.ugListaDeDocumentos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
                             this.ugListaDeDocumentos.DeleteSelectedRows(false);
+                            this.ugListaDeDocumentos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
 
                             // Only rows in Deleted state are visible through this view, so the
                             // table sent holds exactly the entries just printed. If nothing was
