@@ -228,7 +228,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                             // order. The issue date comes from dtpFechaFac. The designer disables
                             // that control and Load sets it to now, so the date is the moment the
                             // window was loaded.
-                            var values = new[] { CiaId, Sucursal, cmbRamo.Value, txtPoliza.Value, txtAnexo.Text, "R", dtpFechaFac.Value };
+                            var values = new[] { CiaId, Sucursal, _drvPolizaExtId["ramoId"], _drvPolizaExtId["poliza"], _drvPolizaExtId["anexo"].ToString(), "R", dtpFechaFac.Value };
                             var _ds = TraerFiltrado("SOL_SEGURO_ASIENTO_POLIZA", values);
                             if (_ds.Tables.Count > 0)
                             {

@@ -59,13 +59,27 @@ namespace MdlPolizas.Tests.Movimientos
             Assert.Equal(factura, Movimiento.Valor(p, "numero_documento_comercial"));
         }
 
-        private static void Facturar(global::MdlPolizasProcesos.Poliza p)
+        [Fact]
+        public void SeFacturaElAnexoDeLaFilaElegidaAunqueCambieLaCaja()
+        {
+            var p = Movimiento.Emitir(Ramo);
+            Movimiento.Emitir(Ramo, 2, p.AnexoPrincipal.Poliza);
+
+            Facturar(p, "1");
+
+            Assert.Equal("0", Bd.Escalar("SELECT GROUP_CONCAT(anexo) FROM SOL_SEGURO_FACTURAS WHERE ciaId = 'POR' AND sucursal = 1 AND ramo = @p0", Ramo));
+        }
+
+        // anexo: what the user types in the annex box after the search, before choosing the row.
+        private static void Facturar(global::MdlPolizasProcesos.Poliza p, string anexo = null)
         {
             var form = (Busqueda_Polizas_Sin_Facturar)Pantallas.Abrir("Facturación de pólizas");
             Pantallas.Control<UltraComboEditor>(form, "cmbRamo").Value = Ramo;
             Pantallas.Control<UltraNumericEditor>(form, "txtPoliza").Value = p.AnexoPrincipal.Poliza;
             Pantallas.Control<Control>(form, "txtAnexo").Text = "0";
             Pantallas.Control<Button>(form, "ubtnBuscar").PerformClick();
+            if (anexo != null)
+                Pantallas.Control<Control>(form, "txtAnexo").Text = anexo;
             var grilla = Pantallas.Control<UltraGrid>(form, "gvPoliza");
             grilla.ActiveRow = grilla.Rows[0];
             Pantallas.Control<Button>(form, "ubtnConsultar").PerformClick();
