@@ -48,7 +48,13 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 
             // The loop runs over the current list, so each existing row keeps its "secuencia" and
             // only the five person fields are replaced. A spreadsheet with fewer rows than the
-            // list makes dt.Rows[i] throw.
+            // list is rejected before any grid row is changed.
+            if (dt.Rows.Count < dtBeneficiarios.Rows.Count)
+            {
+                MessageBox.Show($"El número de registros del nuevo listado es menor al listado inicial ({dtBeneficiarios.Rows.Count} registros)", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             for (var i = 0; i <= dtBeneficiarios.Rows.Count - 1; i++)
             {
                 var row = dt.Rows[i];
@@ -220,8 +226,10 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                 args = new object[] { _acceso.Empresa, _acceso.Metodo, poliza, 6, txtAnexo.Text };
                 ds = _traerFiltrado("SOL_SEGURO_POLIZAS_ASEGURADOS_AP", args);
 
-                // With no insured rows, the grid keeps whatever it showed before, and the Excel
-                // load then works against that data.
+                // With no insured rows, the grid is cleared so no earlier policy's list remains.
+                if (ds.Tables[0].Rows.Count == 0)
+                    gcAsegurados.DataSource = null;
+
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     gcAsegurados.DataSource = ds.Tables[0];
