@@ -223,7 +223,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
             if (doc == null) return;
             if (MessageBox.Show("Esta seguro de eliminar la linea seleccionada?", "Administrador", MessageBoxButtons.YesNo,
                     MessageBoxIcon.Warning) == DialogResult.No) return;
-            // This clears the file in memory only; nothing is removed from the database.
+            // This clears the file in memory only; the stored row is removed when the form is saved.
             doc.extension = string.Empty;
             doc.archivo = null;
             gcDocumentos.RefreshDataSource();
@@ -282,8 +282,13 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                         MessageBoxIcon.Question) != DialogResult.Yes) return;
                 MostrarSplash(this);
                 var items = (List<Archivos_EMI>)gcDocumentos.DataSource;
-                // Rows without a file are skipped. Clearing the file on a stored row therefore
-                // leaves the saved row as it was.
+                foreach (var borrado in items.Where(a => a.archivo == null && a.id != 0))
+                {
+                    var existente = _ad.Archivos_EMI.Find(borrado.id);
+                    if (existente != null) _ad.Archivos_EMI.Remove(existente);
+                }
+                // Rows without a file are not written. Clearing the file on a stored row removes
+                // the saved row above.
                 foreach (var archivo in items.Where(archivo => archivo.archivo != null))
                 {
                     // On a row's first save the INSERTA audit fields are filled; on later saves
@@ -316,6 +321,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
             }
             catch (Exception ex)
             {
+                OcultarSplash();
                 MessageBox.Show("Ocurrio un error\n" + ex.Message, "Administrador", MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);
             }

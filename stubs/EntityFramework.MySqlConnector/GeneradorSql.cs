@@ -1,4 +1,4 @@
-// Replaces the EF6 MySQL provider's SQL generation: MariaDB SQL from EF's query, insert and update command trees.
+// Replaces the EF6 MySQL provider's SQL generation: MariaDB SQL from EF's query, insert, update and delete command trees.
 using System;
 using System.Collections.Generic;
 using System.Data.Common;
@@ -54,6 +54,8 @@ namespace EntityFramework.MySqlConnector
                 case DbUpdateCommandTree u when u.Returning == null:
                     return "UPDATE " + Q(Destino(u.Target)) + " SET " + string.Join(", ", u.SetClauses.Cast<DbSetClause>().Select(c => Escalar(c.Property) + " = " + Escalar(c.Value)))
                         + " WHERE " + Escalar(u.Predicate);
+                case DbDeleteCommandTree d:
+                    return "DELETE FROM " + Q(Destino(d.Target)) + " WHERE " + Escalar(d.Predicate);
             }
             throw new NotSupportedException(arbol.CommandTreeKind.ToString());
         }

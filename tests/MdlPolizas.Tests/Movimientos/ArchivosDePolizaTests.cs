@@ -49,6 +49,27 @@ namespace MdlPolizas.Tests.Movimientos
         }
 
         [Fact]
+        public void ElArchivoEliminadoSeBorraAlGuardar()
+        {
+            var p = Movimiento.Emitir(Ramo);
+            var codigo = Movimiento.Valor(p, "codigo_poliza");
+            Movimiento.ArchivoDigital("INSERT INTO Archivos_EMI (cia, suc, tipo, poliza, nombre, extension, archivo) VALUES ('POR', 1, 'EMI', @p0, @p1, 'pdf', 'firmada')",
+                codigo, Documento);
+            var form = (FrmAdjuntosPolizas)Pantallas.Abrir("Documentos adjuntos de pólizas");
+            Pantallas.Herramienta(form, "btonNuevo");
+            Movimiento.BuscarPoliza(() => Pantallas.Control<Button>(form, "btnBuscar").PerformClick(), p);
+            var grilla = Pantallas.Descendiente<DataGridView>(Pantallas.Control<GridControl>(form, "gcDocumentos"));
+            var fila = grilla.Rows.Cast<DataGridViewRow>().First(r => r.Cells.Cast<DataGridViewCell>().Any(c => Documento.Equals(c.Value)));
+            grilla.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Movimiento.Llamar(form, "btnEliminar_ButtonClick", null, null);
+            Pantallas.Herramienta(form, "btonGuardar");
+            form.Close();
+
+            Assert.Equal("Datos Guardados con éxito", Pantallas.Mensajes.Last());
+            Assert.Equal(0L, Movimiento.ArchivoDigital("SELECT COUNT(*) FROM Archivos_EMI WHERE poliza = @p0", codigo));
+        }
+
+        [Fact]
         public void LosArchivosDeAnalisisReemplazanLosGuardados()
         {
             var p = Movimiento.Emitir(Ramo);
