@@ -5,6 +5,7 @@ using Infragistics.Win;
 using MdlPolizasProcesos;
 using ModeloDeDatos;
 using System.Data;
+using System.Data.Entity;
 using System.Data.Entity.Migrations;
 using System.Linq;
 using Utilidad;
@@ -258,6 +259,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
         /// </summary>
         public override void metGuardarFormaBase()
         {
+            DbContextTransaction transaccion = null;
             try
             {
                 // With no policy loaded there is nothing to save, so it returns without asking.
@@ -271,6 +273,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                 if (pregunta == DialogResult.No) return;
 
                 MostrarSplash(this);
+
+                transaccion = _ad.Database.BeginTransaction();
 
                 // Every stored "ANA" file for this policy is deleted before the grid's rows are
                 // written back, so the grid must hold the complete set. A row removed in the grid
@@ -326,6 +330,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 
                 // All rows go in one SaveChanges, after the deletion has already run.
                 _ad.SaveChanges();
+                transaccion.Commit();
 
                 OcultarSplash();
 
@@ -346,6 +351,10 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                 "Administrador",
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Warning);
+            }
+            finally
+            {
+                if (transaccion != null) transaccion.Dispose();
             }
         }
 
