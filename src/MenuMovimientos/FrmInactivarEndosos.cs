@@ -45,6 +45,10 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 
         public override void metGuardarFormaBase()
         {
+            if (string.IsNullOrEmpty(txtPoliza.Text))
+            {
+                MessageBox.Show("Debe de seleccionar una póliza", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
+            }
             // A reason is required, but whitespace alone passes this check.
             if (string.IsNullOrEmpty(txtMotivo.Text))
             {
@@ -60,7 +64,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
             tbl.Columns.Add("ciaId", typeof(string)).DefaultValue = _acceso.Empresa.ToString();
             tbl.Columns.Add("sucursal", typeof(long)).DefaultValue = long.Parse(_acceso.Metodo.ToString());
             // txtRamo.Tag holds the ramoId set in CargaPolizas, while txtRamo.Text only holds the
-            // display name. If no endorsement has been loaded, Tag is null and this line throws.
+            // display name. Both are set with txtPoliza in CargaPolizas, so the check above stops
+            // the save when no endorsement has been loaded.
             tbl.Columns.Add("ramo", typeof(int)).DefaultValue = int.Parse(txtRamo.Tag.ToString());
             tbl.Columns.Add("poliza", typeof(int)).DefaultValue = int.Parse(txtPoliza.Text);
             tbl.Columns.Add("anexo", typeof(string)).DefaultValue = txtAnexo.Text;
@@ -72,6 +77,10 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 
             if (ucArchivos.Dt != null && ucArchivos.Dt.Rows.Count > 0)
             {
+                if (txtPoliza.Tag == null)
+                {
+                    MessageBox.Show("No se encontro el codigo de la póliza para los documentos adjuntos", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation); return;
+                }
                 // The shared fields are written into the attachment control's own rows before they
                 // are copied. As a result, those rows stay stamped with this endorsement's keys
                 // after the save.
@@ -81,7 +90,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
                     item["suc"] = long.Parse(_acceso.Metodo.ToString());
                     item["doc"] = "ANU";
                     // txtPoliza.Tag is the codigo_poliza looked up in CargaPolizas. It is null
-                    // when no SOL_SEGURO_POLIZAS row matched, and then ToString() throws here.
+                    // when no SOL_SEGURO_POLIZAS row matched, and that case is stopped above.
                     item["cod"] = txtPoliza.Tag.ToString();
                     item["modulo"] = "EMI";
                     item["accion"] = "M";
