@@ -74,13 +74,22 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
         /// <summary>
         /// Loads the seven stored texts into the editors, ready to be edited. Each text is turned into
         /// UTF-8 bytes and read as a document. A null or empty text becomes an empty stream, so
-        /// that editor is cleared. If the policy has no texts record, the method returns and every
-        /// editor keeps whatever it already showed.
+        /// that editor is cleared. If the policy has no texts record, every editor is cleared the
+        /// same way and the method returns.
         /// </summary>
         private void CargarTextos()
         {
             var textos = _poliza.SOL_SEGURO_POLIZAS_TEXTOS;
-            if (textos == null) return;
+            if (textos == null)
+            {
+                foreach (var editor in new[] { ucEditorTexto1, ucEditorTexto2, ucEditorTexto3, ucEditorTexto4,
+                                               ucEditorTexto5, ucEditorTexto6, ucEditorTexto7 })
+                {
+                    editor.Estilo = EstadosAcciones.Modificar;
+                    editor.richText.LoadDocument(new MemoryStream(new byte[0]));
+                }
+                return;
+            }
 
             var byteArray = Encoding.UTF8.GetBytes(string.IsNullOrEmpty(textos.texto1) ? "" : textos.texto1);
             var stream = new MemoryStream(byteArray);
@@ -251,7 +260,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
             dr["ramo"] = _poliza.ramo;
             dr["poliza"] = _poliza.poliza;
             dr["anexo"] = _poliza.anexo;
-            dr["riesgoAsegurado"] = null;
+            dr["riesgoAsegurado"] = DBNull.Value;
             dr["texto1"] = ucEditorTexto1.richText.RtfText;
             dr["texto2"] = ucEditorTexto2.richText.RtfText;
             dr["texto3"] = ucEditorTexto3.richText.RtfText;

@@ -48,6 +48,20 @@ namespace MdlPolizas.Tests.Movimientos
             form.Close();
         }
 
+        [Fact]
+        public void UnaPolizaSinTextosNoGuardaLosDeLaAnterior()
+        {
+            var anterior = Emitir();
+            var p = Movimiento.Emitir(Ramo);
+
+            var form = Editar(p, "Condiciones nuevas", anterior);
+
+            var textos = Textos(p);
+            Assert.DoesNotContain("Asegurado original", textos["texto1"].ToString());
+            Assert.Contains("Condiciones nuevas", textos["texto2"].ToString());
+            form.Close();
+        }
+
         private static global::MdlPolizasProcesos.Poliza Emitir()
         {
             return Movimiento.Emitir(Ramo, completar: p =>
@@ -58,9 +72,12 @@ namespace MdlPolizas.Tests.Movimientos
             });
         }
 
-        private static Form Editar(global::MdlPolizasProcesos.Poliza p, string texto)
+        // anterior: a policy loaded first in the same window.
+        private static Form Editar(global::MdlPolizasProcesos.Poliza p, string texto, global::MdlPolizasProcesos.Poliza anterior = null)
         {
             var form = (FrmTextosPolizas)Pantallas.Abrir("Textos de pólizas");
+            if (anterior != null)
+                Movimiento.BuscarPoliza(() => Pantallas.Control<Button>(form, "btnPoliza").PerformClick(), anterior);
             Movimiento.BuscarPoliza(() => Pantallas.Control<Button>(form, "btnPoliza").PerformClick(), p);
             var editor = Pantallas.Control<ucEditorTexto>(form, "ucEditorTexto2").richText;
             if (!editor.ReadOnly)
