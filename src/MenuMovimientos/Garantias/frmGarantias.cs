@@ -115,10 +115,10 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
             // Guarantors come from the result table named "Table13"; if it is absent, ugGarantes
             // keeps its previous data source.
             if (dsRetorno.Tables.Contains("Table13")) ugGarantes.DataSource = dsRetorno.Tables["Table13"];
-            // Only the Modificar path reloads guarantees. That path is set by metBuscarFormaBase;
-            // btnBuscarEntidad_Click sets Buscar, which skips the reload.
-            if (AccionVar == AccionEnum.Modificar)
-                Get_Contragarantías();
+            // Guarantees are reloaded for the newly chosen client whatever action is in course
+            // (the search window stays open while other tools are clicked), so the grid always
+            // belongs to the client in uteSolicitante.
+            Get_Contragarantías();
         }
 
         private void ugContragarantias_ClickCellButton(object sender, CellEventArgs e)
@@ -281,6 +281,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
 
         private void btnNuevo_Click(object sender, EventArgs e)
         {
+            if (uteSolicitante.Tag == null) return;
             var detalle = new FrmGarantiaDetalle
             {
                 TraerFiltrado = TraerFiltrado,
@@ -323,8 +324,7 @@ namespace MdlPolizasEmisionUI.MenuMovimientos.Garantias
 
         public override void metBuscarFormaBase()
         {
-            // AccionVar is set before searching so that consultarEntidades_Resultado reloads the
-            // guarantees once a client is picked.
+            // AccionVar is set before searching; AccionesBloqueo below opens the editors for it.
             AccionVar = AccionEnum.Modificar;
             Buscar_Cliente();
 
