@@ -223,15 +223,15 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 		public void RespuestaBusqueda(long sucursal, int ramo, int poliza, int anexo)
 		{
 			var ds = Traer_Filtrado("SOL_SEGURO_POLIZAS_C_PLAN_DE_PAGOS", _ciaId, sucursal, ramo, poliza, anexo);
-			dtPoliza = ds.Tables[0];
-			dtPlanDePagos = ds.Tables[1];
-			dtDetallePlanDePagos = ds.Tables[2];
-
-			if (dtPlanDePagos.Rows.Count == 0)
+			if (ds.Tables[1].Rows.Count == 0)
 			{
 				mensaje("No hay un plan de pagos asignado a esta poliza.");
 				return;
 			}
+
+			dtPoliza = ds.Tables[0];
+			dtPlanDePagos = ds.Tables[1];
+			dtDetallePlanDePagos = ds.Tables[2];
 
 			// From here on the screen is in modify mode; if no plan exists the method returns
 			// before this and the screen stays as it was.
