@@ -125,11 +125,16 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 			}
 			catch (Exception ex)
 			{
-				// Only timeouts are reported; any other failure leaves the grids unbound without a
-				// message.
+				// Timeouts get a short notice and any other failure shows its message; either way
+				// the grids stay unbound and Aceptar is disabled.
 				if (ex.Message.Contains("Connection Timeout")){
 					MessageBox.Show("Connection Timeout.");
 				}
+				else
+				{
+					MessageBox.Show(ex.Message);
+				}
+				ubtnAceptar.Enabled = false;
 			}
 			finally
 			{
