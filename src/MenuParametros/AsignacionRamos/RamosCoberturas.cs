@@ -209,6 +209,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         /// </summary>
         private void ulvRamos_ItemSelectionChanging(object sender, Infragistics.Win.UltraWinListView.ItemSelectionChangingEventArgs e)
         {
+            if (e.SelectedItems.Count == 0) return;
             _coberturasEnRamo.DefaultView.RowFilter = "ramoId=" + e.SelectedItems[0].Key;
             _coberturasEnRamo.DefaultView.Sort = "";
 
@@ -290,7 +291,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 if (ugCoberturas.Selected.Rows.Count > 0)
                 {
                     object bolValor = !Convert.ToBoolean(Common.Common.DBNullToNull(ugCoberturas.Selected.Rows[0].Cells["esBasica"].Value));
-                    foreach (UltraGridRow gd in ugCoberturas.Selected.Rows) gd.Cells["esBasica"].Value = bolValor;
+                    foreach (UltraGridRow gd in ugCoberturas.Selected.Rows)
+                    {
+                        if ((bool)bolValor)
+                        {
+                            gd.Cells["sumaAcapital"].Value = false;
+                            gd.Cells["requerido"].Value = false;
+                        }
+                        gd.Cells["esBasica"].Value = bolValor;
+                    }
                     ugCoberturas.UpdateData();
                 }                
             }

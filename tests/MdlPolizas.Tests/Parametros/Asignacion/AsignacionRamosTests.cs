@@ -251,6 +251,23 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             form.Close();
         }
 
+        [Fact]
+        public void ControlBHaceBasicaUnaCoberturaQueYaNoSumaCapital()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_COBERTURAS (ciaId, sucursal, ramoId, id, sumaAcapital) VALUES ('POR', 1, 9701, 97001, 1)");
+            var form = Pantallas.Abrir("Coberturas por ramo");
+            Elegir(Pantallas.Control<ListView>(form, "ulvRamos"), "9701");
+            var grilla = Grilla(form, "ugCoberturas");
+            grilla.ActiveRow = Fila(grilla, 97001);
+            // Ctrl+B pressed on the grid.
+            typeof(DataGridView).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(KeyEventArgs) }, null)
+                .Invoke(Pantallas.Descendiente<DataGridView>(grilla), new object[] { new KeyEventArgs(Keys.Control | Keys.B) });
+            Pantallas.Herramienta(form, "btonGuardar");
+            var fila = Bd.Tabla("SELECT esBasica, sumaAcapital FROM SOL_SEGURO_RAMOS_COBERTURAS WHERE ciaId = 'POR' AND sucursal = 1 AND ramoId = 9701 AND id = 97001").Rows[0];
+            Assert.Equal(new object[] { true, false }, fila.ItemArray);
+            form.Close();
+        }
+
         /// <summary>Opens the entry and expands its collapsed groups, as the user does to reach their grids.</summary>
         private static Form Abrir(string caption)
         {
