@@ -162,7 +162,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Clasificacion
                 {
                     // Dropping onto the current parent would not change anything, so it is
                     // skipped.
-                    if (nodeTarget != nodeSource.Parent)
+                    if (nodeTarget != nodeSource.Parent && !EsDescendiente(nodeTarget, nodeSource))
                     {
                         try
                         {
@@ -184,6 +184,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Clasificacion
                     }
                 }
             }
+        }
+
+        private static bool EsDescendiente(UltraTreeNode node, UltraTreeNode ancestro)
+        {
+            for (UltraTreeNode n = node; n != null; n = n.Parent)
+                if (n == ancestro) return true;
+            return false;
         }
 
         private void Categorias_DragOver(object sender, DragEventArgs e)
@@ -404,7 +411,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Clasificacion
             Categorias.ExpandAll();
             Categorias.EndUpdate();
             ChangeEstatusNone();
-            // This relies on an active node still existing after the rebuild.
+            // If the rebuild removed the active node, the root becomes the active node.
+            if (Categorias.ActiveNode == null) Categorias.ActiveNode = Categorias.Nodes[0];
             SelectActiveNode();
         }
 
