@@ -65,6 +65,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
         /// </summary>
         private void CambiarValor(int id, string descripcion, string valor)
         {
+            if (ParametrosGenerales == null)
+                return;
             var rows = ParametrosGenerales.Select("ciaId = '" + CiaId + "' AND sucursal=" + Sucursal +
                                                   " AND tablaCodigo=" + tablaCodigo + " AND id=" + id);
             if (rows.Length == 0)
