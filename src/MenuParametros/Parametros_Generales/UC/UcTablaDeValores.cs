@@ -229,6 +229,18 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             {
                 foreach (DataRow R in Registros)
                     R["valor"] = this.uneValor.Value;
+
+                if (!Registros.Any(X => Convert.ToInt64(X["sucursal"]) == Sucursal))
+                {
+                    DataRow N = ParametrosGenerales.NewRow();
+                    N["ciaId"] = CiaId;
+                    N["sucursal"] = Sucursal;
+                    N["tablaCodigo"] = TablaCodigo;
+                    N["codigo"] = DBNull.Value;
+                    N["descripcion"] = this.txtDesde.Value;
+                    N["valor"] = this.uneValor.Value;
+                    ParametrosGenerales.Rows.Add(N);
+                }
             }
 
             // Rebinding with Datos() recomputes every Hasta, because a new start shortens the

@@ -92,5 +92,22 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
             Assert.Null(Valor(4, "sucursal = 1 AND descripcion = @p0", Tramo));
             Assert.DoesNotContain(grid.Rows, f => Convert.ToDecimal(f.Cells["Desde"].Value) == 7777m);
         }
+
+        [Fact]
+        public void UnTramoQuitadoYAgregadoDeNuevoSeGuardaEnLaSucursal()
+        {
+            Grupo("DERECHO DE EMISIÓN");
+            var desde = Pantallas.Control<UltraNumericEditor>(_form, "txtDesde");
+            var valor = Pantallas.Control<UltraNumericEditor>(_form, "uneValor");
+            desde.Value = decimal.Parse(Tramo);
+            valor.Value = 4m;
+            Pantallas.Control<UltraButton>(_form, "ubtnAgregar").PerformClick();
+            Pantallas.Control<UltraButton>(_form, "ubtnRemover").PerformClick();
+            desde.Value = decimal.Parse(Tramo);
+            valor.Value = 6m;
+            Pantallas.Control<UltraButton>(_form, "ubtnAgregar").PerformClick();
+            Pantallas.Herramienta(_form, "btonGuardar");
+            Assert.Equal(6m, Convert.ToDecimal(Valor(4, "sucursal = 1 AND descripcion = @p0", Tramo), CultureInfo.InvariantCulture));
+        }
     }
 }
