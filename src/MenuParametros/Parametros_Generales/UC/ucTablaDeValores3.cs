@@ -138,11 +138,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             else
             {
                 DataRow fila = null;
-                // The lookup searches every row of ParametrosGenerales by description alone, not
-                // only those matching this company, branch and table, so a matching row from
-                // another table is the one updated. Doubling single quotes keeps a quote typed by
+                // The lookup searches the rows of ParametrosGenerales matching this company, branch
+                // and table by description. Doubling single quotes keeps a quote typed by
                 // the user inside the filter literal.
-                DataRow[] filas = ParametrosGenerales.Select("descripcion ='" + txtCategoria.Text.Replace("'", "''") + "'");
+                DataRow[] filas = ParametrosGenerales.Select("ciaId = '" + CiaId + "' AND sucursal=" + Sucursal.ToString() + " AND tablaCodigo=" + TablaCodigo.ToString() + " AND descripcion ='" + txtCategoria.Text.Replace("'", "''") + "'");
                 if (filas.Length == 0)
                 {
                     fila = ParametrosGenerales.NewRow();
@@ -175,7 +174,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             {
                 // Delete marks the first matching row as deleted, or removes it outright if it was
                 // added and never accepted; any other rows with the same description remain.
-                DataRow[] filas = ParametrosGenerales.Select("descripcion ='" + txtCategoria.Text.Replace("'", "''") + "'");
+                DataRow[] filas = ParametrosGenerales.Select("ciaId = '" + CiaId + "' AND sucursal=" + Sucursal.ToString() + " AND tablaCodigo=" + TablaCodigo.ToString() + " AND descripcion ='" + txtCategoria.Text.Replace("'", "''") + "'");
                 if (filas.Length == 0)
                     MessageBox.Show("");
                 else

@@ -109,5 +109,17 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
             Pantallas.Herramienta(_form, "btonGuardar");
             Assert.Equal(6m, Convert.ToDecimal(Valor(4, "sucursal = 1 AND descripcion = @p0", Tramo), CultureInfo.InvariantCulture));
         }
+
+        [Fact]
+        public void UnTipoDePagoConLaDescripcionDeUnaFormaDePagoNoLaCambia()
+        {
+            Grupo("TIPO DE PAGO");
+            Pantallas.Control<TextBox>(_form, "txtCategoria").Text = "CONTADO";
+            Pantallas.Control<TextBox>(_form, "txtValor").Text = "9";
+            Pantallas.Control<UltraButton>(_form, "ubtnAgregar").PerformClick();
+            Pantallas.Herramienta(_form, "btonGuardar");
+            Assert.Equal("C", Valor(7, "sucursal = 1 AND descripcion = 'CONTADO'"));
+            Assert.Equal("9", Valor(8, "sucursal = 1 AND descripcion = 'CONTADO'"));
+        }
     }
 }
