@@ -49,14 +49,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
             }
             catch (Exception ex)
             {
-                // Only a connection timeout is reported and yields an empty table; any other
-                // failure falls through and returns the request table, which has no "titulo"
-                // column, so filling the list would then fail.
+                // A connection timeout or any other failure is reported and yields an empty table.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(ex.Message);
+                return new DataTable();
             }
             return dtRequest;
         }
@@ -212,13 +212,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
                 }
                 catch (Exception ex)
                 {
-                    // A duplicate title keeps the form in edit mode; any other failure is
-                    // swallowed and the form returns to browsing as if the save succeeded.
+                    // A duplicate title or any other failure is reported and keeps the form in
+                    // edit mode.
                     if (ex.Message.Contains("Deducible duplicada"))
                     {
                         MessageBox.Show("Deducible duplicada");
                         return;
                     }
+                    MessageBox.Show(ex.Message);
+                    return;
                 }                
             }
 
