@@ -140,6 +140,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Clausulas
             else
             {
                 ucClausula1.SetData("", "", "");
+                ucClausula1.Tag = null;
             }
         }
 
@@ -232,12 +233,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Clausulas
                 {
                     // A duplicate code is detected by the index name in the error message; it
                     // returns early, so the form stays in edit mode and the typed data is kept.
-                    // Other errors fall through to the list refresh below.
+                    // Other errors are shown and also keep the form in edit mode.
                     if (ex.Message.Contains("IX_SOL_SEGURO_REF_CLAUSULAS"))
                     {
                         MessageBox.Show("Codigo de clausula duplicada");
                         return;
                     }
+                    MessageBox.Show("Ocurrio un error \n" + ex.Message, "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
             }
             // After saving, the list is rebuilt and the selection handler runs again so the panel
@@ -263,7 +266,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Clausulas
         {
             // Only deletes when the base form has entered Eliminar and the user confirms; the
             // default button is No.
-            if (AccionVar == AccionEnum.Eliminar)
+            if (AccionVar == AccionEnum.Eliminar && ucClausula1.Tag != null)
                 if (DialogResult.Yes == MessageBox.Show("Va a eliminar la cláusula '" + ucClausula1.Titulo + "'.\nEstá seguro(a)?",
                 "Eliminar", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2))
                 {

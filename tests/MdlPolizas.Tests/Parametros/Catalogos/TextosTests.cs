@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinListView;
 using Xunit;
 
 namespace MdlPolizas.Tests.Parametros.Catalogos
@@ -97,6 +98,28 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
             try
             {
                 Rechazados(form, tabla, vacio, repetido);
+            }
+            finally
+            {
+                form.Close();
+                Bd.Ejecutar("DELETE FROM " + tabla + " WHERE titulo LIKE 'TST CAT %'");
+            }
+        }
+
+        /// <summary>A title shown and then unselected, so that nothing is selected: Eliminar deletes nothing.</summary>
+        [Theory]
+        [InlineData("Catálogo de cláusulas", "SOL_SEGURO_REF_CLAUSULAS")]
+        public void EliminarSinNadaElegidoNoBorraLoQueSeMostro(string caption, string tabla)
+        {
+            Bd.Ejecutar("INSERT INTO " + tabla + " (titulo) VALUES ('TST CAT UNO')");
+            var form = Pantallas.Abrir(caption);
+            try
+            {
+                Listas.Seleccionar(form, "ultraListView1", "TST CAT UNO");
+                ((ListView)Pantallas.Control<UltraListView>(form, "ultraListView1")).SelectedItems.Clear();
+                Application.DoEvents();
+                Pantallas.Herramienta(form, "btonEliminar");
+                Assert.Equal(1L, Listas.Cuantos(tabla, "TST CAT UNO"));
             }
             finally
             {
