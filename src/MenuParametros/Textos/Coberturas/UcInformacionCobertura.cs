@@ -90,7 +90,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
             {
                 ucteContenido.richText.RtfText = descripcion;
             }
-            catch { ucteContenido.richText.RtfText = descripcion; }
+            catch { ucteContenido.richText.Text = descripcion; }
         }
 
         private void ucSubCoberturaDe_InitializeLayout(object sender, InitializeLayoutEventArgs e)
