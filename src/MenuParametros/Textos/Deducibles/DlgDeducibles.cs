@@ -59,13 +59,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Deducibles
             }
             catch (Exception ex)
             {
-                // Only a timeout yields an empty table; other failures fall through and return the
-                // request table itself, whose single row has no "titulo" column.
+                // A timeout and any other failure both report the error and yield an empty table.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(ex.Message);
+                return new DataTable();
             }
 
             return dt;
@@ -226,14 +227,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Deducibles
                     }
                     catch (Exception ex)
                     {
-                        // Only a duplicate-title error stops the save and keeps the form in edit
-                        // mode; any other exception is swallowed and the flow continues as if the
-                        // save succeeded.
+                        // Any error stops the save and keeps the form in edit mode.
                         if (ex.Message.Contains("Deducible duplicada")) 
                         {
                             MessageBox.Show("Deducible duplicada");
                             return;
                         }
+                        MessageBox.Show(ex.Message);
+                        return;
                     }
                 }
 
@@ -264,19 +265,17 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Deducibles
 
         public override void metEliminarFormaBase()
         {
-            // The delete request is sent only when AccionVar is Eliminar; the list refresh and
-            // button reset below run in every case.
-            if (AccionVar == Utilidad_Base.frm_Base.AccionEnum.Eliminar)
+            // The delete request is sent only when AccionVar is Eliminar and exactly one item is
+            // selected; the list refresh and button reset below run in every case.
+            if (AccionVar == Utilidad_Base.frm_Base.AccionEnum.Eliminar && ultraListView1.SelectedItems.Count == 1)
             {
                 DataSet dsparametros = new DataSet();
                 DataTable dtparametros = new DataTable("SOL_SEGURO_REF_DEDUCIBLES_E");
                 dtparametros.Columns.Add("id", typeof(int));
                 dsparametros.Tables.Add(dtparametros);
-                // uteTitulo.Tag holds the key of the last item shown by
-                // ultraListView1_ItemSelectionChanged, so the row deleted is the one last
-                // displayed, not necessarily the current selection.
+                // The row deleted is the one currently selected in ultraListView1.
                 DataRow rowparametros = dtparametros.NewRow();
-                rowparametros["id"] = uteTitulo.Tag;
+                rowparametros["id"] = ultraListView1.SelectedItems[0].Key;
                 dtparametros.Rows.Add(rowparametros);
 
                 if (Transaction != null)

@@ -109,6 +109,7 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
         /// <summary>A title shown and then unselected, so that nothing is selected: Eliminar deletes nothing.</summary>
         [Theory]
         [InlineData("Catálogo de cláusulas", "SOL_SEGURO_REF_CLAUSULAS")]
+        [InlineData("Catálogo de deducibles", "SOL_SEGURO_REF_DEDUCIBLES")]
         public void EliminarSinNadaElegidoNoBorraLoQueSeMostro(string caption, string tabla)
         {
             Bd.Ejecutar("INSERT INTO " + tabla + " (titulo) VALUES ('TST CAT UNO')");
