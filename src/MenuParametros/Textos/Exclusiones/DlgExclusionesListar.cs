@@ -41,6 +41,30 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Exclusiones
             GetClausula(0);	//PRE-CARGA
             GetCobertura(0);	//PRE-CARGA
             GetObjeto(0);   //PRE-CARGA
+            PreCargarVinculos();
+        }
+
+        private void PreCargarVinculos()
+        {
+            DataSet ds;
+            if (_exclusionesClausulas == null)
+            {
+                ds = TraerFiltrado("SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_C", 0);
+                _exclusionesClausulas = ds.Tables[0];
+                ds.Tables.Remove(_exclusionesClausulas);
+            }
+            if (_exclusionesCoberturas == null)
+            {
+                ds = TraerFiltrado("SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_C", 0);
+                _exclusionesCoberturas = ds.Tables[0];
+                ds.Tables.Remove(_exclusionesCoberturas);
+            }
+            if (_exclusionesObjetos == null)
+            {
+                ds = TraerFiltrado("SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_C", 0);
+                _exclusionesObjetos = ds.Tables[0];
+                ds.Tables.Remove(_exclusionesObjetos);
+            }
         }
 
         private DataTable GetExclusiones()
