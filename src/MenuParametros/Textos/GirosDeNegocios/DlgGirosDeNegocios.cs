@@ -45,13 +45,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.GirosDeNegocios
                     // A timeout yields an empty table, so the list is cleared instead of failing.
                     return new DataTable();
                 }
+                this.mensaje(exception.Message);
+                return new DataTable();
             }
             return table;
         }
 
         public override void metEliminarFormaBase()
         {
-            if (this.AccionVar == AccionEnum.Eliminando)
+            if ((this.AccionVar == AccionEnum.Eliminando) && (this.ultraListView1.SelectedItems.Count == 1))
             {
                 DataSet dts = new DataSet();
                 DataTable tb = new DataTable("SOL_SEGURO_REF_GIROS_DE_NEGOCIOS_E");
