@@ -173,7 +173,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.MarcasModelos
             this.uneTonelaje.Value = null;
             // Selecting another brand clears the model editors, so the values of a model from the
             // previous brand are not left showing.
-            subramosGeneral.DefaultView.RowFilter = "marcaId=" + ugMarcas.Selected.Rows[0].Cells["id"].Value;
+            if (ugMarcas.Selected.Rows.Count > 0)
+                subramosGeneral.DefaultView.RowFilter = "marcaId=" + ugMarcas.Selected.Rows[0].Cells["id"].Value;
         }
 
         private void ugSubVehiculosMarcasModelosGeneral_AfterRowActivate(object sender, System.EventArgs e)
@@ -487,27 +488,30 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.MarcasModelos
                 {
                     if (this.ultraTabControl1.SelectedTab.Index == 0)
                     {
-                        DataSet ds = new DataSet();
-                        var dt = new DataTable("SOL_SEGURO_REFVEHICULOS_MARCA_E");
-                        // The id is sent as a string column in delete requests, while the add and
-                        // modify requests use an int column.
-                        dt.Columns.Add("id", typeof(string));
-                        ds.Tables.Add(dt);
-                        DataRow dr = dt.NewRow();
-                        dr["id"] = ugMarca.Selected.Rows[0].Cells["id"].Value;
-                        dt.Rows.Add(dr);
-
-                        ds = Transaction(ds);
-                        // For deletes, an empty first table in the reply counts as success, and
-                        // only then is the cached row removed. AcceptChanges drops it at once
-                        // instead of leaving it in the Deleted state.
-                        if (ds.Tables[0].Rows.Count == 0)
+                        if (ugMarca.Selected.Rows.Count > 0)
                         {
-                            var dtRows = dtMarcas.Select("id=" + dr["id"]);
-                            if (dtRows.Length > 0)
+                            DataSet ds = new DataSet();
+                            var dt = new DataTable("SOL_SEGURO_REFVEHICULOS_MARCA_E");
+                            // The id is sent as a string column in delete requests, while the add and
+                            // modify requests use an int column.
+                            dt.Columns.Add("id", typeof(string));
+                            ds.Tables.Add(dt);
+                            DataRow dr = dt.NewRow();
+                            dr["id"] = ugMarca.Selected.Rows[0].Cells["id"].Value;
+                            dt.Rows.Add(dr);
+
+                            ds = Transaction(ds);
+                            // For deletes, an empty first table in the reply counts as success, and
+                            // only then is the cached row removed. AcceptChanges drops it at once
+                            // instead of leaving it in the Deleted state.
+                            if (ds.Tables[0].Rows.Count == 0)
                             {
-                                dtRows[0].Delete();
-                                dtMarcas.AcceptChanges();
+                                var dtRows = dtMarcas.Select("id=" + dr["id"]);
+                                if (dtRows.Length > 0)
+                                {
+                                    dtRows[0].Delete();
+                                    dtMarcas.AcceptChanges();
+                                }
                             }
                         }
 
