@@ -54,6 +54,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Objetos
                     // UpdateListView never reads "id" or "titulo" from it.
                     return (new DataTable());
                 }
+                mensaje(exc.Message);
+                return (new DataTable());
             }
             return dataTable;
         }
@@ -221,9 +223,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Objetos
 
         public override void metEliminarFormaBase()
         {
-            // The delete request is sent only in the eliminarR state. In any other state the
-            // method just refreshes the view.
-            if (this.AccionVar == AccionEnum.eliminarR)
+            // The delete request is sent only in the eliminarR state with one item selected. In
+            // any other case the method just refreshes the view.
+            if (this.AccionVar == AccionEnum.eliminarR && ultraListView1.SelectedItems.Count == 1)
             {
                 DataSet requestDataSet = new DataSet();
                 DataTable dataTable = new DataTable("SOL_SEGURO_REF_OBJETOS_E");

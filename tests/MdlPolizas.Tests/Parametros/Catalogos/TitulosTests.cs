@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinListView;
 using Xunit;
 
 namespace MdlPolizas.Tests.Parametros.Catalogos
@@ -39,6 +40,30 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
                 Pantallas.Herramienta(form, "btonEliminar");
                 Assert.Equal(0, Listas.Cuantos(tabla, "TST CAT DOS"));
                 Assert.DoesNotContain("TST CAT DOS", Listas.Titulos(form, "ultraListView1"));
+            }
+            finally
+            {
+                form.Close();
+                Bd.Ejecutar("DELETE FROM " + tabla + " WHERE titulo LIKE 'TST CAT %'");
+            }
+        }
+
+        [Theory]
+        [InlineData("Catálogo de giros de negocio", "SOL_SEGURO_REF_GIROS_DE_NEGOCIOS")]
+        [InlineData("Catálogo de objetos", "SOL_SEGURO_REF_OBJETOS")]
+        public void EliminarSinTituloElegidoNoBorraElQueSeSolto(string caption, string tabla)
+        {
+            Bd.Ejecutar("INSERT INTO " + tabla + " (titulo) VALUES ('TST CAT SUELTO')");
+            var form = Pantallas.Abrir(caption);
+            try
+            {
+                // The user picks the title, then unselects it: Eliminar has no title to delete.
+                Listas.Seleccionar(form, "ultraListView1", "TST CAT SUELTO");
+                ((ListView)Pantallas.Control<UltraListView>(form, "ultraListView1")).SelectedItems.Clear();
+                Application.DoEvents();
+                Pantallas.Herramienta(form, "btonEliminar");
+                Assert.Equal(1, Listas.Cuantos(tabla, "TST CAT SUELTO"));
+                Assert.Contains("TST CAT SUELTO", Listas.Titulos(form, "ultraListView1"));
             }
             finally
             {
