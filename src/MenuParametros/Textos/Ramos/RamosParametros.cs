@@ -119,6 +119,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
             {
                 if (exception.Message.Contains("Connection Timeout"))
                     MessageBox.Show("Connection Timeout.");
+                else
+                    MessageBox.Show(exception.Message, "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             finally
             {
@@ -240,7 +242,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
                     row["reaseguroCobertura"] = (bool) rowAdded["reaseguroCobertura"] ? 1 : 0;
 
 
-                    tab.ImportRow(rowAdded);
+                    tab.Rows.Add(row);
                 }
 
                 // ModifiedOriginal selects edited rows; the fields below mix the Original version
@@ -252,15 +254,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
                     row["ciaId"] = rowModified["ciaId", DataRowVersion.Original];
                     row["sucursal"] = rowModified["sucursal", DataRowVersion.Original];
                     row["id"] = rowModified["id", DataRowVersion.Original];
-                    row["generaFactura"] = (bool) rowModified["generaFactura", DataRowVersion.Original] ? 1 : 0;
+                    row["generaFactura"] = (bool) rowModified["generaFactura"] ? 1 : 0;
                     row["primaminima"] = decimal.Parse("0" + rowModified["primaminima"]);
-                    row["habilitarlistadoBenf"] = (bool) rowModified["habilitarlistadoBenf", DataRowVersion.Original]
+                    row["habilitarlistadoBenf"] = (bool) rowModified["habilitarlistadoBenf"]
                         ? 1
                         : 0;
                     row["reaseguroCobertura"] = (bool) rowModified["reaseguroCobertura"] ? 1 : 0;
 
 
-                    tab.ImportRow(rowModified);
+                    tab.Rows.Add(row);
                 }
 
                 // Deleted rows only hold their Original version, so keys must be read with
