@@ -190,7 +190,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosClasesDe
 
                     // Only a modify sends the id. A new row leaves it as DBNull.
                     if (AccionVar == AccionEnum.Modificar)
-                        dr["id"] = uteTitulo.Tag;
+                        dr["id"] = uteTitulo.Tag is UltraGridCell ? ((UltraGridCell)uteTitulo.Tag).Value : uteTitulo.Tag;
                     dt.Rows.Add(dr);
 
                     //Enviar para guardar;
