@@ -57,13 +57,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosColoresDe
             }
             catch (Exception exception)
             {
-                // Only a timeout is reported here, and it yields an empty table so the grid shows
-                // no rows.
+                // A timeout yields an empty table so the grid shows no rows. Any other error is
+                // reported too and yields no table, which also clears the grid.
                 if (exception.Message.Contains("Connection Timeout"))
                 {
                     base.mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                base.mensaje(exception.Message);
+                return null;
             }
             return this._datos;
         }
@@ -256,7 +258,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosColoresDe
 
         public override void metEliminarFormaBase()
         {
-            if (((frm_Base) this).AccionVar == frm_Base.AccionEnum.Eliminar)
+            if ((((frm_Base) this).AccionVar == frm_Base.AccionEnum.Eliminar) && (this.uteTitulo.Tag != null))
             {
                 // The default button is No, so pressing Enter does not delete.
                 DialogResult result = MessageBox.Show("Esta seguro?", "Eliminación", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
