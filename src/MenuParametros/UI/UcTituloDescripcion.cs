@@ -117,7 +117,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UI
             }
             catch
             {
-                ucteContenido.richText.RtfText = descripcion;
+                ucteContenido.richText.Text = descripcion;
             }
         }
 
