@@ -113,7 +113,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica{
         {
             // CodigoPais is compared as quoted text, and the other codes are unquoted, so they
             // must be numeric. Only the first matching row is updated.
-            DataRow[] selectRows = ucSector1.Sectores.Select("CodigoPais='" + e.CodigoPais + "' AND CodigoProvincia=" + e.CodigoProvincia + " AND CodigoCiudad=" + e.CodigoCanton + " AND codigo=" + e.Codigo);
+            DataRow[] selectRows = ucSector1.Sectores.Select("CodigoPais='" + e.CodigoPais + "' AND CodigoProvincia=" + e.CodigoProvincia + " AND CodigoCiudad=" + e.CodigoCanton + " AND codigo=" + e.CodigoAnterior);
             if (selectRows.Length > 0)
             {
                 DataRow row = selectRows[0];
@@ -886,7 +886,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica{
             _override1.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             _override1.AllowPaste = Infragistics.Win.DefaultableBoolean.False;
             _override1.CellClickAction = Infragistics.Win.UltraWinTree.CellClickAction.SelectNodeOnly;
-            _override1.SelectionType = Infragistics.Win.UltraWinTree.SelectType.None;
+            _override1.SelectionType = Infragistics.Win.UltraWinTree.SelectType.Single;
             _override1.ShowExpansionIndicator = Infragistics.Win.UltraWinTree.ShowExpansionIndicator.CheckOnExpand;
             this.InformacionRegional.Override = _override1;
             this.InformacionRegional.Size = new System.Drawing.Size(210, 428);

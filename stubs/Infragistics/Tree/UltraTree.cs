@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinTree
 {
     public enum AllowAutoDragExpand { Default, ExpandOnDragHover }
     public enum CellClickAction { Default, SelectNodeOnly }
-    public enum SelectType { Default, None }
+    public enum SelectType { Default, None, Single }
     public enum ShowExpansionIndicator { Default, CheckOnExpand }
     public enum NodePosition { Previous, Next }
 

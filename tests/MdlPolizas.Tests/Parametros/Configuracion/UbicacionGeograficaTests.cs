@@ -107,5 +107,26 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
             Assert.StartsWith("Error - Provincia:", Estado);
             Assert.Equal(1, Contar("PROVINCIAS", "codigoPais = @p0 AND codigo = '02' AND descripcion = 'Dos'", _pais));
         }
+
+        [Fact]
+        public void UnSectorCambiadoDosVecesSeGuardaYSeVeConSuCodigoNuevo()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_UBICGEOG_PAIS (codigo, descripcion) VALUES (@p0, 'País de prueba')", _pais);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_UBICGEOG_PROVINCIAS (codigoPais, codigo, descripcion) VALUES (@p0, '01', 'Uno')", _pais);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_UBICGEOG_CANTON (codigoPais, codigoProvincia, codigo, descripcion) VALUES (@p0, '01', '02', 'Cantón')", _pais);
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_UBICGEOG_SECTOR (codigoPais, codigoProvincia, codigoCanton, codigo, descripcion) VALUES (@p0, '01', '02', '04', 'Sector')", _pais);
+            _form = Pantallas.Abrir("Ubicación geográfica");
+            Seleccionar(_pais);
+            Seleccionar(_pais + "-01");
+            Seleccionar(_pais + "-01-02");
+            Guardar("ucSector1", "04", "05", "Sector");
+            var sectores = Pantallas.Control<UltraGrid>(Pantallas.Control<UserControl>(_form, "ucSector1"), "ugDatos");
+            Assert.Equal(new[] { "05" }, sectores.Rows.Select(f => Convert.ToString(f.Cells["codigo"].Value)));
+
+            Guardar("ucSector1", "05", "06", "Sector");
+            Assert.Equal("Guardado con éxito.", Estado);
+            Assert.Equal(1, Contar("SECTOR", "codigoPais = @p0 AND codigo = '06'", _pais));
+            Assert.Equal(new[] { "06" }, sectores.Rows.Select(f => Convert.ToString(f.Cells["codigo"].Value)));
+        }
     }
 }
