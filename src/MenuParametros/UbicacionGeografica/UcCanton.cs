@@ -36,6 +36,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
             NombrePais = nombrePais;
             Cantones = cantones;
 
+            Codigo.Tag = null;
             Codigo.Value = null;
             Descripcion.Value = null;
             this.Estado.Value = null;
@@ -132,6 +133,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
                     RaiseTheEvent(new ModificarCantonEventArgs(CodigoPais, CodigoProvincia, Convert.ToString(Codigo.Tag), Codigo.Text, Descripcion.Text, this.Estado.Value as string));
                 else
                     RaiseTheEvent(new NuevoCantonEventArgs(CodigoPais, CodigoProvincia, Codigo.Text, Descripcion.Text, this.Estado.Value as string));
+                if (Codigo.Tag != null)
+                    Codigo.Tag = Codigo.Text;
                 Update_View(UbicacionGeograficaEstados.Guardar);
                 Mensajes("Guardado con éxito.");
             }
