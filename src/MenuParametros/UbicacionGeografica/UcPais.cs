@@ -34,6 +34,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
         public void Set_Datos(DataTable paises)
         {
             Paises = paises;
+            Codigo.Tag = null;
             Codigo.Value = null;
             Descripcion.Value = null;
             Estado.Value = null;
@@ -116,6 +117,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
                 else
                     RaiseTheEvent(new NuevoPaisEventArgs(Codigo.Text, Descripcion.Text, Estado.Value as string));
 
+                if (Codigo.Tag != null)
+                    Codigo.Tag = Codigo.Text;
                 Update_View(UbicacionGeograficaEstados.Guardar);
                 Mensajes("Guardado con éxito.");
             }
