@@ -54,6 +54,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
             this.Parroquias = parroquias;
 
             // The fields are cleared so values from the previous canton don't linger on screen.
+            this.Codigo.Tag = null;
             this.Codigo.Value = null;
             this.Descripcion.Value = null;
             this.Estado.Value = null;
