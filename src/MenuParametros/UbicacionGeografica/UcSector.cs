@@ -161,8 +161,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
                 else
                     RaiseTheEvent(new NuevoSectorEventArgs(CodigoPais, CodigoProvincia, CodigoCanton, Codigo.Text, Descripcion.Text, Estado.Value as string));
 
-                // Tag is not refreshed here, so after a rename it still holds the previous code
-                // until another row is activated.
+                // After an update, Tag is refreshed to the saved code so a later edit uses it as
+                // the key.
+                if (Codigo.Tag != null)
+                    Codigo.Tag = Codigo.Text;
                 Update_View(UbicacionGeograficaEstados.Guardar);
                 Mensajes("Guardado con éxito.");
             }
