@@ -228,10 +228,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                 case (int)Utilidad.Enumeradores.Documentos.Emision:
                     estado = "A";
                     break;
+                case (int)Utilidad.Enumeradores.Documentos.Anexo:
+                    estado = "I";
+                    break;
                 case (int)Utilidad.Enumeradores.Documentos.CambioServicio:
                     estado = "R";
                     break;
                 case (int)Utilidad.Enumeradores.Documentos.AvisoCancelacion:
+                case (int)Utilidad.Enumeradores.Documentos.Revocacion:
                     estado = "E";
                     break;
             }
