@@ -483,10 +483,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Objetos
                     case 7://Emisión por reclamo
                         estado = "A";
                         break;
+                    case 2: //Inclusion
+                        estado = "I";
+                        break;
                     case 3: //Reducción
                         estado = "R";
                         break;
                     case 4: //Exclusión
+                    case 8:
                         estado = "E";
                         break;
                 }
