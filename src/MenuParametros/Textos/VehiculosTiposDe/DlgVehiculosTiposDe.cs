@@ -50,14 +50,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosTiposDe
             }
             catch (Exception ex)
             {
-                // Only a connection timeout is turned into a message and an empty table; any other
-                // failure falls through and returns the previous _datos, which is null on the
-                // first load.
+                // A connection timeout is turned into a message and an empty table; any other
+                // failure is reported too and returns no table, so the grid shows no rows.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(ex.Message);
+                return null;
             }
             return _datos;
         }
@@ -237,7 +238,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosTiposDe
         public override void metEliminarFormaBase()
         {
             // The prompt defaults to No so a stray Enter does not delete.
-            if (AccionVar == AccionEnum.Eliminar)
+            if (AccionVar == AccionEnum.Eliminar && this.uteTitulo.Tag != null)
                 if (DialogResult.Yes == MessageBox.Show("Esta seguro?", "Eliminación", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
                 {
                     DataSet dataSet = new DataSet();
