@@ -39,11 +39,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosCarroceriaDe
             {
                 // A timeout yields an empty table so the grid shows no rows instead of failing;
                 // the match is on message text, so a reworded server message skips this branch.
+                // Any other failure is reported and returns no table, so the grid shows no rows.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(ex.Message);
+                return null;
             }
             return _datos;
         }
@@ -236,7 +239,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosCarroceriaDe
         {
             // Runs only while the base form reports the delete action, and only after the user
             // confirms; the dialog defaults to No.
-            if (AccionVar == AccionEnum.Eliminar)
+            if (AccionVar == AccionEnum.Eliminar && uteTitulo.Tag != null)
                 if (DialogResult.Yes == MessageBox.Show("Esta seguro?", "Eliminación", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
                 {
                     DataSet ds = new DataSet();
