@@ -56,14 +56,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosServicioDe
             }
             catch (Exception ex)
             {
-                // Only a connection timeout is turned into a message and an empty table. Any other
-                // failure is swallowed, and the method returns the table from the last successful
-                // load, or null if none has loaded yet.
+                // A connection timeout is turned into a message and an empty table. Any other
+                // failure is reported too and returns no table, so the grid shows no rows.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(ex.Message);
+                return null;
             }
             return _datos;
         }
@@ -258,7 +259,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosServicioDe
         {
             // Deleting goes ahead only when the base form has set the delete action. The
             // confirmation defaults to No, so pressing Enter does not delete.
-            if (AccionVar == AccionEnum.lngEliminar)
+            if (AccionVar == AccionEnum.lngEliminar && uteTitulo.Tag != null)
                 if (DialogResult.Yes == MessageBox.Show("Esta seguro?", "Eliminación",
                                                         MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                                                         MessageBoxDefaultButton.Button2))
