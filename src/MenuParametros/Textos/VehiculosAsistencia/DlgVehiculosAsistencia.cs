@@ -61,10 +61,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosAsistencia
             }
             catch (Exception ex)
             {
-                // Only timeouts are reported; any other failure is silent and returns the previous
-                // _datos, or null on the first load.
+                // A timeout and any other failure are reported, and no table is returned, so the
+                // grid shows no rows.
                 if (ex.Message.Contains("Connection Timeout"))
                     mensaje("Connection Timeout.");
+                else
+                    mensaje(ex.Message);
+                return null;
             }
 
             return _datos;
@@ -226,7 +229,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.VehiculosAsistencia
         {
             // Deletion runs only when the base form has set the action to FormaEliminar; the
             // refresh and relock below run either way.
-            if (AccionVar == AccionEnum.FormaEliminar)
+            if (AccionVar == AccionEnum.FormaEliminar && uteTitulo.Tag != null)
             {
                 DataSet data = new DataSet();
 
