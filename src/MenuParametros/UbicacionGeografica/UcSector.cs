@@ -54,6 +54,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
             NombrePais = nombrePais;
             Sectores = sectores;
 
+            Codigo.Tag = null;
             Codigo.Value = null;
             Descripcion.Value = null;
             Estado.Value = null;
