@@ -153,6 +153,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
                 if (this.Codigo.Tag != null) this.RaiseTheEvent(new ModificarParroquiaEventArgs(this.CodigoPais, this.CodigoProvincia, this.CodigoCanton, Convert.ToString(this.Codigo.Tag), this.Codigo.Text, this.Descripcion.Text, this.Estado.Value as string));
                 else this.RaiseTheEvent(new NuevoParroquiaEventArgs(this.CodigoPais, this.CodigoProvincia, this.CodigoCanton, this.Codigo.Text, this.Descripcion.Text, this.Estado.Value as string));
 
+                if (this.Codigo.Tag != null) this.Codigo.Tag = this.Codigo.Text;
                 this.Update_View(UbicacionGeograficaEstados.Guardar);
                 this.Mensajes("Guardado con éxito.");
             }
