@@ -70,6 +70,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
             NombrePais = nombrePais;
             Provincias = provincias;
 
+            Codigo.Tag = null;
             Codigo.Value = null;
             Descripcion.Value = null;
             Estado.Value = null;
@@ -130,6 +131,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
                     RaiseTheEvent(On_GuardarModificado, new ModificarProvinciaEventArgs(CodigoPais, Convert.ToString(Codigo.Tag), Codigo.Text, Descripcion.Text, Estado.Value as string));
                 else
                     RaiseTheEvent(On_GuardarNuevo, new NuevoProvinciaEventArgs(CodigoPais, Codigo.Text, Descripcion.Text, Estado.Value as string));
+                if (Codigo.Tag != null)
+                    Codigo.Tag = Codigo.Text;
                 Update_View(UbicacionGeograficaEstados.Guardar);
                 Mensajes("Guardado con éxito.");
             }
