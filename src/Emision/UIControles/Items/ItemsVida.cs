@@ -505,19 +505,21 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             }
         }
         /// <summary>
-        /// Seeds the item from an external data set. Only the first object row is imported, while
-        /// every accessory, coverage and deductible row is imported. The incoming rows themselves
-        /// are changed to carry this policy's keys and the sequence sec.
+        /// Seeds the item from an external data set. Every object, accessory, coverage and
+        /// deductible row is imported. The incoming rows themselves are changed to carry this
+        /// policy's keys and the sequence sec.
         /// </summary>
         public void CargarDatosIniciales(DataSet datosIniciales, long sec)
         {
             if (datosIniciales.Tables["ItemObjetos"] != null && datosIniciales.Tables["ItemObjetos"].Rows.Count > 0)
             {
-                var drObjetos = datosIniciales.Tables["ItemObjetos"].Rows[0];
-                drObjetos["poliza"] = _poliza.AnexoPrincipal.Poliza;
-                drObjetos["anexo"] = _poliza.AnexoPrincipal.Anexo;
-                drObjetos["secuenciaItem"] = sec;
-                DsDatosTemporales.Tables["ItemObjetos"].ImportRow(drObjetos);
+                foreach (DataRow drObjetos in datosIniciales.Tables["ItemObjetos"].Rows)
+                {
+                    drObjetos["poliza"] = _poliza.AnexoPrincipal.Poliza;
+                    drObjetos["anexo"] = _poliza.AnexoPrincipal.Anexo;
+                    drObjetos["secuenciaItem"] = sec;
+                    DsDatosTemporales.Tables["ItemObjetos"].ImportRow(drObjetos);
+                }
             }
             if (datosIniciales.Tables["ItemAccesorios"] != null && datosIniciales.Tables["ItemAccesorios"].Rows.Count > 0)
             {
