@@ -521,18 +521,18 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
         }
 
         /// <summary>
-        /// The incoming rows get this policy's keys and the given sequence. Only the first object
-        /// row is imported. A coverage that already exists on the policy is updated in place by
-        /// coberturaId, otherwise it is imported. Totals are recalculated at the end.
+        /// The incoming rows get this policy's keys and the given sequence. Every object row is
+        /// imported. A coverage that already exists on this item of the policy is updated in place,
+        /// otherwise it is imported. Totals are recalculated at the end.
         /// </summary>
         public void CargarDatosIniciales(DataSet datosIniciales, long sec) {
-            if (datosIniciales.Tables["ItemObjetos"] != null && datosIniciales.Tables["ItemObjetos"].Rows.Count > 0) {
-                DataRow dro = datosIniciales.Tables["ItemObjetos"].Rows[0];
-                dro["poliza"] = _poliza.AnexoPrincipal.Poliza;
-                dro["anexo"] = _poliza.AnexoPrincipal.Anexo;
-                dro["secuenciaItem"] = sec;
-                DsDatosTemporales.Tables["ItemObjetos"].ImportRow(dro);
-            }
+            if (datosIniciales.Tables["ItemObjetos"] != null && datosIniciales.Tables["ItemObjetos"].Rows.Count > 0)
+                foreach (DataRow dro in datosIniciales.Tables["ItemObjetos"].Rows) {
+                    dro["poliza"] = _poliza.AnexoPrincipal.Poliza;
+                    dro["anexo"] = _poliza.AnexoPrincipal.Anexo;
+                    dro["secuenciaItem"] = sec;
+                    DsDatosTemporales.Tables["ItemObjetos"].ImportRow(dro);
+                }
 
             if (datosIniciales.Tables["ItemAccesorios"] != null &&
                 datosIniciales.Tables["ItemAccesorios"].Rows.Count > 0)
@@ -546,10 +546,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             if (datosIniciales.Tables["ItemCoberturas"] != null &&
                 datosIniciales.Tables["ItemCoberturas"].Rows.Count > 0)
                 foreach (DataRow dr in datosIniciales.Tables["ItemCoberturas"].Rows) {
-                    if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select($"coberturaId = {dr["coberturaId"]}")
+                    if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}")
                         .Any()) {
                         foreach (DataRow dr1 in _poliza.DatosDePoliza.Tables["ItemCoberturas"]
-                            .Select($"coberturaId = {dr["coberturaId"]}")) {
+                            .Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}")) {
                             dr1["montoMaximo"] = dr["montoMaximo"];
                             dr1["incluirMonto"] = dr["incluirMonto"];
                             dr1["incluirPrima"] = dr["incluirPrima"];
