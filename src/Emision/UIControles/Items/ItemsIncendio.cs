@@ -270,14 +270,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         public void CargarDatosIniciales(DataSet datosIniciales, long sec)
         {
             if (datosIniciales.Tables["ItemObjetos"] != null && datosIniciales.Tables["ItemObjetos"].Rows.Count > 0)
-            {
-                // Only the first object row is restamped. Any other ItemObjetos rows keep their
-                // original poliza, anexo and secuenciaItem.
-                DataRow objeto = datosIniciales.Tables["ItemObjetos"].Rows[0];
-                objeto["poliza"] = Poliza.AnexoPrincipal.Poliza;
-                objeto["anexo"] = Poliza.AnexoPrincipal.Anexo;
-                objeto["secuenciaItem"] = sec;
-            }
+                foreach (DataRow objeto in datosIniciales.Tables["ItemObjetos"].Rows)
+                {
+                    objeto["poliza"] = Poliza.AnexoPrincipal.Poliza;
+                    objeto["anexo"] = Poliza.AnexoPrincipal.Anexo;
+                    objeto["secuenciaItem"] = sec;
+                }
             if (datosIniciales.Tables["ItemAccesorios"] != null &&
                 datosIniciales.Tables["ItemAccesorios"].Rows.Count > 0)
                 foreach (DataRow accesorio in datosIniciales.Tables["ItemAccesorios"].Rows)
@@ -290,12 +288,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 datosIniciales.Tables["ItemCoberturas"].Rows.Count > 0)
                 foreach (DataRow cobertura in datosIniciales.Tables["ItemCoberturas"].Rows)
                 {
-                    // A coverage already present in the policy, matched by coberturaId only and
-                    // not by item, has its amounts and rates copied onto every matching row. Its
-                    // own row in datosIniciales keeps its old keys. Only coverages that are new
-                    // get restamped with this policy, annex and sequence.
+                    // A coverage already present on this item of the policy has its amounts and
+                    // rates copied onto that row. Its own row in datosIniciales keeps its old keys.
+                    // Only coverages that are new to the item get restamped with this policy, annex
+                    // and sequence.
                     if (
-                        !Poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"])
+                        !Poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"] + " and secuenciaItem = " + sec)
                             .Any())
                     {
                         cobertura["poliza"] = Poliza.AnexoPrincipal.Poliza;
@@ -304,7 +302,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                     }
                     else
                     {
-                        foreach (DataRow coberturaTemp in Poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"]))
+                        foreach (DataRow coberturaTemp in Poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"] + " and secuenciaItem = " + sec))
                         {
                             coberturaTemp["montoMaximo"] = cobertura["montoMaximo"];
                             coberturaTemp["incluirMonto"] = cobertura["incluirMonto"];
