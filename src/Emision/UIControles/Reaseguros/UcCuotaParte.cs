@@ -237,9 +237,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
 
             var aplicado = sumaAsegurada * (porcentaje / 100);
             double porcentajeAplicado = Poliza.PorcentajeDistribuir("53");
-            // The 100% limit is checked only when something is already distributed. For example,
+            // The entry together with what is already distributed may not pass 100%. For example,
             // 80 + 30 > 100 is rejected and the entry is reset to 0.
-            if (porcentajeAplicado != 0 && porcentajeAplicado + porcentaje > 100)
+            if (porcentaje > 100 || (porcentajeAplicado != 0 && porcentajeAplicado + porcentaje > 100))
             {
                 MessageBox.Show("El porcentaje ingresado supera el 100% de distribucion", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtPorcAplicado.Value = 0;
