@@ -121,8 +121,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
             double nPrimaNetaCC = 0;
             double nComisionCC = 0;
             // An empty PolizaAseguros table gives 0. A row with an empty or DBNull
-            // valor_comision_broker makes double.Parse throw.
-            double nComisionBroker = dtbPolizaAseguros.Rows.Cast<DataRow>().Sum(row => double.Parse(row["valor_comision_broker"].ToString()));
+            // valor_comision_broker counts as 0.
+            double nComisionBroker = dtbPolizaAseguros.Rows.Cast<DataRow>().Sum(row => row.IsNull("valor_comision_broker") ? 0 : double.Parse(row["valor_comision_broker"].ToString()));
 
             //Sumar coaseguro cedido
             foreach (DataRow drReasegurosRow in dtbReaseguros.Rows)
