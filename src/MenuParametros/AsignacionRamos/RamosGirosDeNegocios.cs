@@ -87,12 +87,17 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             }
             catch (Exception exception)
             {
-                // Only a connection timeout is reported; any other failure leaves the screen empty
-                // with no message.
+                // Timeouts get a short notice and any other failure shows its message; either way
+                // the screen stays empty and Aceptar is disabled.
                 if (exception.Message.Contains("Connection Timeout"))
                 {
                     MessageBox.Show("Connection Timeout.");
                 }
+                else
+                {
+                    MessageBox.Show(exception.Message);
+                }
+                ubtnAceptar.Enabled = false;
             }
             finally
             {
