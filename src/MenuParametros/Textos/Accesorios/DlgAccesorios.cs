@@ -248,9 +248,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
         /// </summary>
         public override void metEliminarFormaBase()
         {
-            // The delete request is sent only when the base form has set the action to Eliminar;
-            // the screen is refreshed either way.
-            if (AccionVar == frm_Base.AccionEnum.Eliminar)
+            // The delete request is sent only when the base form has set the action to Eliminar
+            // and exactly one item is selected; the screen is refreshed either way.
+            if (AccionVar == frm_Base.AccionEnum.Eliminar && ultraListView1.SelectedItems.Count == 1)
             {
                 DataSet dsRequest = new DataSet();
                 DataTable dtRequest = new DataTable("SOL_SEGURO_REF_ACCESORIOS_E");
@@ -258,8 +258,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
                 dsRequest.Tables.Add(dtRequest);
 
                 DataRow newRow = dtRequest.NewRow();
-                // Deletes whatever id Tag holds, which is the last single selection, even if that
-                // item is no longer selected.
+                // Tag holds the id of the single selected item.
                 newRow["id"] = uteTitulo.Tag;
                 dtRequest.Rows.Add(newRow);
                 Transaction.Invoke(dsRequest);                

@@ -110,6 +110,7 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
         [Theory]
         [InlineData("Catálogo de cláusulas", "SOL_SEGURO_REF_CLAUSULAS")]
         [InlineData("Catálogo de deducibles", "SOL_SEGURO_REF_DEDUCIBLES")]
+        [InlineData("Catálogo de accesorios", "SOL_SEGURO_REF_ACCESORIOS")]
         public void EliminarSinNadaElegidoNoBorraLoQueSeMostro(string caption, string tabla)
         {
             Bd.Ejecutar("INSERT INTO " + tabla + " (titulo) VALUES ('TST CAT UNO')");
