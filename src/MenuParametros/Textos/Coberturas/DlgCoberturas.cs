@@ -257,7 +257,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
         {
             // Declining the confirmation still runs the refresh and reset below. The No button is
             // the default to avoid accidental deletion.
-            if (AccionVar == AccionEnum.Eliminar)
+            if (AccionVar == AccionEnum.Eliminar && this.ulvCoberturas.SelectedItems.Count == 1)
                 if (DialogResult.Yes == MessageBox.Show("Va a eliminar la cobertura '" + ucCobertura1.Titulo + "'.\nEstá seguro(a)?", "Eliminar", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2))
                 {
                     DataSet ds = new DataSet();
@@ -267,7 +267,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
                     ds.Tables.Add(dt);
 
                     DataRow dr = dt.NewRow();
-                    // Deletion uses the id kept in Tag from the last single selection.
+                    // Deletion uses the id kept in Tag from the single selected item.
                     dr["id"] = ucCobertura1.Tag;
                     dt.Rows.Add(dr);
 
