@@ -294,9 +294,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
 
         public override void metEliminarFormaBase()
         {
-            // The delete is sent only when the toolbar has set Eliminar. In any other mode the
-            // method just refreshes and resets the view.
-            if (AccionVar == AccionEnum.Eliminar)
+            // The delete is sent only when the toolbar has set Eliminar and exactly one text is
+            // selected. Otherwise the method just refreshes and resets the view.
+            if (AccionVar == AccionEnum.Eliminar && this.ultraListView1.SelectedItems.Count == 1)
             {
                 DataSet ds = new DataSet();
                 DataTable dt = new DataTable("SOL_SEGURO_REF_TEXTOS_PREDEFINIDOS_E");
@@ -305,7 +305,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
                 ds.Tables.Add(dt);
                 DataRow dr = dt.NewRow();
 
-                // This is the Tag set by the last single selection.
+                // This is the Tag set by the single selected text.
                 dr["id"] = this.ucCobertura1.Tag;
 
                 dt.Rows.Add(dr);
