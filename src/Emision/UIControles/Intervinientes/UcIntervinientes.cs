@@ -65,12 +65,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             this._referencias = this.Poliza.Referencias;
 
             // Bond layout is used for group "FI" and for ramo 33. The second option is removed, so
-            // CheckedIndex 1 then points to the item that came after it in the list.
+            // CheckedIndex 0 checks the one option left.
             if (this._referencias.Ramo.Grupo == "FI" || this._referencias.Ramo.Id == 33)
             {
                 ultraTabControl1.Tabs["Fianzas"].Selected = true;
                 uosEnCalidadDeFianzas.Items.RemoveAt(1);
-                uosEnCalidadDeFianzas.CheckedIndex = 1;
+                uosEnCalidadDeFianzas.CheckedIndex = 0;
             }
             else
             {
@@ -879,8 +879,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             txtGiroDelNegocio.Tag = Poliza.AnexoPrincipal.NegocioGiro;
             txtGiroDelNegocio.Value = strGiroDelNegocio;
             cmbNegocioNaturaleza.Value = Poliza.AnexoPrincipal.NegocioNaturaleza;
-            // TipoNegocio is concatenated unquoted into the filter, so it must be a numeric value.
-            txtNegocioTipo.Value = _referencias.DtTiposDeNegocios.Compute("max(descripcion)", "id=" + Poliza.AnexoPrincipal.TipoNegocio);
+            // TipoNegocio is concatenated unquoted into the filter, so a null value skips the
+            // lookup and leaves the field empty.
+            txtNegocioTipo.Value = Poliza.AnexoPrincipal.TipoNegocio == null ? null : _referencias.DtTiposDeNegocios.Compute("max(descripcion)", "id=" + Poliza.AnexoPrincipal.TipoNegocio);
             ultraTextEditorMotivoALR.Text = Poliza.DatosDePoliza.Tables["Poliza"].Rows[0]["comentario"].ToString();
 
             // A zero CodigoListadoBeneficiario disables this check. When the beneficiary code
