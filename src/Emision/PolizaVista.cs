@@ -1138,7 +1138,9 @@ namespace MdlPolizasEmisionUI.Emision
 						}
 				}
 
-				if (dlgDatosIniciales.uceTipoDeNegocio.Items.Count > 0)
+				// TipoNegocio goes into the filter unquoted, so a null value skips the lookup and
+				// the dialog keeps its first business type.
+				if (_poliza.AnexoPrincipal.TipoNegocio != null && dlgDatosIniciales.uceTipoDeNegocio.Items.Count > 0)
 				{
 					var i = 0;
 					foreach (Infragistics.Win.ValueListItem item in dlgDatosIniciales.uceTipoDeNegocio.Items)
