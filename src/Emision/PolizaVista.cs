@@ -1138,7 +1138,9 @@ namespace MdlPolizasEmisionUI.Emision
 						}
 				}
 
-				if (dlgDatosIniciales.uceTipoDeNegocio.Items.Count > 0)
+				// TipoNegocio goes into the filter unquoted, so a null value skips the lookup and
+				// the dialog keeps its first business type.
+				if (_poliza.AnexoPrincipal.TipoNegocio != null && dlgDatosIniciales.uceTipoDeNegocio.Items.Count > 0)
 				{
 					var i = 0;
 					foreach (Infragistics.Win.ValueListItem item in dlgDatosIniciales.uceTipoDeNegocio.Items)
@@ -1203,7 +1205,23 @@ namespace MdlPolizasEmisionUI.Emision
 			catch (Exception exception)
 			{
 				MessageBox.Show(exception.Message);
-				_poliza = tmpPoliza;
+				// The clone's rows go back into the policy's own tables and rows, which the child
+				// controls, their grids and the start keep, so edits and save stay on one policy.
+				foreach (DataTable copia in tmpPoliza.DatosDePoliza.Tables)
+				{
+					var tabla = _poliza.DatosDePoliza.Tables[copia.TableName];
+					if (tabla.Rows.Count == copia.Rows.Count && copia.Rows.Cast<DataRow>().All(f => f.RowState != DataRowState.Deleted))
+					{
+						for (var i = 0; i < copia.Rows.Count; i++)
+							tabla.Rows[i].ItemArray = copia.Rows[i].ItemArray;
+					}
+					else
+					{
+						tabla.Rows.Clear();
+						foreach (DataRow fila in copia.Rows)
+							tabla.ImportRow(fila);
+					}
+				}
 				UpdatePoliza();
 			}
 			finally

@@ -54,6 +54,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
             NombrePais = nombrePais;
             Sectores = sectores;
 
+            Codigo.Tag = null;
             Codigo.Value = null;
             Descripcion.Value = null;
             Estado.Value = null;
@@ -161,8 +162,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.UbicacionGeografica
                 else
                     RaiseTheEvent(new NuevoSectorEventArgs(CodigoPais, CodigoProvincia, CodigoCanton, Codigo.Text, Descripcion.Text, Estado.Value as string));
 
-                // Tag is not refreshed here, so after a rename it still holds the previous code
-                // until another row is activated.
+                // After an update, Tag is refreshed to the saved code so a later edit uses it as
+                // the key.
+                if (Codigo.Tag != null)
+                    Codigo.Tag = Codigo.Text;
                 Update_View(UbicacionGeograficaEstados.Guardar);
                 Mensajes("Guardado con éxito.");
             }

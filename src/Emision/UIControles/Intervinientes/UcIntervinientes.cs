@@ -65,12 +65,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             this._referencias = this.Poliza.Referencias;
 
             // Bond layout is used for group "FI" and for ramo 33. The second option is removed, so
-            // CheckedIndex 1 then points to the item that came after it in the list.
+            // CheckedIndex 0 checks the one option left.
             if (this._referencias.Ramo.Grupo == "FI" || this._referencias.Ramo.Id == 33)
             {
                 ultraTabControl1.Tabs["Fianzas"].Selected = true;
                 uosEnCalidadDeFianzas.Items.RemoveAt(1);
-                uosEnCalidadDeFianzas.CheckedIndex = 1;
+                uosEnCalidadDeFianzas.CheckedIndex = 0;
             }
             else
             {
@@ -320,11 +320,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
 
             txtSolicitante.Value = nombre;
 
-            // Choosing the applicant also overwrites the insured and beneficiary codes with the
-            // same entity.
+            // Choosing the applicant also fills empty insured and beneficiary codes with the
+            // same entity. In ramos 6, 23 and 32 the header's insured is always the applicant, as
+            // the insured picker sets it for their lists.
             this.Poliza.AnexoPrincipal.SolicitanteCodigo = new int?(Convert.ToInt32(codigo.ToString()));
-            this.Poliza.AnexoPrincipal.AseguradoCodigo = new int?(Convert.ToInt32(codigo.ToString()));
-            this.Poliza.AnexoPrincipal.BeneficiarioCodigo = new int?(Convert.ToInt32(codigo.ToString()));
+            if (Poliza.AnexoPrincipal.Ramo == 6 || Poliza.AnexoPrincipal.Ramo == 23 || Poliza.AnexoPrincipal.Ramo == 32)
+                this.Poliza.AnexoPrincipal.AseguradoCodigo = this.Poliza.AnexoPrincipal.SolicitanteCodigo;
+            this.Poliza.AnexoPrincipal.AseguradoCodigo = this.Poliza.AnexoPrincipal.AseguradoCodigo ?? new int?(Convert.ToInt32(codigo.ToString()));
+            this.Poliza.AnexoPrincipal.BeneficiarioCodigo = this.Poliza.AnexoPrincipal.BeneficiarioCodigo ?? new int?(Convert.ToInt32(codigo.ToString()));
         }
 
         //beneficiario
@@ -568,8 +571,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
         {
             var value = cmbNegocioNaturaleza.Value;
             // cmbNegocioNaturaleza items carry string values such as "C", so this check leaves
-            // null unless an int is assigned. A null Value throws on GetType.
-            if (value.GetType() != typeof(int))
+            // null unless an int is assigned. A null Value stays null.
+            if (value != null && value.GetType() != typeof(int))
                 value = null;
             Poliza.AnexoPrincipal.NegocioNaturaleza = value as int?;
         }
@@ -876,8 +879,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             txtGiroDelNegocio.Tag = Poliza.AnexoPrincipal.NegocioGiro;
             txtGiroDelNegocio.Value = strGiroDelNegocio;
             cmbNegocioNaturaleza.Value = Poliza.AnexoPrincipal.NegocioNaturaleza;
-            // TipoNegocio is concatenated unquoted into the filter, so it must be a numeric value.
-            txtNegocioTipo.Value = _referencias.DtTiposDeNegocios.Compute("max(descripcion)", "id=" + Poliza.AnexoPrincipal.TipoNegocio);
+            // TipoNegocio is concatenated unquoted into the filter, so a null value skips the
+            // lookup and leaves the field empty.
+            txtNegocioTipo.Value = Poliza.AnexoPrincipal.TipoNegocio == null ? null : _referencias.DtTiposDeNegocios.Compute("max(descripcion)", "id=" + Poliza.AnexoPrincipal.TipoNegocio);
             ultraTextEditorMotivoALR.Text = Poliza.DatosDePoliza.Tables["Poliza"].Rows[0]["comentario"].ToString();
 
             // A zero CodigoListadoBeneficiario disables this check. When the beneficiary code

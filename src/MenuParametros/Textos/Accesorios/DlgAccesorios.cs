@@ -49,14 +49,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
             }
             catch (Exception ex)
             {
-                // Only a connection timeout is reported and yields an empty table; any other
-                // failure falls through and returns the request table, which has no "titulo"
-                // column, so filling the list would then fail.
+                // A connection timeout or any other failure is reported and yields an empty table.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(ex.Message);
+                return new DataTable();
             }
             return dtRequest;
         }
@@ -212,13 +212,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
                 }
                 catch (Exception ex)
                 {
-                    // A duplicate title keeps the form in edit mode; any other failure is
-                    // swallowed and the form returns to browsing as if the save succeeded.
+                    // A duplicate title or any other failure is reported and keeps the form in
+                    // edit mode.
                     if (ex.Message.Contains("Deducible duplicada"))
                     {
                         MessageBox.Show("Deducible duplicada");
                         return;
                     }
+                    MessageBox.Show(ex.Message);
+                    return;
                 }                
             }
 
@@ -246,9 +248,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
         /// </summary>
         public override void metEliminarFormaBase()
         {
-            // The delete request is sent only when the base form has set the action to Eliminar;
-            // the screen is refreshed either way.
-            if (AccionVar == frm_Base.AccionEnum.Eliminar)
+            // The delete request is sent only when the base form has set the action to Eliminar
+            // and exactly one item is selected; the screen is refreshed either way.
+            if (AccionVar == frm_Base.AccionEnum.Eliminar && ultraListView1.SelectedItems.Count == 1)
             {
                 DataSet dsRequest = new DataSet();
                 DataTable dtRequest = new DataTable("SOL_SEGURO_REF_ACCESORIOS_E");
@@ -256,8 +258,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Accesorios
                 dsRequest.Tables.Add(dtRequest);
 
                 DataRow newRow = dtRequest.NewRow();
-                // Deletes whatever id Tag holds, which is the last single selection, even if that
-                // item is no longer selected.
+                // Tag holds the id of the single selected item.
                 newRow["id"] = uteTitulo.Tag;
                 dtRequest.Rows.Add(newRow);
                 Transaction.Invoke(dsRequest);                

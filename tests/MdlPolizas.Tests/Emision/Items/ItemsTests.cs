@@ -332,6 +332,96 @@ namespace MdlPolizas.Tests.Emision.Items
             poliza.Eliminar();
         }
 
+        // Vida en grupo (ramo 6) con una prima mínima de 50: el objeto del item, de 10.000 al 2 por mil (prima 20) con "Aplicar Prima
+        // Mínima", se agrega, se quita y se agrega otra vez: DistribucionValorAp queda con una sola diferencia, la de 30.
+        [Fact]
+        public void EnVidaLaPrimaMinimaDelItemDejaUnaSolaDiferencia()
+        {
+            var minima = Bd.Escalar("SELECT primaminima FROM SOL_SEGURO_RAMOS WHERE ciaId = 'POR' AND sucursal = 1 AND id = 6");
+            Bd.Ejecutar("UPDATE SOL_SEGURO_RAMOS SET primaminima = 50 WHERE ciaId = 'POR' AND sucursal = 1 AND id = 6");
+            try
+            {
+                var poliza = (Poliza)EmisionTests.AbrirNueva(6).Tag;
+                var dialogo = Agregar(poliza);
+                Pantallas.Control<UltraCheckEditor>(dialogo, "utckAplicarPrima").Checked = true;
+                AgregarObjeto(dialogo, 10000m, 2m, 105);
+                Pantallas.Control<UltraComboEditor>(dialogo, "uceItems").Value = 105;
+                Pantallas.Control<Button>(Pantallas.Control<UserControl>(dialogo, "ucObjetosVida1"), "ubtnRemover").PerformClick();
+                AgregarObjeto(dialogo, 10000m, 2m, 105);
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(new[] { 30m }, poliza.DatosDePoliza.Tables["DistribucionValorAp"].Rows.Cast<DataRow>().Select(d => Convert.ToDecimal(d["Valor"])));
+            }
+            finally
+            {
+                Bd.Ejecutar("UPDATE SOL_SEGURO_RAMOS SET primaminima = @p0 WHERE ciaId = 'POR' AND sucursal = 1 AND id = 6", minima);
+            }
+        }
+
+        // Vida en grupo (ramo 6): cada item agregado con su cobertura básica, que queda con límite 0; al ver las coberturas básicas del
+        // primero (10.000) y después las del segundo (5.000), cada cobertura toma el valor de su propio item.
+        [Fact]
+        public void EnVidaLaCoberturaBasicaDeCadaItemTomaElValorDeSuItem()
+        {
+            var vista = EmisionTests.AbrirNueva(6);
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            var vida = Pantallas.Control<UserControl>(vista, "ucItemVida1");
+            foreach (var (monto, cobertura) in new[] { (10000m, 104), (5000m, 105) })
+            {
+                Pantallas.Herramienta(vida, "tsbAgregarVida");
+                var dialogo = Application.OpenForms.OfType<ItemsVida>().Single();
+                AgregarObjeto(dialogo, monto, 2m, 105);
+                VerCoberturasBasicas(dialogo);
+                var buscada = Pantallas.Control<UltraTextEditor>(dialogo, "txtCobertura");
+                buscada.Tag = cobertura;
+                buscada.Value = "COBERTURA";
+                Pantallas.Control<Button>(dialogo, "btnAgregar").PerformClick();
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+            }
+
+            var items = Pantallas.Control<UltraGrid>(vida, "ugItemsVida");
+            foreach (var fila in new[] { 0, 1 })
+            {
+                items.ActiveRow = items.Rows[fila];
+                Pantallas.Herramienta(vida, "tsbModificarVida");
+                var dialogo = Application.OpenForms.OfType<ItemsVida>().Single();
+                VerCoberturasBasicas(dialogo);
+                Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+                Application.DoEvents();
+            }
+
+            Assert.Equal(new[] { "1 104 10000", "2 105 5000" }, poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>()
+                .Select(c => c["secuenciaItem"] + " " + c["coberturaId"] + " " + Convert.ToDecimal(c["montoMaximo"]).ToString("0")));
+        }
+
+        // Transporte (ramo 7): el sub rubro de 50.000 que el objeto del item recibe en su diálogo de sub rubros sigue en la póliza
+        // cuando el item se acepta.
+        [Fact]
+        public void LosSubRubrosDelObjetoDeTransportePasanALaPoliza()
+        {
+            var poliza = (Poliza)EmisionTests.AbrirNueva("OD", 7, "ES").Tag;
+            var dialogo = Agregar(poliza);
+            AgregarObjeto(dialogo, 80000m, 1.25m, 103);
+
+            Pantallas.EnVentana<SubCargarRubros>(() => Pantallas.Control<Button>(dialogo, "btnSubRubros").PerformClick(), rubros =>
+            {
+                Pantallas.Control<Button>(rubros, "btnAgregar").PerformClick();
+                var fila = Pantallas.Campo<DataTable>(rubros, "_dt").Rows[0];
+                fila["descripcion"] = "CAJAS DE REPUESTOS";
+                fila["valor"] = 50000m;
+                Pantallas.Herramienta(rubros, "btonGuardar");
+            });
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal(new[] { "103 CAJAS DE REPUESTOS 50000" }, poliza.DatosDePoliza.Tables["ItemObjetosSubRubros"].Rows.Cast<DataRow>()
+                .Select(r => r["objetoId"] + " " + r["descripcion"] + " " + Convert.ToDecimal(r["valor"]).ToString("0")));
+        }
+
         // Anexo de emisión de un año del ramo (con sus objetos y las características del grupo), abierto en PolizaVista.
         private static Poliza Nueva(int ramo, string grupo, bool mostrar = true)
         {
@@ -361,6 +451,14 @@ namespace MdlPolizas.Tests.Emision.Items
             Application.DoEvents();
             Pantallas.Herramienta(vista, "tsbAgregar");
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Namespace == typeof(ItemsGeneral).Namespace);
+        }
+
+        // La pestaña de coberturas básicas del diálogo de vida, que carga su control al mostrarse.
+        private static void VerCoberturasBasicas(Form dialogo)
+        {
+            var pestanas = Pantallas.Control<UltraTabControl>(dialogo, "utcItems");
+            pestanas.SelectedTab = pestanas.Tabs["ItemCoberturasBasicas"];
+            Application.DoEvents();
         }
 
         // Objeto, monto y tasa en el control de objetos del diálogo y su botón Agregar.
