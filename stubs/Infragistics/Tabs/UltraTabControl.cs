@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinTabControl
 {
     using Infragistics.Win.UltraWinTabs;
 
-    /// <summary>Wizard shows no tab headers: its pages are switched from code. UcIntervinientesV2 writes it as (UltraTabControlStyle)8.</summary>
+    /// <summary>Wizard shows no tab headers: its pages are switched from code.</summary>
     public enum UltraTabControlStyle { Default, Excel, Office2003, Office2007Ribbon, PropertyPage, VisualStudio, VisualStudio2005, Wizard = 8 }
     public enum ViewStyle { Default, Office2003 }
 

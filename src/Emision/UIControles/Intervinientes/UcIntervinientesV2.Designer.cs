@@ -233,7 +233,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance1.TextHAlignAsString = "Right";
             appearance1.TextVAlignAsString = "Middle";
             this.ultraLabel12.Appearance = appearance1;
-            this.ultraLabel12.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel12.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel12.Location = new System.Drawing.Point(3, 5);
             this.ultraLabel12.Name = "ultraLabel12";
             this.ultraLabel12.Size = new System.Drawing.Size(78, 19);
@@ -270,7 +270,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance2.TextHAlignAsString = "Right";
             appearance2.TextVAlignAsString = "Middle";
             this.ultraLabel7.Appearance = appearance2;
-            this.ultraLabel7.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel7.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel7.Location = new System.Drawing.Point(3, 30);
             this.ultraLabel7.Name = "ultraLabel7";
             this.ultraLabel7.Size = new System.Drawing.Size(78, 19);
@@ -285,7 +285,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance3.TextHAlignAsString = "Right";
             appearance3.TextVAlignAsString = "Middle";
             this.ultraLabel8.Appearance = appearance3;
-            this.ultraLabel8.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel8.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel8.Location = new System.Drawing.Point(3, 4);
             this.ultraLabel8.Name = "ultraLabel8";
             this.ultraLabel8.Size = new System.Drawing.Size(78, 19);
@@ -384,7 +384,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance7.TextHAlignAsString = "Right";
             appearance7.TextVAlignAsString = "Middle";
             this.ultraLabel9.Appearance = appearance7;
-            this.ultraLabel9.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel9.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel9.Location = new System.Drawing.Point(3, 5);
             this.ultraLabel9.Name = "ultraLabel9";
             this.ultraLabel9.Size = new System.Drawing.Size(78, 19);
@@ -454,7 +454,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance10.TextHAlignAsString = "Right";
             appearance10.TextVAlignAsString = "Middle";
             this.ultraLabel10.Appearance = appearance10;
-            this.ultraLabel10.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel10.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel10.Location = new System.Drawing.Point(3, 4);
             this.ultraLabel10.Name = "ultraLabel10";
             this.ultraLabel10.Size = new System.Drawing.Size(78, 19);
@@ -525,7 +525,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance13.TextHAlignAsString = "Right";
             appearance13.TextVAlignAsString = "Middle";
             this.ultraLabel11.Appearance = appearance13;
-            this.ultraLabel11.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel11.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel11.Location = new System.Drawing.Point(3, 4);
             this.ultraLabel11.Name = "ultraLabel11";
             this.ultraLabel11.Size = new System.Drawing.Size(78, 19);
@@ -609,7 +609,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance15.TextHAlignAsString = "Right";
             appearance15.TextVAlignAsString = "Middle";
             this.ultraLabel16.Appearance = appearance15;
-            this.ultraLabel16.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel16.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel16.Location = new System.Drawing.Point(3, 5);
             this.ultraLabel16.Name = "ultraLabel16";
             this.ultraLabel16.Size = new System.Drawing.Size(78, 19);
@@ -636,7 +636,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance16.TextHAlignAsString = "Right";
             appearance16.TextVAlignAsString = "Middle";
             this.ultraLabel2.Appearance = appearance16;
-            this.ultraLabel2.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel2.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel2.Location = new System.Drawing.Point(3, 29);
             this.ultraLabel2.Name = "ultraLabel2";
             this.ultraLabel2.Size = new System.Drawing.Size(78, 19);
@@ -651,7 +651,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance17.TextHAlignAsString = "Right";
             appearance17.TextVAlignAsString = "Middle";
             this.ultraLabel1.Appearance = appearance17;
-            this.ultraLabel1.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel1.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel1.Location = new System.Drawing.Point(3, 4);
             this.ultraLabel1.Name = "ultraLabel1";
             this.ultraLabel1.Size = new System.Drawing.Size(78, 19);
@@ -736,7 +736,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance21.TextHAlignAsString = "Right";
             appearance21.TextVAlignAsString = "Middle";
             this.ultraLabel3.Appearance = appearance21;
-            this.ultraLabel3.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel3.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel3.Location = new System.Drawing.Point(3, 3);
             this.ultraLabel3.Name = "ultraLabel3";
             this.ultraLabel3.Size = new System.Drawing.Size(78, 19);
@@ -784,7 +784,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance23.TextHAlignAsString = "Right";
             appearance23.TextVAlignAsString = "Middle";
             this.ultraLabel4.Appearance = appearance23;
-            this.ultraLabel4.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel4.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel4.Location = new System.Drawing.Point(3, 5);
             this.ultraLabel4.Name = "ultraLabel4";
             this.ultraLabel4.Size = new System.Drawing.Size(78, 19);
@@ -832,7 +832,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance25.TextHAlignAsString = "Right";
             appearance25.TextVAlignAsString = "Middle";
             this.ultraLabel5.Appearance = appearance25;
-            this.ultraLabel5.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel5.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel5.Location = new System.Drawing.Point(3, 4);
             this.ultraLabel5.Name = "ultraLabel5";
             this.ultraLabel5.Size = new System.Drawing.Size(78, 19);
@@ -888,7 +888,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             this.ultraTabControl1.Name = "ultraTabControl1";
             this.ultraTabControl1.SharedControlsPage = this.ultraTabSharedControlsPage1;
             this.ultraTabControl1.Size = new System.Drawing.Size(464, 223);
-            this.ultraTabControl1.Style = (Infragistics.Win.UltraWinTabControl.UltraTabControlStyle)8;
+            this.ultraTabControl1.Style = Infragistics.Win.UltraWinTabControl.UltraTabControlStyle.Wizard;
             this.ultraTabControl1.TabIndex = 39;
             ultraTab1.Key = "Normal";
             ultraTab1.TabPage = this.ultraTabPageControl1;
@@ -942,7 +942,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance31.TextHAlignAsString = "Right";
             appearance31.TextVAlignAsString = "Middle";
             this.ultraLabel15.Appearance = appearance31;
-            this.ultraLabel15.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel15.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel15.Location = new System.Drawing.Point(6, 6);
             this.ultraLabel15.Name = "ultraLabel15";
             this.ultraLabel15.Size = new System.Drawing.Size(56, 19);
@@ -984,7 +984,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance32.TextHAlignAsString = "Right";
             appearance32.TextVAlignAsString = "Middle";
             this.ultraLabel14.Appearance = appearance32;
-            this.ultraLabel14.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel14.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel14.Location = new System.Drawing.Point(17, 33);
             this.ultraLabel14.Name = "ultraLabel14";
             this.ultraLabel14.Size = new System.Drawing.Size(119, 19);
@@ -999,7 +999,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             appearance33.TextHAlignAsString = "Right";
             appearance33.TextVAlignAsString = "Middle";
             this.ultraLabel13.Appearance = appearance33;
-            this.ultraLabel13.BorderStyleOuter = (Infragistics.Win.UIElementBorderStyle)9;
+            this.ultraLabel13.BorderStyleOuter = Infragistics.Win.UIElementBorderStyle.Etched;
             this.ultraLabel13.Location = new System.Drawing.Point(17, 7);
             this.ultraLabel13.Name = "ultraLabel13";
             this.ultraLabel13.Size = new System.Drawing.Size(119, 19);
