@@ -691,19 +691,19 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 // An empty page box gives null, which Convert.ToInt32 turns into 0 and the next
                 // check raises to 1. If no search has set the Tag yet, totalpag is 0 and the upper
                 // limit is 1.
-                int? _numeroPagina_local = Convert.ToInt32(Common.Common.DBNullToNull(unePagina.Value));
+                int? numeroPagina = Convert.ToInt32(Common.Common.DBNullToNull(unePagina.Value));
                 int totalpag = Convert.ToInt32(ubtnPaginacionFinal.Tag);
 
-                if (!(_numeroPagina_local > 0))
-                    _numeroPagina_local = 1;
+                if (!(numeroPagina > 0))
+                    numeroPagina = 1;
 
                 // The page is capped at totalpag. For example, with 4 total pages, typing 9
                 // becomes 4.
-                if (_numeroPagina_local > Math.Max(totalpag, 1))
-                    _numeroPagina_local = Math.Max(totalpag, 1);
+                if (numeroPagina > Math.Max(totalpag, 1))
+                    numeroPagina = Math.Max(totalpag, 1);
 
-                unePagina.Value = _numeroPagina_local;
-                _numeroPagina = (int)_numeroPagina_local;
+                unePagina.Value = numeroPagina;
+                _numeroPagina = (int)numeroPagina;
                 Buscar();
 
             }
