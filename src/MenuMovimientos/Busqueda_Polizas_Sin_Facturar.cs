@@ -152,8 +152,8 @@ namespace MdlPolizasEmisionUI.MenuMovimientos
 
                 // These casts unbox directly, so Value must hold a boxed int. A boxed long or
                 // decimal throws InvalidCastException here.
-                var ramoId = (int)(object)cmbRamo.Value;
-                var polizaId = (int)(object)txtPoliza.Value;
+                var ramoId = (int)cmbRamo.Value;
+                var polizaId = (int)txtPoliza.Value;
                 object anexo = string.IsNullOrEmpty(txtAnexo.Text) ? null : txtAnexo.Text;
                 // The values must follow the search procedure's parameter order. The state filter
                 // is passed as the underlying integer of the enum.

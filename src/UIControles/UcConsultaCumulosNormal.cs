@@ -140,7 +140,7 @@ namespace MdlPolizasEmisionUI.UIControles
         private void ubtnConsultar_Click(object sender, EventArgs e)
         {
             // The cut-off date is the only required filter.
-            if ((object) udteFechaCorte.Value == null)
+            if (udteFechaCorte.Value == null)
             {
                 MessageBox.Show("Es necesario ingresar la fecha de corte.");
                 return;

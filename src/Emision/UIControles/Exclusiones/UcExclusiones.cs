@@ -78,7 +78,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Exclusiones
                                      "1",
                                      null,
                                      "True",
-                                     (object) 20,
+                                     20,
                                      Poliza.AnexoPrincipal.CiaId,
                                      Poliza.AnexoPrincipal.Sucursal,
                                      Poliza.AnexoPrincipal.Ramo,

@@ -70,14 +70,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
           // pickers show right now, because their ValueChanged handlers return early until this
           // row exists.
           this.DrPolizaAseguros = this.Poliza.DatosDePoliza.Tables["PolizaAseguros"].NewRow();
-          this.DrPolizaAseguros["ciaId"] = (object) this.Poliza.AnexoPrincipal.CiaId;
-          this.DrPolizaAseguros["sucursal"] = (object) this.Poliza.AnexoPrincipal.Sucursal;
-          this.DrPolizaAseguros["ramo"] = (object) this.Poliza.AnexoPrincipal.Ramo;
-          this.DrPolizaAseguros["poliza"] = (object) this.Poliza.AnexoPrincipal.Poliza;
-          this.DrPolizaAseguros["anexo"] = (object) this.Poliza.AnexoPrincipal.Anexo;
-          this.DrPolizaAseguros["tipoContrato"] = (object) this.Poliza.AnexoPrincipal.TipoContrato;
-          this.DrPolizaAseguros["fecha_negociacion"] = (object) this.dtpFechaNeg.DateTime;
-          this.DrPolizaAseguros["fecha_aceptacion"] = (object) this.dtpFechaAcept.DateTime;
+          this.DrPolizaAseguros["ciaId"] = this.Poliza.AnexoPrincipal.CiaId;
+          this.DrPolizaAseguros["sucursal"] = this.Poliza.AnexoPrincipal.Sucursal;
+          this.DrPolizaAseguros["ramo"] = this.Poliza.AnexoPrincipal.Ramo;
+          this.DrPolizaAseguros["poliza"] = this.Poliza.AnexoPrincipal.Poliza;
+          this.DrPolizaAseguros["anexo"] = this.Poliza.AnexoPrincipal.Anexo;
+          this.DrPolizaAseguros["tipoContrato"] = this.Poliza.AnexoPrincipal.TipoContrato;
+          this.DrPolizaAseguros["fecha_negociacion"] = this.dtpFechaNeg.DateTime;
+          this.DrPolizaAseguros["fecha_aceptacion"] = this.dtpFechaAcept.DateTime;
           this.Poliza.DatosDePoliza.Tables["PolizaAseguros"].Rows.Add(this.DrPolizaAseguros);
           // A new row starts with the detail fields disabled. SetReaseguradora enables them once a
           // lead insurer has been picked.
@@ -139,9 +139,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
         segurosBusqueda.sp_bus.InitializeLayout += new InitializeLayoutEventHandler(this.SpBusOnInitializeLayout);
         segurosBusqueda.DatosBusqueda = new object[3]
         {
-          (object) "0",
-          (object) "%",
-          (object) "True"
+          "0",
+          "%",
+          "True"
         };
         segurosBusqueda.Show();
       }
@@ -168,7 +168,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       // The Tag must be set before the Text. Setting Text raises txtLider_TextChanged, which reads
       // the Tag to store codigo_compania. In the other order, the previous insurer's code would be
       // saved.
-      this.txtLider.Tag = (object) table.Rows[0]["Codigo"].ToString();
+      this.txtLider.Tag = table.Rows[0]["Codigo"].ToString();
       this.txtLider.Text = table.Rows[0]["Razon Social"].ToString();
     }
 
@@ -183,14 +183,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
     {
       if (this.DrPolizaAseguros == null)
         return;
-      this.DrPolizaAseguros["fecha_negociacion"] = (object) this.dtpFechaNeg.DateTime;
+      this.DrPolizaAseguros["fecha_negociacion"] = this.dtpFechaNeg.DateTime;
     }
 
     private void dtpFechaAcept_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null)
         return;
-      this.DrPolizaAseguros["fecha_aceptacion"] = (object) this.dtpFechaAcept.DateTime;
+      this.DrPolizaAseguros["fecha_aceptacion"] = this.dtpFechaAcept.DateTime;
     }
 
     private void txtLider_TextChanged(object sender, EventArgs e)
@@ -200,22 +200,22 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       // codigo_compania is written only when the Tag holds a code, so it stays unchanged while the
       // Tag is empty. razonSocial is always overwritten with the displayed text.
       if (!string.IsNullOrEmpty(this.txtLider.Tag.ToString()))
-        this.DrPolizaAseguros["codigo_compania"] = (object) int.Parse(this.txtLider.Tag.ToString());
-      this.DrPolizaAseguros["razonSocial"] = (object) this.txtLider.Text;
+        this.DrPolizaAseguros["codigo_compania"] = int.Parse(this.txtLider.Tag.ToString());
+      this.DrPolizaAseguros["razonSocial"] = this.txtLider.Text;
     }
 
     private void txtPolizaCedente_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null)
         return;
-      this.DrPolizaAseguros["polizaCedente"] = (object) this.txtPolizaCedente.Text;
+      this.DrPolizaAseguros["polizaCedente"] = this.txtPolizaCedente.Text;
     }
 
     private void txtAnexoCedente_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null)
         return;
-      this.DrPolizaAseguros["anexoCedente"] = (object) this.txtAnexoCedente.Text;
+      this.DrPolizaAseguros["anexoCedente"] = this.txtAnexoCedente.Text;
     }
 
     private void txtPorcParticipacion_ValueChanged(object sender, EventArgs e)
@@ -224,49 +224,49 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       // being set to null or zero. The same rule applies to the other numeric handlers below.
       if (this.DrPolizaAseguros == null || this.txtPorcParticipacion.Value == null || string.IsNullOrEmpty(this.txtPorcParticipacion.Value.ToString()))
         return;
-      this.DrPolizaAseguros["participacion"] = (object) decimal.Parse(this.txtPorcParticipacion.Value.ToString());
+      this.DrPolizaAseguros["participacion"] = decimal.Parse(this.txtPorcParticipacion.Value.ToString());
     }
 
     private void txtPorcManejo_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null || this.txtPorcManejo.Value == null || string.IsNullOrEmpty(this.txtPorcManejo.Value.ToString()))
         return;
-      this.DrPolizaAseguros["comision_manejo"] = (object) decimal.Parse(this.txtPorcManejo.Value.ToString());
+      this.DrPolizaAseguros["comision_manejo"] = decimal.Parse(this.txtPorcManejo.Value.ToString());
     }
 
     private void txtComisionManejo_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null || this.txtComisionManejo.Value == null || string.IsNullOrEmpty(this.txtComisionManejo.Value.ToString()))
         return;
-      this.DrPolizaAseguros["valor_comision_manejo"] = (object) decimal.Parse(this.txtComisionManejo.Value.ToString());
+      this.DrPolizaAseguros["valor_comision_manejo"] = decimal.Parse(this.txtComisionManejo.Value.ToString());
     }
 
     private void txtPorcBroker_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null || this.txtPorcBroker.Value == null || string.IsNullOrEmpty(this.txtPorcBroker.Value.ToString()))
         return;
-      this.DrPolizaAseguros["comision_broker"] = (object) decimal.Parse(this.txtPorcBroker.Value.ToString());
+      this.DrPolizaAseguros["comision_broker"] = decimal.Parse(this.txtPorcBroker.Value.ToString());
     }
 
     private void txtComisionBroker_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null || this.txtComisionBroker.Value == null || string.IsNullOrEmpty(this.txtComisionBroker.Value.ToString()))
         return;
-      this.DrPolizaAseguros["valor_comision_broker"] = (object) decimal.Parse(this.txtComisionBroker.Value.ToString());
+      this.DrPolizaAseguros["valor_comision_broker"] = decimal.Parse(this.txtComisionBroker.Value.ToString());
     }
 
     private void txtFactura_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null)
         return;
-      this.DrPolizaAseguros["documento"] = (object) this.txtFactura.Text;
+      this.DrPolizaAseguros["documento"] = this.txtFactura.Text;
     }
 
     private void txtCoaseguro_ValueChanged(object sender, EventArgs e)
     {
       if (this.DrPolizaAseguros == null)
         return;
-      this.DrPolizaAseguros["numero_aplicacion"] = (object) this.txtCoaseguro.Text;
+      this.DrPolizaAseguros["numero_aplicacion"] = this.txtCoaseguro.Text;
     }
 
     private void CambiarEstilo()
@@ -298,17 +298,17 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       // A missing or empty date shows the current date. Because the handlers are detached, that
       // default is not stored in the row until the user changes the date.
       if (this.DrPolizaAseguros["fecha_negociacion"] != null && this.DrPolizaAseguros["fecha_negociacion"].ToString() != "")
-        this.dtpFechaNeg.Value = (object) DateTime.Parse(this.DrPolizaAseguros["fecha_negociacion"].ToString());
+        this.dtpFechaNeg.Value = DateTime.Parse(this.DrPolizaAseguros["fecha_negociacion"].ToString());
       else
-        this.dtpFechaNeg.Value = (object) DateTime.Now;
+        this.dtpFechaNeg.Value = DateTime.Now;
       if (this.DrPolizaAseguros["fecha_aceptacion"] != null && this.DrPolizaAseguros["fecha_aceptacion"].ToString() != "")
-        this.dtpFechaAcept.Value = (object) DateTime.Parse(this.DrPolizaAseguros["fecha_aceptacion"].ToString());
+        this.dtpFechaAcept.Value = DateTime.Parse(this.DrPolizaAseguros["fecha_aceptacion"].ToString());
       else
-        this.dtpFechaAcept.Value = (object) DateTime.Now;
+        this.dtpFechaAcept.Value = DateTime.Now;
       // The Tag is loaded after the Text here. That is fine only because txtLider_TextChanged is
       // detached at this point.
       this.txtLider.Text = this.DrPolizaAseguros["razonSocial"].ToString();
-      this.txtLider.Tag = (object) this.DrPolizaAseguros["codigo_compania"].ToString();
+      this.txtLider.Tag = this.DrPolizaAseguros["codigo_compania"].ToString();
       this.txtPolizaCedente.Text = this.DrPolizaAseguros["polizaCedente"].ToString();
       this.txtAnexoCedente.Text = this.DrPolizaAseguros["AnexoCedente"].ToString();
       // The percentage and amount columns are parsed from their string form back into decimals for
@@ -455,7 +455,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.ultraLabel2.Size = new Size(83, 19);
       this.ultraLabel2.TabIndex = 122;
       this.ultraLabel2.Text = "Nombre Líder";
-      appearance4.Image = (object) MdlPolizasEmisionUI.Properties.Resources.FindHS;
+      appearance4.Image = MdlPolizasEmisionUI.Properties.Resources.FindHS;
       editorButton1.Appearance = appearance4;
       this.txtLider.ButtonsRight.Add(editorButton1);
       this.txtLider.Location = new Point(111, 41);
@@ -480,8 +480,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.txtPorcParticipacion.Margin = new System.Windows.Forms.Padding(1);
       this.txtPorcParticipacion.MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtPorcParticipacion.MaskInput = "n,nnn.nnnn";
-      this.txtPorcParticipacion.MaxValue = (object) new decimal(new int[] { 1000, 0, 0, 0 });
-      this.txtPorcParticipacion.MinValue = (object) 0;
+      this.txtPorcParticipacion.MaxValue = new decimal(new int[] { 1000, 0, 0, 0 });
+      this.txtPorcParticipacion.MinValue = 0;
       this.txtPorcParticipacion.Name = "txtPorcParticipacion";
       this.txtPorcParticipacion.Nullable = true;
       this.txtPorcParticipacion.NumericType = NumericType.Decimal;
@@ -494,8 +494,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.txtComisionManejo.Margin = new System.Windows.Forms.Padding(1);
       this.txtComisionManejo.MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtComisionManejo.MaskInput = "$ -nnn,nnn,nnn,nnn.nn";
-      this.txtComisionManejo.MaxValue = (object) new decimal(new int[] { -727379969, 232, 0, 0 });
-      this.txtComisionManejo.MinValue = (object) new decimal(new int[] { -727379969, 232, 0, int.MinValue });
+      this.txtComisionManejo.MaxValue = new decimal(new int[] { -727379969, 232, 0, 0 });
+      this.txtComisionManejo.MinValue = new decimal(new int[] { -727379969, 232, 0, int.MinValue });
       this.txtComisionManejo.Name = "txtComisionManejo";
       this.txtComisionManejo.Nullable = true;
       this.txtComisionManejo.NumericType = NumericType.Decimal;
@@ -518,8 +518,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.txtPorcManejo.Margin = new System.Windows.Forms.Padding(1);
       this.txtPorcManejo.MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtPorcManejo.MaskInput = "n,nnn.nnnn";
-      this.txtPorcManejo.MaxValue = (object) new decimal(new int[] { 1000, 0, 0, 0 });
-      this.txtPorcManejo.MinValue = (object) 0;
+      this.txtPorcManejo.MaxValue = new decimal(new int[] { 1000, 0, 0, 0 });
+      this.txtPorcManejo.MinValue = 0;
       this.txtPorcManejo.Name = "txtPorcManejo";
       this.txtPorcManejo.Nullable = true;
       this.txtPorcManejo.NumericType = NumericType.Decimal;
@@ -553,8 +553,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.txtPorcBroker.Margin = new System.Windows.Forms.Padding(1);
       this.txtPorcBroker.MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtPorcBroker.MaskInput = "n,nnn.nnnn";
-      this.txtPorcBroker.MaxValue = (object) new decimal(new int[] { 1000, 0, 0, 0 });
-      this.txtPorcBroker.MinValue = (object) 0;
+      this.txtPorcBroker.MaxValue = new decimal(new int[] { 1000, 0, 0, 0 });
+      this.txtPorcBroker.MinValue = 0;
       this.txtPorcBroker.Name = "txtPorcBroker";
       this.txtPorcBroker.Nullable = true;
       this.txtPorcBroker.NumericType = NumericType.Decimal;
@@ -578,8 +578,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
       this.txtComisionBroker.Margin = new System.Windows.Forms.Padding(1);
       this.txtComisionBroker.MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
       this.txtComisionBroker.MaskInput = "$ -nnn,nnn,nnn,nnn.nn";
-      this.txtComisionBroker.MaxValue = (object) new decimal(new int[] { -727379969, 232, 0, 0 });
-      this.txtComisionBroker.MinValue = (object) new decimal(new int[] { -727379969, 232, 0, int.MinValue });
+      this.txtComisionBroker.MaxValue = new decimal(new int[] { -727379969, 232, 0, 0 });
+      this.txtComisionBroker.MinValue = new decimal(new int[] { -727379969, 232, 0, int.MinValue });
       this.txtComisionBroker.Name = "txtComisionBroker";
       this.txtComisionBroker.Nullable = true;
       this.txtComisionBroker.NumericType = NumericType.Decimal;
