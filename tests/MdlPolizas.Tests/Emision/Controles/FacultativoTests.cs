@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
+using Infragistics.Win.UltraWinEditors;
 using MdlPolizas.Tests.Otros;
 using MdlPolizasEmisionUI.Emision;
 using MdlPolizasEmisionUI.Emision.Dialogos;
@@ -12,7 +14,7 @@ using Xunit;
 namespace MdlPolizas.Tests.Emision.Controles
 {
     /// <summary>
-    /// Facultativo de una póliza nueva del ramo agrícola 9 de la semilla, abierta desde el inicio: el botón de UcCuotaParte
+    /// Cuota parte y facultativo de una póliza nueva del ramo agrícola 9 de la semilla, abierta desde el inicio: el botón de UcCuotaParte
     /// muestra UcFacultativo, donde se agrega la reaseguradora y se ven los parámetros (DlgParametrosFacultativo).
     /// </summary>
     public class FacultativoTests : IDisposable
@@ -58,6 +60,27 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal("FIN", datos.Tables["FacultativoPendiente"].Rows.Cast<DataRow>().Single()["estado"]);
             Assert.Equal(new object[] { "REASEGURADORA INTERNACIONAL S.A.", 8000m, 40m },
                 new object[] { participante["razonSocial"], Convert.ToDecimal(participante["valor_participacion_suma"]), participacion });
+        }
+
+        // La distribución guarda la cuota parte en fracción (Cargar la muestra por 100): el 25 % escrito queda en 0,25.
+        [Fact]
+        public void ElPorcentajeAplicadoQuedaEnLaDistribucionComoFraccion()
+        {
+            var vista = EmisionTests.AbrirNueva(9);
+            var poliza = (Poliza)vista.Tag;
+            var a = poliza.AnexoPrincipal;
+            var cuotaParte = Fila(poliza.DatosDePoliza, "DistribucionReaseguros", "ciaId", a.CiaId, "sucursal", a.Sucursal, "ramo", a.Ramo,
+                "poliza", a.Poliza, "anexo", a.Anexo, "tipoContrato", 53, "porcentaje", 0.2);
+            poliza.DatosDePoliza.Tables["DistribucionReaseguros"].Rows.Add(cuotaParte);
+
+            vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
+            Application.DoEvents();
+            var editor = Pantallas.Control<UltraNumericEditor>(Pantallas.Campo<Control>(vista, "ucCuotaParte"), "txtPorcAplicado");
+            editor.Value = 25;
+            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(0.25, Convert.ToDouble(cuotaParte["porcentaje"]), 6);
         }
 
         private static DataRow Fila(DataSet datos, string tabla, params object[] valores)
