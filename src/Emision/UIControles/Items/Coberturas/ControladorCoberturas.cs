@@ -91,7 +91,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
 
                     // Accumulated coverages are copied only when the item already has additional
                     // rows; otherwise an empty table with the same schema is used.
-                    DtItemCoberturasAcumuladas = (cont > 0 && dtCoberturasAcum.Select(filtro).Length > 0 ? dtCoberturasAcum.Select(filtro).CopyToDataTable() : dtCoberturasAcum.Clone());
+                    var filasAcumuladas = dtCoberturasAcum.Select(filtro);
+                    DtItemCoberturasAcumuladas = (cont > 0 && filasAcumuladas.Length > 0 ? filasAcumuladas.CopyToDataTable() : dtCoberturasAcum.Clone());
 
                     if (!DtItemCoberturasAcumuladas.Columns.Contains("montoMaximo1"))
                         DtItemCoberturasAcumuladas.Columns.Add("montoMaximo1", typeof(Double));
@@ -136,7 +137,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items.Coberturas
 
 
 
-                    DtItemCoberturasAcumuladas = (cont > 0 && dtCoberturasAcum.Select(filtro).Length > 0 ? dtCoberturasAcum.Select(filtro).CopyToDataTable() : dtCoberturasAcum.Clone());
+                    var acumuladas = dtCoberturasAcum.Select(filtro);
+                    DtItemCoberturasAcumuladas = (cont > 0 && acumuladas.Length > 0 ? acumuladas.CopyToDataTable() : dtCoberturasAcum.Clone());
 
                     if (!DtItemCoberturasAcumuladas.Columns.Contains("montoMaximo1"))
                         DtItemCoberturasAcumuladas.Columns.Add("montoMaximo1", typeof(Double));
