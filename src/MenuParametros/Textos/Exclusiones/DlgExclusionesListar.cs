@@ -46,25 +46,18 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Exclusiones
 
         private void PreCargarVinculos()
         {
-            DataSet ds;
-            if (_exclusionesClausulas == null)
-            {
-                ds = TraerFiltrado("SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_C", 0);
-                _exclusionesClausulas = ds.Tables[0];
-                ds.Tables.Remove(_exclusionesClausulas);
-            }
-            if (_exclusionesCoberturas == null)
-            {
-                ds = TraerFiltrado("SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_C", 0);
-                _exclusionesCoberturas = ds.Tables[0];
-                ds.Tables.Remove(_exclusionesCoberturas);
-            }
-            if (_exclusionesObjetos == null)
-            {
-                ds = TraerFiltrado("SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_C", 0);
-                _exclusionesObjetos = ds.Tables[0];
-                ds.Tables.Remove(_exclusionesObjetos);
-            }
+            _exclusionesClausulas = _exclusionesClausulas ?? Vinculos("SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_C");
+            _exclusionesCoberturas = _exclusionesCoberturas ?? Vinculos("SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_C");
+            _exclusionesObjetos = _exclusionesObjetos ?? Vinculos("SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_C");
+        }
+
+        // The links that the procedure gives for exclusion 0, taken out of their data set so the table can be kept.
+        private DataTable Vinculos(string procedimiento)
+        {
+            DataSet ds = TraerFiltrado(procedimiento, 0);
+            DataTable tabla = ds.Tables[0];
+            ds.Tables.Remove(tabla);
+            return tabla;
         }
 
         private DataTable GetExclusiones()
