@@ -420,7 +420,7 @@ namespace MdlPolizas.Tests.Emision
         }
 
         // En el panel de intervinientes, el botón abre la consulta de entidades, donde se busca la identificación y se acepta.
-        private static void ElegirEntidad(Control panel, string boton, string identificacion)
+        internal static void ElegirEntidad(Control panel, string boton, string identificacion)
         {
             Pantallas.Pulsar(Pantallas.Control<Control>(panel, boton));
             var consulta = Application.OpenForms.OfType<global::Common_UI.ConsultarEntidades>().Last();
@@ -540,7 +540,7 @@ namespace MdlPolizas.Tests.Emision
         }
 
         // El valor en el editor y su salida, como al escribirlo.
-        private static void Escribir(Control editor, object valor)
+        internal static void Escribir(Control editor, object valor)
         {
             editor.GetType().GetProperty("Value").SetValue(editor, valor);
             typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
@@ -75,9 +74,7 @@ namespace MdlPolizas.Tests.Emision.Controles
 
             vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
             Application.DoEvents();
-            var editor = Pantallas.Control<UltraNumericEditor>(Pantallas.Campo<Control>(vista, "ucCuotaParte"), "txtPorcAplicado");
-            editor.Value = 25;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { EventArgs.Empty });
+            EmisionTests.Escribir(Pantallas.Control<UltraNumericEditor>(Pantallas.Campo<Control>(vista, "ucCuotaParte"), "txtPorcAplicado"), 25);
 
             Assert.Empty(Pantallas.Errores);
             Assert.Equal(0.25, Convert.ToDouble(cuotaParte["porcentaje"]), 6);

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Common_UI;
 using Common_UI.Busqueda;
 using MdlPolizas.Tests.Movimientos;
 using MdlPolizasEmisionUI.Emision;
@@ -33,12 +32,7 @@ namespace MdlPolizas.Tests.Emision.Otros
             var form = (FrmAnexoCambioBenef)Pantallas.Abrir("Anexo de cambio de beneficiario");
             Assert.False(form.uebMain.Groups["Condiciones"].Items["texto1"].Visible);
 
-            Pantallas.Pulsar(Pantallas.Control<Control>(form, "btnListarBeneficiarios"));
-            var consulta = Application.OpenForms.OfType<ConsultarEntidades>().Last();
-            Pantallas.Control<TextBox>(consulta, "txtBuscar").Text = "1790012345001";
-            Pantallas.Pulsar((Control)consulta.AcceptButton);
-            consulta.sp_bus.ActiveRow = consulta.sp_bus.Rows[0];
-            Pantallas.Pulsar(Pantallas.Control<Control>(consulta, "btnAceptar"));
+            EmisionTests.ElegirEntidad(form, "btnListarBeneficiarios", "1790012345001");
             form.uebMain.Groups["Condiciones"].Items["texto6"].Active = true;
             Application.DoEvents();
             Pantallas.Descendiente<RichTextBox>(Pantallas.Control<Control>(form, "texto6")).Text = "Pago al nuevo beneficiario";
