@@ -117,10 +117,11 @@ END $$
 
 -- Página de pólizas abiertas que reciben aplicaciones: emisiones vigentes de ramos de transporte (característica 42) con
 -- subsección AB, por número, fecha de emisión, asegurado o beneficiario (parte del nombre; las comillas llegan
--- duplicadas). Luego el total de páginas.
+-- duplicadas) o aplicación (la póliza tiene ese anexo). Luego el total de páginas.
 DROP PROCEDURE IF EXISTS SOL_SEGURO_POLIZAS_NEW_APLICACION $$
 CREATE PROCEDURE SOL_SEGURO_POLIZAS_NEW_APLICACION(IN ciaId VARCHAR(5), IN sucursal BIGINT, IN poliza INT, IN emisionInicial DATETIME,
-    IN emisionFinal DATETIME, IN asegurado VARCHAR(250), IN beneficiario VARCHAR(250), IN numeroRegistros INT, IN numeroPagina INT)
+    IN emisionFinal DATETIME, IN asegurado VARCHAR(250), IN beneficiario VARCHAR(250), IN numeroRegistros INT, IN numeroPagina INT,
+    IN anexo INT)
 BEGIN
     DECLARE vRegistros, vSalto INT;
     SET vRegistros = GREATEST(IFNULL(numeroRegistros, 15), 1), vSalto = (GREATEST(IFNULL(numeroPagina, 1), 1) - 1) * vRegistros,
@@ -139,7 +140,9 @@ BEGIN
        AND IFNULL(p.status, 'T') NOT IN ('T', 'A', 'L') AND CURDATE() <= DATE(p.vigencia_hasta) AND (poliza IS NULL OR p.poliza = poliza)
        AND (emisionInicial IS NULL OR p.fecha_emision >= emisionInicial) AND (emisionFinal IS NULL OR p.fecha_emision <= emisionFinal)
        AND (asegurado IS NULL OR SOL_SEGURO_REPORTE_NOMBRE(p.codigo_asegurado) LIKE CONCAT('%', asegurado, '%'))
-       AND (beneficiario IS NULL OR SOL_SEGURO_REPORTE_NOMBRE(p.codigo_beneficiario) LIKE CONCAT('%', beneficiario, '%'));
+       AND (beneficiario IS NULL OR SOL_SEGURO_REPORTE_NOMBRE(p.codigo_beneficiario) LIKE CONCAT('%', beneficiario, '%'))
+       AND (anexo IS NULL OR EXISTS (SELECT 1 FROM SOL_SEGURO_POLIZAS a WHERE a.ciaId = p.ciaId AND a.sucursal = p.sucursal AND a.ramo = p.ramo
+               AND a.poliza = p.poliza AND a.anexo = CAST(anexo AS CHAR)));
     SELECT ROW_NUMBER() OVER (ORDER BY a.poliza) AS RowNumber, a.* FROM e12_aplicaciones a ORDER BY RowNumber LIMIT vSalto, vRegistros;
     SELECT CEIL(COUNT(*) / vRegistros) AS TotalPaginas FROM e12_aplicaciones;
     DROP TEMPORARY TABLE e12_aplicaciones;

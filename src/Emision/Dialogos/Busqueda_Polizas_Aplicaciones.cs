@@ -601,7 +601,7 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
 
                 // The slots are positional and their order must match what the procedure expects.
                 // A slot left unset stays null, which is how an empty filter is passed.
-                object[] parametros = new object[9];
+                object[] parametros = new object[10];
                 parametros[0] = _ciaId;
                 parametros[1] = _sucursal;
 
@@ -624,6 +624,9 @@ namespace MdlPolizasEmisionUI.Emision.Dialogos
                 parametros[7] = _numeroRegistros;
                 
                 parametros[8] = _numeroPagina;
+
+                if (varAnexo != null)
+                    parametros[9] = varAnexo;
 
                 var ds = _traerFiltrado("SOL_SEGURO_POLIZAS_NEW_APLICACION", parametros);
 

@@ -61,6 +61,23 @@ namespace MdlPolizas.Tests.Emision.Otros
             Assert.Equal(Enumerable.Repeat("No se encontraron pólizas para agregar aplicaciones", 2), Pantallas.Mensajes);
         }
 
+        // La aplicación buscada filtra: la póliza abierta que aún no tiene la aplicación 1 no se ofrece.
+        [Fact]
+        public void LaPolizaSinLaAplicacionBuscadaNoSeOfrece()
+        {
+            var abierta = Abierta(true);
+            Respuestas.Al<Busqueda_Polizas_Aplicaciones>(b =>
+            {
+                Pantallas.Control<UltraNumericEditor>(b, "uneAnexo").Value = 1;
+                Buscar(b, abierta);
+                b.Close();
+            });
+
+            Assert.Null(Pantallas.Abrir("Aplicación a póliza abierta"));
+
+            Assert.Equal(new[] { "No se encontraron pólizas para agregar aplicaciones" }, Pantallas.Mensajes);
+        }
+
         [Fact]
         public void UnaPolizaDeTransporteEmitidaComoAbiertaSeOfreceParaAplicaciones()
         {
