@@ -30,17 +30,22 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             if (this.ParametrosGenerales == null) return;
             var dv = new System.Data.DataView(this.ParametrosGenerales) { RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=1", this.CiaId, this.Sucursal, TablaCodigo) };
             // Assigning a value fires the ValueChanged handler, so loading also writes the row
-            // back through CambiarValor. dv[0] throws if no row matches the filter; each of ids 1,
-            // 2, 3, 26 and 27 must already exist for this company and branch.
-            this.uneDecimales.Value = dv[0]["valor"];
+            // back through CambiarValor. An id with no row for this company and branch leaves its
+            // editor unchanged.
+            if (dv.Count > 0)
+                this.uneDecimales.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=2", this.CiaId, this.Sucursal, TablaCodigo);
-            this.uneSecuenciaSIB.Value = dv[0]["valor"];
+            if (dv.Count > 0)
+                this.uneSecuenciaSIB.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=3", this.CiaId, this.Sucursal, TablaCodigo);
-            this.uneVAFianzas.Value = dv[0]["valor"];
+            if (dv.Count > 0)
+                this.uneVAFianzas.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=26", this.CiaId, this.Sucursal, TablaCodigo);
-            this.txtDerEmisionGenerales.Value = dv[0]["valor"];
+            if (dv.Count > 0)
+                this.txtDerEmisionGenerales.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=27", this.CiaId, this.Sucursal, TablaCodigo);
-            this.txtDerEmisionFianzas.Value = dv[0]["valor"];
+            if (dv.Count > 0)
+                this.txtDerEmisionFianzas.Value = dv[0]["valor"];
         }
 
 

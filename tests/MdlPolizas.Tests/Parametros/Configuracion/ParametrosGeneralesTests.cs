@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using MdlPolizasEmisionUI.MenuParametros.Parametros_Generales;
 using Xunit;
 
 namespace MdlPolizas.Tests.Parametros.Configuracion
@@ -51,6 +52,17 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
 
             Assert.Contains("Los cambios han sido guardados", Pantallas.Mensajes);
             Assert.Equal(12.5m, decimal.Parse(Convert.ToString(Valor(2, "sucursal = 1 AND id = 1")), CultureInfo.InvariantCulture));
+        }
+
+        [Fact]
+        public void LosGeneralesSeMuestranAunqueFalteUnaDeSusFilas()
+        {
+            // As loaded for a branch whose table lacks the row of id 27.
+            var tabla = ((Parametros_Generales)_form).ParametrosGenerales;
+            tabla.Rows.Remove(tabla.Select("tablaCodigo = 10 AND id = 27")[0]);
+            Grupo("GENERALES");
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(2, Convert.ToInt32(Pantallas.Control<UltraNumericEditor>(_form, "uneDecimales").Value));
         }
 
         [Fact]
