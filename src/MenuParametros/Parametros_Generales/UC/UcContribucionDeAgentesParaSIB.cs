@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 #endregion
@@ -47,15 +48,17 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             if (ParametrosGenerales != null)
             {
                 var dv = new DataView(ParametrosGenerales);
+                // valor holds the rate with a point as decimal separator, whatever the machine's
+                // culture; a comma written by an earlier version is read as the same separator.
                 dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo +
                                " AND id=" + 1;
                 if (dv.Count > 0)
-                    unePersonaNatural.Value = dv[0]["valor"];
+                    unePersonaNatural.Value = Convert.ToDecimal(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), CultureInfo.InvariantCulture);
 
                 dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo +
                                " AND id=" + 2;
                 if (dv.Count > 0)
-                    unePersonaJuridica.Value = dv[0]["valor"];
+                    unePersonaJuridica.Value = Convert.ToDecimal(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), CultureInfo.InvariantCulture);
             }
         }
 
@@ -91,16 +94,16 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             // A cleared editor is allowed because Nullable is set. Convert.ToDecimal(null) returns
             // 0, so a cleared editor stores "0".
             decimal tasa = Convert.ToDecimal( unePersonaNatural.Value);
-            // The decimal is formatted with the current culture, so the decimal separator stored
-            // in valor depends on the machine.
-            CambiarValor(1, "PERSONA NATURAL", tasa.ToString());
+            // The decimal is formatted with the invariant culture, so valor reads the same on every
+            // machine.
+            CambiarValor(1, "PERSONA NATURAL", tasa.ToString(CultureInfo.InvariantCulture));
         }
 
 
         private void unePersonaJuridica_ValueChanged(object sender, EventArgs e)
         {
             decimal tasa = Convert.ToDecimal(unePersonaJuridica.Value);
-            CambiarValor(2, "PERSONA JURIDICA", tasa.ToString());
+            CambiarValor(2, "PERSONA JURIDICA", tasa.ToString(CultureInfo.InvariantCulture));
         }
 
         #endregion

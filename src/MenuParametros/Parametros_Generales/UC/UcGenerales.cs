@@ -31,7 +31,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
             var dv = new System.Data.DataView(this.ParametrosGenerales) { RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=1", this.CiaId, this.Sucursal, TablaCodigo) };
             // Assigning a value fires the ValueChanged handler, so loading also writes the row
             // back through CambiarValor. An id with no row for this company and branch leaves its
-            // editor unchanged.
+            // editor unchanged. The amounts of ids 3, 26 and 27 are kept with a point as decimal
+            // separator; a comma written by an earlier version is read as the same separator.
             if (dv.Count > 0)
                 this.uneDecimales.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=2", this.CiaId, this.Sucursal, TablaCodigo);
@@ -39,13 +40,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
                 this.uneSecuenciaSIB.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=3", this.CiaId, this.Sucursal, TablaCodigo);
             if (dv.Count > 0)
-                this.uneVAFianzas.Value = dv[0]["valor"];
+                this.uneVAFianzas.Value = System.Convert.ToDecimal(System.Convert.ToString(dv[0]["valor"]).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=26", this.CiaId, this.Sucursal, TablaCodigo);
             if (dv.Count > 0)
-                this.txtDerEmisionGenerales.Value = dv[0]["valor"];
+                this.txtDerEmisionGenerales.Value = System.Convert.ToDecimal(System.Convert.ToString(dv[0]["valor"]).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=27", this.CiaId, this.Sucursal, TablaCodigo);
             if (dv.Count > 0)
-                this.txtDerEmisionFianzas.Value = dv[0]["valor"];
+                this.txtDerEmisionFianzas.Value = System.Convert.ToDecimal(System.Convert.ToString(dv[0]["valor"]).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
         }
 
 
@@ -89,22 +90,22 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
         private void uneVAFianzas_ValueChanged(object sender, System.EventArgs e)
         {
             // Convert.ToDecimal returns 0 for a null value, so clearing the editor stores "0", not
-            // an empty value. ToString uses the current culture, so the decimal separator depends
-            // on the machine.
+            // an empty value. ToString uses the invariant culture, so the decimal separator is a
+            // point on every machine.
             var d = System.Convert.ToDecimal(this.uneVAFianzas.Value);
-            this.CambiarValor(3, "VALOR ASEGURADO MAXIMO POLIZA FIANZAS", d.ToString());
+            this.CambiarValor(3, "VALOR ASEGURADO MAXIMO POLIZA FIANZAS", d.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         private void txtDerEmisionGenerales_ValueChanged(object sender, System.EventArgs e)
         {
             var d = System.Convert.ToDecimal(this.txtDerEmisionGenerales.Value);
-            this.CambiarValor(26, "CARGOS POR DERECHO DE EMISION DE ANEXO (GENERALES)", d.ToString());
+            this.CambiarValor(26, "CARGOS POR DERECHO DE EMISION DE ANEXO (GENERALES)", d.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
 
         private void txtDerEmisionFianzas_ValueChanged(object sender, System.EventArgs e)
         {
             var d = System.Convert.ToDecimal(this.txtDerEmisionFianzas.Value);
-            this.CambiarValor(27, "CARGOS POR DERECHO DE EMISION DE ANEXO (FIANZAS)", d.ToString());
+            this.CambiarValor(27, "CARGOS POR DERECHO DE EMISION DE ANEXO (FIANZAS)", d.ToString(System.Globalization.CultureInfo.InvariantCulture));
         }
     }
 }

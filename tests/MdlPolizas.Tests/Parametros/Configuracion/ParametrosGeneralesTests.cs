@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -63,6 +64,24 @@ namespace MdlPolizas.Tests.Parametros.Configuracion
             Grupo("GENERALES");
             Assert.Empty(Pantallas.Errores);
             Assert.Equal(2, Convert.ToInt32(Pantallas.Control<UltraNumericEditor>(_form, "uneDecimales").Value));
+        }
+
+        [Fact]
+        public void LaContribucionSeGuardaConPuntoDecimalEnUnEquipoConComa()
+        {
+            var cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-EC");
+            try
+            {
+                Grupo("CONTRIBUCIÓN DE AGENTES PARA SIB");
+                Pantallas.Control<UltraNumericEditor>(_form, "unePersonaNatural").Value = 0.5m;
+                Pantallas.Herramienta(_form, "btonGuardar");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
+            Assert.Equal("0.5", Valor(28, "sucursal = 1 AND id = 1"));
         }
 
         [Fact]
