@@ -2,6 +2,7 @@
 
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -33,39 +34,40 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
 		private void UcDirectoriosDelSistema_Load(object sender, EventArgs e)
 		{
 			// Setting each editor's Value here raises its ValueChanged, which writes the same
-			// value back into the table through CambiarValor.
+			// value back into the table through CambiarValor. valor holds the rate with a point as
+			// decimal separator, whatever the machine's culture; a comma is read as the same separator.
 			if (ParametrosGenerales != null)
 			{
 				var dv = new DataView(ParametrosGenerales);
 				dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo + " AND id=" + 1;
 				if (dv.Count > 0)
-					uneIVA.Value = dv[0]["valor"];
+					uneIVA.Value = double.TryParse(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var iva) ? (object)iva : null;
 				dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo + " AND id=" + 2;
 				if (dv.Count > 0)
-					uneSIB.Value = dv[0]["valor"];
+					uneSIB.Value = double.TryParse(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var sib) ? (object)sib : null;
 				dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo + " AND id=" + 3;
 				if (dv.Count > 0)
-					uneSSC.Value = dv[0]["valor"];
+					uneSSC.Value = double.TryParse(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var ssc) ? (object)ssc : null;
 			}
 		}
 		private void uneSIB_ValueChanged(object sender, EventArgs e)
 		{
-			CambiarValor(2, "SUPERINTENDENCIA DE BANCOS", uneSIB.Text);
+			CambiarValor(2, "SUPERINTENDENCIA DE BANCOS", Convert.ToString(uneSIB.Value, CultureInfo.InvariantCulture));
 		}
 		private void uneSSC_ValueChanged(object sender, EventArgs e)
 		{
-			CambiarValor(3, "SEGURO SOCIAL CAMPESINO", uneSSC.Text);
+			CambiarValor(3, "SEGURO SOCIAL CAMPESINO", Convert.ToString(uneSSC.Value, CultureInfo.InvariantCulture));
 		}
 		private void uneIVA_ValueChanged(object sender, EventArgs e)
 		{
-			CambiarValor(1, "IVA", uneIVA.Text);
+			CambiarValor(1, "IVA", Convert.ToString(uneIVA.Value, CultureInfo.InvariantCulture));
 		}
 		#endregion
 		#region Métodos Privados
 		/// <summary>
 		/// Updates the row matching the key, or adds one with the given description if none exists.
-		/// ParametrosGenerales must be set, or Select throws. The editor text is passed in, so an
-		/// emptied editor stores an empty string.
+		/// ParametrosGenerales must be set, or Select throws. The editor value is passed in as invariant
+		/// text, so an emptied editor stores an empty string.
 		/// </summary>
 		private void CambiarValor(int id, string descripcion, string valor)
 		{
