@@ -58,8 +58,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 poliza.DatosDePoliza.Tables["Items"].Select("secuencia=" + secuencia.ToString());
             if (filasEncontradas1.Length != 0)
             {
-                ucUbicacion.DrItem = filasEncontradas1[0];
                 poliza.DatosParcialesDePoliza.Tables["Items"].ImportRow(filasEncontradas1[0]);
+                ucUbicacion.DrItem = poliza.DatosParcialesDePoliza.Tables["Items"].Rows[0];
             }
             else
             {
@@ -84,9 +84,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 _dtItemParcial = datos.CopyToDataTable();
 
             // The location is looked up first in the saved data, then in the accumulated data, and
-            // is otherwise created from the main annex keys. Rows from the saved data are passed
-            // directly, not as the imported copy, so edits to the location change the saved row
-            // itself.
+            // is otherwise created from the main annex keys. The control always gets the imported
+            // copy, so edits to the location reach the saved row only when the item is accepted.
             var dtUbicacion = poliza.DatosDePoliza.Tables["ItemUbicaciones"].Clone();
             filasEncontradas1 = poliza.DatosDePoliza.Tables["ItemUbicaciones"].Select("secuenciaItem=" + secuencia.ToString());
 
@@ -96,7 +95,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             if (filasEncontradas1.Length != 0)
             {
                 dtUbicacion.ImportRow(filasEncontradas1[0]);
-                drUbicacion = filasEncontradas1[0];
+                drUbicacion = dtUbicacion.Rows[0];
             }
             else
             {

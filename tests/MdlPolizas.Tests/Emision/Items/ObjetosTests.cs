@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using MdlPolizasEmisionUI.Emision;
 using MdlPolizasEmisionUI.Emision.UIControles.Items;
 using MdlPolizasProcesos;
@@ -43,6 +44,32 @@ namespace MdlPolizas.Tests.Emision.Items
 
             var ubicacion = poliza.DatosDePoliza.Tables["ItemUbicaciones"].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { 9, DBNull.Value }, new[] { ubicacion["provincia"], ubicacion["ciudad"] });
+        }
+
+        // La calle del item aceptado, cambiada al volver a abrirlo y cancelada: la ubicación de la póliza sigue con la aceptada.
+        [Fact]
+        public void LaUbicacionCambiadaEnUnItemCanceladoNoPasaALaPoliza()
+        {
+            var vista = EmisionTests.AbrirNueva(1);
+            var poliza = (Poliza)vista.Tag;
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            var dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
+            Pantallas.Control<Control>(dialogo, "txtUbicacion").Text = "AV AMAZONAS";
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
+            items.ActiveRow = items.Rows[0];
+            items.Rows[0].Selected = true;
+            Pantallas.Herramienta(vista, "tsbIncrementar");
+            dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
+
+            Pantallas.Control<Control>(dialogo, "txtUbicacion").Text = "CALLE CAMBIADA";
+            Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Equal("AV AMAZONAS", poliza.DatosDePoliza.Tables["ItemUbicaciones"].Rows.Cast<DataRow>().Single()["interseccionPrincipal"]);
         }
     }
 }
