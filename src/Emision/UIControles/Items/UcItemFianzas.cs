@@ -428,10 +428,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                     case (int)Enumeradores.TiposDocumentos.Pendientes:
 
                         // For these types the displayed rate comes from tasaPactada, not tasa.
-                        objRow = PolizaDatos.DatosDePoliza.Tables["ItemObjetos"].Rows[0];
-
                         if (PolizaDatos.DatosDePoliza.Tables["ItemObjetos"].Rows.Count == 1)
                         {
+                            objRow = PolizaDatos.DatosDePoliza.Tables["ItemObjetos"].Rows[0];
                             dTasa = double.Parse(objRow["tasaPactada"].ToString());
 
                             var dTasaPactada = double.Parse(objRow["tasaPactada"].ToString());

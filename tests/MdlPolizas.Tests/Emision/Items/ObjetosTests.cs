@@ -2,9 +2,11 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using MdlPolizasEmisionUI.Emision;
+using MdlPolizasEmisionUI.Emision.Dialogos;
 using MdlPolizasEmisionUI.Emision.UIControles.Items;
 using MdlPolizasProcesos;
 using Xunit;
@@ -13,15 +15,18 @@ namespace MdlPolizas.Tests.Emision.Items
 {
     /// <summary>
     /// La ubicación del item en el diálogo de items de incendio (ramo 1 de la semilla) de una póliza nueva, como la abre el
-    /// inicio. No guarda la póliza.
+    /// inicio, y el panel de items de un endoso de fianza (ramo 21). Borra la fianza que emite.
     /// </summary>
     public class ObjetosTests : IDisposable
     {
+        private Poliza _fianza;
+
         public void Dispose()
         {
             foreach (var forma in Application.OpenForms.Cast<Form>().Where(f => f is PolizaVista || f is ItemsIncendio).ToList())
                 forma.Close();
             Respuestas.Limpiar();
+            _fianza?.Eliminar();
         }
 
         // Elegidas Pichincha y Quito, al cambiar la provincia a Guayas la ciudad se vacía: el item no guarda Quito en Guayas.
@@ -70,6 +75,44 @@ namespace MdlPolizas.Tests.Emision.Items
             Application.DoEvents();
 
             Assert.Equal("AV AMAZONAS", poliza.DatosDePoliza.Tables["ItemUbicaciones"].Rows.Cast<DataRow>().Single()["interseccionPrincipal"]);
+        }
+
+        // En una disminución de la fianza (sin objetos propios aún) el panel de items se carga y muestra el acumulado.
+        [Fact]
+        public void ElPanelDeItemsDeUnaDisminucionDeFianzaSeCargaConSuAcumulado()
+        {
+            var fianzas = EndosarFianza(3);
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(10000m, Convert.ToDecimal(Pantallas.Control<UltraNumericEditor>(fianzas, "txtValorAseguradoAcum").Value));
+        }
+
+        // Una fianza de 10.000 (ramo 21) guardada sin la fila de su contrato y su endoso del tipo dado (2 adición, 3 disminución),
+        // abierto como en el inicio, con su panel de items a la vista.
+        private UserControl EndosarFianza(decimal tipo)
+        {
+            _fianza = new Poliza(Pantallas.Principal.Conexion, 21, 1);
+            _fianza.Nuevo(0, DateTime.Today.AddDays(-10), DateTime.Today.AddDays(355));
+            _fianza.ReestructurarPoliza(_fianza.AnexoPrincipal.VigenciaDesde.Value, _fianza.AnexoPrincipal.VigenciaHasta, 365, 1, "PR", "", "", "OD", 365);
+            EmisionTests.Llenar(_fianza, 10000, 1.5m, true);
+            _fianza.Guardar();
+            Respuestas.Al<Busqueda_Polizas>(b =>
+            {
+                Pantallas.Control<TextBox>(b, "txtPoliza").Text = _fianza.AnexoPrincipal.Poliza.ToString();
+                b.Buscar();
+                b.sp_bus.ActiveRow = b.sp_bus.Rows.First(r => Convert.ToInt32(r.Cells["ramoId"].Value) == 21);
+                Pantallas.Control<Button>(b, "btnAceptar").PerformClick();
+            });
+            Respuestas.Al<FrmTipoDocumento>(f =>
+            {
+                Pantallas.Control<UltraComboEditor>(f, "cmbTipoDoc").Value = tipo;
+                Pantallas.Control<Button>(f, "ubtnAceptar").PerformClick();
+            });
+            Respuestas.Al<DlgVencimiento>(d => Pantallas.Control<Button>(d, "ubtnContinuar").PerformClick());
+            var vista = (PolizaVista)Pantallas.Abrir("Endoso de póliza");
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            return Pantallas.Control<UserControl>(vista, "ucItemFianzas1");
         }
     }
 }
