@@ -151,8 +151,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         {
             // The item description is always rebuilt as Contrato + " " + Descripcion, so either
             // field changing refreshes it. The object row is ensured first so later handlers can
-            // index it.
+            // index it, and the bond row so the contract has a row to go to.
             if (PolizaDatos.DatosDePoliza.Tables["ItemObjetos"].Rows.Count == 0) InsertarRegistroObjeto();
+            if (PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].Rows.Count == 0) PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].Rows.Add(PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].NewRow());
             PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].Rows[0]["Contrato"] = txtContrato.Value;
             PolizaDatos.DatosDePoliza.Tables["Items"].BeginInit();
 
@@ -174,6 +175,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             // This mirrors the contract handler so the item description stays in step with both
             // fields.
             if (PolizaDatos.DatosDePoliza.Tables["ItemObjetos"].Rows.Count == 0) InsertarRegistroObjeto();
+            if (PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].Rows.Count == 0) PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].Rows.Add(PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].NewRow());
 
             PolizaDatos.DatosDePoliza.Tables["PolizaFianzas"].Rows[0]["Descripcion"] = txtDescripcionContrato.Value;
             PolizaDatos.DatosDePoliza.Tables["Items"].BeginInit();

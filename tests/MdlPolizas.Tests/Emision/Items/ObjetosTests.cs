@@ -87,6 +87,18 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(10000m, Convert.ToDecimal(Pantallas.Control<UltraNumericEditor>(fianzas, "txtValorAseguradoAcum").Value));
         }
 
+        // En una adición de la fianza emitida sin la fila de su contrato, el contrato escrito pasa a PolizaFianzas.
+        [Fact]
+        public void ElContratoDeUnaAdicionDeFianzaSinContratoPasaAPolizaFianzas()
+        {
+            var fianzas = EndosarFianza(2);
+
+            Pantallas.Control<UltraTextEditor>(fianzas, "txtContrato").Value = "CONTRATO 7";
+
+            var poliza = (Poliza)Application.OpenForms.OfType<PolizaVista>().Single().Tag;
+            Assert.Equal("CONTRATO 7", poliza.DatosDePoliza.Tables["PolizaFianzas"].Rows.Cast<DataRow>().Single()["Contrato"]);
+        }
+
         // Una fianza de 10.000 (ramo 21) guardada sin la fila de su contrato y su endoso del tipo dado (2 adición, 3 disminución),
         // abierto como en el inicio, con su panel de items a la vista.
         private UserControl EndosarFianza(decimal tipo)
