@@ -699,11 +699,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
                     }
 
 
-                // The temporary tables are cleared and then refilled from the control's tables.
-                // AcceptChanges marks every row Unchanged, so the receiver sees the final content
-                // with no pending row states.
+                // The temporary tables are cleared and then refilled from copies of the control's
+                // tables, so a control table that is the temporary table itself (as the grid
+                // constructor sets it) keeps its rows. AcceptChanges marks every row Unchanged, so
+                // the receiver sees the final content with no pending row states.
+                var dtObjetosCopy = ucObjetos1.DtObjetos.Copy();
                 DsDatosTemporales.Tables["ItemObjetos"].Rows.Clear();
-                DsDatosTemporales.Tables["ItemObjetos"].Merge(ucObjetos1.DtObjetos);
+                DsDatosTemporales.Tables["ItemObjetos"].Merge(dtObjetosCopy);
                 DsDatosTemporales.Tables["ItemObjetos"].AcceptChanges();
 
                 // The sub-line table is copied before the clear. Merging a table that shares
