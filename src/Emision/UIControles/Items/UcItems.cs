@@ -244,10 +244,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                     }
                 default:
                     {
-                        // Document type 11 with line 11 uses the ItemsTodoRiesgoExt editor. This
-                        // test must stay the same as the one in ugItems_modificar, or the cast
-                        // will fail.
-                        if (_poliza.AnexoPrincipal.TipoDocumento == 11 && _poliza.AnexoPrincipal.Ramo == 11)
+                        // Document type 11 with line 11 edits existing items with the
+                        // ItemsTodoRiesgoExt editor (ugItems_modificar), but Agregar opens
+                        // ItemsGeneral there too, so the editor is told by the sender's type.
+                        if (sender is ItemsTodoRiesgoExt)
                         {
                             var item = (ItemsTodoRiesgoExt) sender;
                             secuencia = item._secuencia;
