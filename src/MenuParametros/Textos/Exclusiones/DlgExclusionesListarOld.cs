@@ -39,12 +39,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Exclusiones
             // Button state is set before the first load so the toolbar matches the index mode even
             // if loading fails.
             AccionesBloqueo(null, AccionEnum.INDICE);
-            this.UpdateListView();
             // Calling the lookups with id 0 only forces the clause, coverage and object catalogues
-            // to load once, so the link grids can resolve titles later.
+            // to load once, before the list is bound: binding activates the first exclusion, and
+            // its link grids resolve their titles from these catalogues at once.
             GetClausula(0);
             GetCobertura(0);
             GetObjeto(0);
+            this.UpdateListView();
         }
 
         private DataTable GetExclusiones()

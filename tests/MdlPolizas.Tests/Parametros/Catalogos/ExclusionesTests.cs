@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using MdlPolizasEmisionUI.MenuParametros.Textos.Exclusiones;
+using Seguros;
 using Xunit;
 
 namespace MdlPolizas.Tests.Parametros.Catalogos
@@ -104,6 +105,29 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
             finally
             {
                 form.Close();
+                Limpiar();
+            }
+        }
+
+        /// <summary>The older form (no menu entry of its own) with an object linked to the first exclusion of its list:
+        /// showing it activates that exclusion, whose link grid shows the object's title.</summary>
+        [Fact]
+        public void LaFormaAnteriorMuestraLosEnlacesDeLaPrimeraExclusion()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_OBJETOS (titulo) VALUES ('TST CAT OBJETO')");
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_EXCLUSIONES_OBJETOS (exclusionId, objetoId) SELECT (SELECT id FROM SOL_SEGURO_REF_EXCLUSIONES ORDER BY titulo LIMIT 1), id " +
+                "FROM SOL_SEGURO_REF_OBJETOS WHERE titulo = 'TST CAT OBJETO'");
+            var form = new DlgExclusionesListarOld(Program.CrearConexion()) { MdiParent = Pantallas.Principal };
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Assert.Equal("TST CAT OBJETO", Pantallas.Control<UltraGrid>(form, "ugObjetos").Rows.Single().Cells["titulo"].Value);
+            }
+            finally
+            {
+                form.Close();
+                Bd.Ejecutar("DELETE l FROM SOL_SEGURO_REF_EXCLUSIONES_OBJETOS l JOIN SOL_SEGURO_REF_OBJETOS o ON o.id = l.objetoId WHERE o.titulo LIKE 'TST CAT %'");
                 Limpiar();
             }
         }
