@@ -53,14 +53,14 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
             }
             catch (Exception ex)
             {
-                // Only a timeout is reported and turned into an empty table; any other failure
-                // falls through and returns the request table with its one empty row, which then
-                // shows as a blank list item.
-                if (ex.Message.Contains("Connection Timeout"))
-                {
-                    mensaje("Connection Timeout.");
-                    return new DataTable();
-                }
+                // A timeout is reported in short and any other failure with its message; either way
+                // the request table comes back emptied, with the columns the list and the
+                // parent-coverage choice read, so the list shows no items.
+                mensaje(ex.Message.Contains("Connection Timeout") ? "Connection Timeout." : ex.Message);
+                dt.Rows.Clear();
+                dt.Columns.Add("codigo", typeof(string));
+                dt.Columns.Add("titulo", typeof(string));
+                dt.Columns.Add("subCoberturaDe", typeof(int));
             }
 
             return dt;
