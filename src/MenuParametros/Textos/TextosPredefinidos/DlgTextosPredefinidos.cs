@@ -77,14 +77,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
             }
             catch (Exception er)
             {
-                // Only a timeout is caught here, and it yields an empty table. Any other exception
-                // is swallowed and the request table is returned instead. That table has no
-                // "titulo" column, so UpdateListView would then throw on its first row.
+                // A timeout is reported in short and any other failure with its message; either way
+                // an empty table is returned, so the list shows no texts.
                 if (er.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(er.Message);
+                return new DataTable();
             }
             return dt;
         }
