@@ -260,14 +260,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.TextosPredefinidos
                     }
                     catch (Exception er)
                     {
-                        // Only a duplicate is reported, and then the dialog stays in edit mode.
-                        // Any other failure falls through and the dialog returns to browsing as if
-                        // the save had succeeded.
+                        // A duplicate or any other failure is reported, and then the dialog stays
+                        // in edit mode.
                         if (er.Message.Contains("Cobertura duplicada"))
                         {
                             System.Windows.Forms.MessageBox.Show("Cobertura duplicada");
                             return;
                         }
+                        System.Windows.Forms.MessageBox.Show(er.Message);
+                        return;
                     }
                 }
 
