@@ -106,15 +106,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
             }
             catch (Exception e)
             {
-                // Only timeout messages are reported, with an empty table returned. Any other
-                // exception is swallowed, and the request table with its one empty row is returned
-                // instead. That row has no "titulo" column, so the
-                // Convert.ToString(ramo["titulo"]) call in Actualizar would throw.
+                // A timeout is reported in short and any other failure with its message; either way
+                // an empty table is returned, so the list shows no ramos.
                 if (e.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
                     return new DataTable();
                 }
+                mensaje(e.Message);
+                return new DataTable();
             }
 
 
