@@ -155,9 +155,11 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
             }
             catch (Exception e)
             {
-                // As in GetAll, failures that are not timeouts show no message. The rows stay
-                // Modified, so the closing prompt will still offer to save them.
+                // As in GetAll, a timeout is reported in short and any other failure with its
+                // message. The rows stay Modified, so the closing prompt will still offer to save
+                // them.
                 if (e.Message.Contains("Connection Timeout")) mensaje("Connection Timeout.");
+                else mensaje(e.Message);
             }
         }
 
@@ -393,9 +395,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
         {
             Guardar();
             // Guardar already reloads after a successful save. This second reload also runs when
-            // nothing changed or the save failed, and when a save failed it drops the rows that
-            // were still Modified.
-            Actualizar();
+            // nothing changed, but not when the save failed, so the rows still Modified are kept.
+            if (_ramos.GetChanges(DataRowState.Modified) == null) Actualizar();
         }
 
         public override void metModificarFormaBase()
@@ -436,9 +437,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Ramos
             {
                 var respuesta = MessageBox.Show("Desea guardar los cambios antes de salir?", "Guardar", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 // Cancel keeps the form open. No closes without saving, and Yes saves and then
-                // closes even if the save failed.
+                // closes, or keeps the form open with the rows still Modified if the save failed.
                 if (respuesta == DialogResult.Cancel) e.Cancel = true;
                 if (respuesta == DialogResult.Yes) Guardar();
+                if (respuesta == DialogResult.Yes && _ramos.GetChanges(DataRowState.Modified) != null) e.Cancel = true;
             }
         }
 
