@@ -46,6 +46,27 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Exclusiones
             GetCobertura(0);
             GetObjeto(0);
             this.UpdateListView();
+            // With no exclusion in the list none is activated on binding, so the link tables (of
+            // exclusion 0, which has no links) are loaded and bound here as a first activation
+            // would do: the first exclusion can then be added and saved, or discarded.
+            if (_exclusionesClausulas == null)
+            {
+                _exclusionesClausulas = Vinculos("SOL_SEGURO_REF_EXCLUSIONES_CLAUSULAS_C");
+                ugClausulas.DataSource = _exclusionesClausulas.DefaultView;
+                _exclusionesCoberturas = Vinculos("SOL_SEGURO_REF_EXCLUSIONES_COBERTURAS_C");
+                ugCoberturas.DataSource = _exclusionesCoberturas.DefaultView;
+                _exclusionesObjetos = Vinculos("SOL_SEGURO_REF_EXCLUSIONES_OBJETOS_C");
+                ugObjetos.DataSource = _exclusionesObjetos.DefaultView;
+            }
+        }
+
+        // The links that the procedure gives for exclusion 0, taken out of their data set so the table can be kept.
+        private DataTable Vinculos(string procedimiento)
+        {
+            DataSet dataSet = TraerFiltrado(procedimiento, 0);
+            DataTable tabla = dataSet.Tables[0];
+            dataSet.Tables.Remove(tabla);
+            return tabla;
         }
 
         private DataTable GetExclusiones()

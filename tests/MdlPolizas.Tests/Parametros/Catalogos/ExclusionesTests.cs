@@ -131,5 +131,32 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
                 Limpiar();
             }
         }
+
+        /// <summary>The older form with no exclusion at all (the seed's are put back after): the first one, linked to an object,
+        /// is added and saved.</summary>
+        [Fact]
+        public void LaFormaAnteriorGuardaLaPrimeraExclusion()
+        {
+            var iniciales = Bd.Tabla("SELECT id, titulo, estado FROM SOL_SEGURO_REF_EXCLUSIONES");
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_OBJETOS (titulo) VALUES ('TST CAT OBJETO')");
+            Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_EXCLUSIONES");
+            var form = new DlgExclusionesListarOld(Program.CrearConexion()) { MdiParent = Pantallas.Principal };
+            try
+            {
+                form.Show();
+                Application.DoEvents();
+                Pantallas.Herramienta(form, "btonNuevo");
+                Aceptar("TST CAT EXCLUSION", true);
+                Pantallas.Herramienta(form, "btonGuardar");
+                Assert.Equal(1, Enlaces("TST CAT EXCLUSION"));
+            }
+            finally
+            {
+                form.Close();
+                Limpiar();
+                foreach (DataRow fila in iniciales.Rows)
+                    Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_EXCLUSIONES (id, titulo, estado) VALUES (@p0, @p1, @p2)", fila.ItemArray);
+            }
+        }
     }
 }
