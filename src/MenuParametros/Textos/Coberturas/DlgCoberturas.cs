@@ -224,14 +224,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.Coberturas
                 }
                 catch (Exception ex)
                 {
-                    // A duplicate returns at once and keeps the form in edit mode so the entry can
-                    // be corrected; other errors are shown and the form still resets below.
+                    // A duplicate or any other error returns at once and keeps the form in edit
+                    // mode so the entry can be corrected; other errors are shown in the status bar.
                     if (ex.Message.Contains("Cobertura duplicada"))
                     {
                         MessageBox.Show("Cobertura duplicada");
                         return;
                     }
                     mensaje(ex.Message);
+                    return;
                 }
             }
             // Reloading before reselecting matters: the detail panel is refilled from the selected

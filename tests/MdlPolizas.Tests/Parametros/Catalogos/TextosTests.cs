@@ -88,6 +88,27 @@ namespace MdlPolizas.Tests.Parametros.Catalogos
             }
         }
 
+        /// <summary>A title longer than the table holds (the form takes up to 300 characters): the failed save is shown and
+        /// the typed entry stays in edit mode.</summary>
+        [Fact]
+        public void LaCoberturaQueNoSeGuardaQuedaEnEdicion()
+        {
+            var form = Pantallas.Abrir("Catálogo de coberturas");
+            try
+            {
+                Pantallas.Herramienta(form, "btonNuevo");
+                Escribir(form, "TSTCAT", "TST CAT " + new string('X', 260));
+                Pantallas.Herramienta(form, "btonGuardar");
+                Assert.Contains("Data too long", Pantallas.Mensaje(form));
+                Assert.Equal("TSTCAT", Pantallas.Control<UltraTextEditor>(form, "uteContenido").Text);
+            }
+            finally
+            {
+                form.Close();
+                Bd.Ejecutar("DELETE FROM SOL_SEGURO_REF_COBERTURAS WHERE titulo LIKE 'TST CAT %'");
+            }
+        }
+
         [Theory]
         [InlineData("Catálogo de cláusulas", "SOL_SEGURO_REF_CLAUSULAS", "Debe ingresar el título de la Clausula.", "Codigo de clausula duplicada")]
         [InlineData("Catálogo de coberturas", "SOL_SEGURO_REF_COBERTURAS", "Debe ingresar el título de la Cobertura.", "Cobertura duplicada")]
