@@ -128,9 +128,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             }
             catch (Exception exception)
             {
-                // Only connection timeouts are reported. Any other failure leaves the tables that
-                // were not loaded as null.
+                // Timeouts get a short notice and any other failure shows its message; either way
+                // the tables that were not loaded stay null.
                 if (exception.Message.Contains("Connection Timeout")) MessageBox.Show(@"Connection Timeout.");
+                else MessageBox.Show(exception.Message);
             }
             finally
             {

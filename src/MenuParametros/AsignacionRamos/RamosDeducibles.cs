@@ -128,11 +128,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 			}
 			catch(Exception ex)
 			{
-				// Only timeouts are reported to the user. Any other failure leaves the tables as
-				// they were before, or null on the first load.
+				// Timeouts get a short notice and any other failure shows its message; either way
+				// the tables stay as they were before, or null on the first load.
 				if (ex.Message.Contains("Connection Timeout"))
 				{
 					MessageBox.Show("Connection Timeout.");
+				}
+				else
+				{
+					MessageBox.Show(ex.Message);
 				}
 			}
 			finally

@@ -107,9 +107,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             }
             catch (Exception ex)
             {
-                // Only a timeout is reported to the user. Any other failure leaves the grids empty
-                // without a message.
+                // Timeouts get a short notice and any other failure shows its message; either way
+                // the grids stay empty.
                 if (ex.Message.Contains("Connection Timeout")) MessageBox.Show("Connection Timeout.");
+                else MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -140,11 +140,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             }
             catch (Exception ex)
             {
-                // Only a message containing "Connection Timeout" is reported; any other error is
-                // swallowed and the grids stay empty.
+                // Timeouts get a short notice and any other failure shows its message; either way
+                // the grids stay empty.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     MessageBox.Show("Connection Timeout.");
+                }
+                else
+                {
+                    MessageBox.Show(ex.Message);
                 }
             }
             finally

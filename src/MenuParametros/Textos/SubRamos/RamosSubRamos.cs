@@ -80,11 +80,15 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
             }
             catch (Exception ex)
             {
-                // Only a connection timeout is reported. Any other load error leaves the grids
-                // empty with no message.
+                // A timeout is reported in short and any other load error with its message; either
+                // way the grids stay empty.
                 if (ex.Message.Contains("Connection Timeout"))
                 {
                     mensaje("Connection Timeout.");
+                }
+                else
+                {
+                    mensaje(ex.Message);
                 }
             }
             finally
