@@ -33,12 +33,8 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void AlCambiarLaProvinciaDeLaUbicacionSuCiudadSeVacia()
         {
-            var vista = EmisionTests.AbrirNueva(1);
+            var dialogo = AgregarItem(out var vista);
             var poliza = (Poliza)vista.Tag;
-            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
-            Application.DoEvents();
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
             var provincia = Pantallas.Control<UltraComboEditor>(dialogo, "uceProvincia");
             provincia.Value = "17";
             Pantallas.Control<UltraComboEditor>(dialogo, "uceCiudad").Value = "1701";
@@ -55,12 +51,8 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void LaUbicacionCambiadaEnUnItemCanceladoNoPasaALaPoliza()
         {
-            var vista = EmisionTests.AbrirNueva(1);
+            var dialogo = AgregarItem(out var vista);
             var poliza = (Poliza)vista.Tag;
-            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
-            Application.DoEvents();
-            Pantallas.Herramienta(vista, "tsbAgregar");
-            var dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
             Pantallas.Control<Control>(dialogo, "txtUbicacion").Text = "AV AMAZONAS";
             Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
             Application.DoEvents();
@@ -75,6 +67,16 @@ namespace MdlPolizas.Tests.Emision.Items
             Application.DoEvents();
 
             Assert.Equal("AV AMAZONAS", poliza.DatosDePoliza.Tables["ItemUbicaciones"].Rows.Cast<DataRow>().Single()["interseccionPrincipal"]);
+        }
+
+        // Una póliza nueva de incendio (ramo 1), abierta como en el inicio, con el diálogo de su primer item abierto.
+        private static ItemsIncendio AgregarItem(out PolizaVista vista)
+        {
+            vista = EmisionTests.AbrirNueva(1);
+            vista.uebMain.Groups["Intervinientes"].Items["items"].Active = true;
+            Application.DoEvents();
+            Pantallas.Herramienta(vista, "tsbAgregar");
+            return Application.OpenForms.OfType<ItemsIncendio>().Single();
         }
 
         // En una disminución de la fianza (sin objetos propios aún) el panel de items se carga y muestra el acumulado.
