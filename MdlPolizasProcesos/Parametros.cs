@@ -83,10 +83,10 @@ namespace MdlPolizasProcesos
             Numero(Filas(tablaCodigo).Where(f => Numero(f["descripcion"]) <= monto).OrderBy(f => Numero(f["descripcion"])).LastOrDefault()?["valor"]) ?? 0;
 
         /// <summary>
-        /// Número guardado como texto: los editores lo escriben con la cultura del equipo (coma o punto decimal, sin
-        /// separador de miles) y los datos iniciales con punto. Null si no es un número.
+        /// Número guardado como texto, sin separador de miles: con punto decimal (los editores de Parámetros generales y los
+        /// datos iniciales) o con coma (los guardados antes con la cultura del equipo). Null si no es un número.
         /// </summary>
-        private static decimal? Numero(object texto) =>
+        public static decimal? Numero(object texto) =>
             decimal.TryParse(Convert.ToString(texto).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var n) ? n : (decimal?)null;
     }
 }

@@ -4,6 +4,7 @@ using System;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
+using MdlPolizasProcesos;
 
 #endregion
 
@@ -53,12 +54,12 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
                 dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo +
                                " AND id=" + 1;
                 if (dv.Count > 0)
-                    unePersonaNatural.Value = Convert.ToDecimal(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), CultureInfo.InvariantCulture);
+                    unePersonaNatural.Value = Parametros.Numero(dv[0]["valor"]);
 
                 dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo +
                                " AND id=" + 2;
                 if (dv.Count > 0)
-                    unePersonaJuridica.Value = Convert.ToDecimal(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), CultureInfo.InvariantCulture);
+                    unePersonaJuridica.Value = Parametros.Numero(dv[0]["valor"]);
             }
         }
 

@@ -40,13 +40,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
                 this.uneSecuenciaSIB.Value = dv[0]["valor"];
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=3", this.CiaId, this.Sucursal, TablaCodigo);
             if (dv.Count > 0)
-                this.uneVAFianzas.Value = System.Convert.ToDecimal(System.Convert.ToString(dv[0]["valor"]).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                this.uneVAFianzas.Value = MdlPolizasProcesos.Parametros.Numero(dv[0]["valor"]);
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=26", this.CiaId, this.Sucursal, TablaCodigo);
             if (dv.Count > 0)
-                this.txtDerEmisionGenerales.Value = System.Convert.ToDecimal(System.Convert.ToString(dv[0]["valor"]).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                this.txtDerEmisionGenerales.Value = MdlPolizasProcesos.Parametros.Numero(dv[0]["valor"]);
             dv.RowFilter = string.Format("ciaId ='{0}' AND sucursal={1} AND tablaCodigo={2} AND id=27", this.CiaId, this.Sucursal, TablaCodigo);
             if (dv.Count > 0)
-                this.txtDerEmisionFianzas.Value = System.Convert.ToDecimal(System.Convert.ToString(dv[0]["valor"]).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
+                this.txtDerEmisionFianzas.Value = MdlPolizasProcesos.Parametros.Numero(dv[0]["valor"]);
         }
 
 

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using MdlPolizasProcesos;
 using ModeloDeDatos.Modelo;
 
 #endregion
@@ -41,13 +42,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Parametros_Generales.UC
 				var dv = new DataView(ParametrosGenerales);
 				dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo + " AND id=" + 1;
 				if (dv.Count > 0)
-					uneIVA.Value = double.TryParse(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var iva) ? (object)iva : null;
+					uneIVA.Value = Parametros.Numero(dv[0]["valor"]);
 				dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo + " AND id=" + 2;
 				if (dv.Count > 0)
-					uneSIB.Value = double.TryParse(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var sib) ? (object)sib : null;
+					uneSIB.Value = Parametros.Numero(dv[0]["valor"]);
 				dv.RowFilter = "ciaId = '" + CiaId + "' AND sucursal=" + Sucursal + " AND tablaCodigo=" + tablaCodigo + " AND id=" + 3;
 				if (dv.Count > 0)
-					uneSSC.Value = double.TryParse(Convert.ToString(dv[0]["valor"]).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var ssc) ? (object)ssc : null;
+					uneSSC.Value = Parametros.Numero(dv[0]["valor"]);
 			}
 		}
 		private void uneSIB_ValueChanged(object sender, EventArgs e)
