@@ -397,8 +397,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
         }
 
         /// <summary>
-        /// Deletes only in ELIMINAR mode. It sends the parent line id together with the sub-line
-        /// id, which assumes a line is still selected.
+        /// Deletes only in ELIMINAR mode. It sends the sub-line's own line id together with its id,
+        /// so it also deletes from the unfiltered grid shown when no line is selected.
         /// </summary>
         public override void metEliminarFormaBase()
         {
@@ -417,7 +417,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
                     ds.Tables.Add(dt);
 
                     DataRow row = dt.NewRow();
-                    row["ramoId"] = ugRamos.Selected.Rows[0].Cells["id"].Value;
+                    row["ramoId"] = ugSubRamosGeneral.Selected.Rows[0].Cells["ramoId"].Value;
                     row["id"] = ugSubRamosGeneral.Selected.Rows[0].Cells["id"].Value;
 
                     dt.Rows.Add(row);

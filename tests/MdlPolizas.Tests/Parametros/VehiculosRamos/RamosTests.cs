@@ -152,6 +152,33 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
         }
 
         [Fact]
+        public void UnSubramoSeEliminaSinRamoElegido()
+        {
+            var titulo = Unico();
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REF_SUBRAMOS (ramoId, id, titulo) VALUES (@p0, '1A', @p1)", _ramo, titulo);
+            var form = Pantallas.Abrir("Catálogo de subramos");
+            try
+            {
+                var ramos = Pantallas.Control<UltraGrid>(form, "ugRamos");
+                var subramos = Pantallas.Control<UltraGrid>(form, "ugSubRamosGeneral");
+                // Ctrl+click on the chosen ramo leaves none chosen, and Limpiar then lists the subramos of every ramo.
+                ramos.ActiveRow = Fila(ramos, "id", _ramo);
+                ramos.ActiveRow.Selected = false;
+                Pantallas.Herramienta(form, "btonLimpiar");
+                subramos.ActiveRow = Fila(subramos, "titulo", titulo);
+                Pantallas.Herramienta(form, "btonEliminar");
+
+                Assert.Empty(Pantallas.Errores);
+                Assert.Equal(0L, Convert.ToInt64(Bd.Escalar("SELECT COUNT(*) FROM SOL_SEGURO_REF_SUBRAMOS WHERE ramoId = @p0", _ramo)));
+                Assert.Null(Fila(subramos, "titulo", titulo));
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void LosTextosDeLasPolizasDelRamo()
         {
             var form = Pantallas.Abrir("Textos de pólizas por ramo");
