@@ -267,6 +267,13 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
         #region menus
         public override void metNuevoFormaBase()
         {
+            // A new sub-line belongs to the selected line; with none there is nothing to add it to.
+            if (ugRamos.Selected.Rows.Count == 0)
+            {
+                System.Windows.Forms.MessageBox.Show("Debe seleccionar el Ramo del Sub Ramo.");
+                return;
+            }
+
             ugRamos.Enabled = false;
             ugSubRamosGeneral.Enabled = false;
             Codigo.ReadOnly = false;
@@ -320,7 +327,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.SubRamos
                 ds.Tables.Add(dt);
 
                 var row = dt.NewRow();
-                // Assumes a line is selected. With none, Rows[0] throws before anything is sent.
+                // New and modify open the editors only with a line selected, and the line grid stays
+                // disabled until the save, so Rows[0] is that line.
                 row["ramoId"] = ugRamos.Selected.Rows[0].Cells["id"].Value;
                 row["id"] = Codigo.Text;
                 row["titulo"] = uteTitulo.Text;

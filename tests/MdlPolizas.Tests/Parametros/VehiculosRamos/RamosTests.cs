@@ -179,6 +179,28 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
         }
 
         [Fact]
+        public void UnSubramoNuevoPideElRamo()
+        {
+            var form = Pantallas.Abrir("Catálogo de subramos");
+            try
+            {
+                var ramos = Pantallas.Control<UltraGrid>(form, "ugRamos");
+                ramos.ActiveRow = Fila(ramos, "id", _ramo);
+                ramos.ActiveRow.Selected = false;
+                Pantallas.Herramienta(form, "btonNuevo");
+
+                // With no ramo to add it to, new asks for one and leaves the grids usable instead of opening the editors.
+                Assert.Contains("Debe seleccionar el Ramo del Sub Ramo.", Pantallas.Mensajes);
+                Assert.True(ramos.Enabled);
+                Assert.True(Pantallas.Control<UltraTextEditor>(form, "Codigo").ReadOnly);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
+        [Fact]
         public void LosTextosDeLasPolizasDelRamo()
         {
             var form = Pantallas.Abrir("Textos de pólizas por ramo");
