@@ -281,6 +281,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         {
             try
             {
+                // A deselected line leaves nothing to list; the lists keep the last line's.
+                if (ugRamos.Selected.Rows.Count == 0) return;
+
                 Cursor.Current = Cursors.Default;
                 var ds = new DataSet();
                 // Rebuilt from scratch for each selected line, so the free list never carries rows

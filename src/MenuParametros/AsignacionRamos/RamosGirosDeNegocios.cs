@@ -302,6 +302,12 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         {
             try
             {
+                // A deselected line leaves nothing to list; the lists keep the last line's.
+                if (ugRamos.Selected.Rows.Count == 0)
+                {
+                    return;
+                }
+
                 BloquearBotones(true, true, true, true, true, true, true, false);
                 Cursor.Current = Cursors.Default;
                 var dataSource = new DataSet();

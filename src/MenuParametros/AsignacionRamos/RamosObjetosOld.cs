@@ -297,6 +297,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         {
             try
             {
+                // A deselected ramo leaves nothing to list; the lists keep the last ramo's.
+                if (ugRamos.Selected.Rows.Count < 1) return;
                 Cursor.Current = Cursors.Default;
                 _objetosLibres = new DataTable("ObjetosLibres");
                 _objetosLibres.Columns.Add("id", typeof (int));

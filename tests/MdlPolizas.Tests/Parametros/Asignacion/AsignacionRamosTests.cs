@@ -268,6 +268,21 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             form.Close();
         }
 
+        [Theory]
+        [InlineData("Giros de negocio por ramo")]
+        [InlineData("Cláusulas por ramo")]
+        [InlineData("Objetos con o sin desglose")]
+        public void QuitarLaSeleccionDelRamoNoFalla(string caption)
+        {
+            var form = Abrir(caption);
+            Elegir(form, "ugRamos", 9701);
+            // As a Ctrl+click on the selected line does.
+            Fila(Grilla(form, "ugRamos"), 9701).Selected = false;
+            Application.DoEvents();
+            Assert.Empty(Pantallas.Errores);
+            form.Close();
+        }
+
         /// <summary>Opens the entry and expands its collapsed groups, as the user does to reach their grids.</summary>
         private static Form Abrir(string caption)
         {
