@@ -144,15 +144,16 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                var dv= (DataView)ugDesgloseRamo.DataSource;
-                var dt = dv.Table;
+                // The tables are read from their fields, not through the grids: after a clear the grids
+                // hold the tables themselves, and the breakdown grid holds nothing until an object is
+                // selected.
+                var dt = _ramosDesglose;
                 // Pending edits are rejected before the rows are cleared, so nothing is left as
                 // Added or Deleted. The load then refills every table from the handler.
                 dt.RejectChanges();
                 dt.Rows.Clear();
                 ugDesgloseRamo.DataSource = dt;
-                dv  = (DataView)ugObjetosSucursal.DataSource;
-                dt = dv.Table;
+                dt = _objetosSucursal;
                 dt.RejectChanges();
                 dt.Rows.Clear();
                 ugObjetosSucursal.DataSource = dt;

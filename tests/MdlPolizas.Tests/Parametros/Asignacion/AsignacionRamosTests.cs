@@ -283,6 +283,27 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             form.Close();
         }
 
+        [Fact]
+        public void LimpiarDosVecesConElPrimerRamoSinObjetosDescartaLoPendiente()
+        {
+            // 9701 comes first: its only object is selected on opening, then removed and saved.
+            Bd.Ejecutar("UPDATE SOL_SEGURO_REF_RAMOS SET titulo = 'AAA Ramo asig A' WHERE id = 9701");
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_OBJETOS (ciaId, sucursal, ramoId, id) VALUES ('POR', 1, 9701, 97001)");
+            var form = Abrir("Objetos con o sin desglose");
+            Marcar(form, "ugObjetosSucursal", 97001);
+            Pulsar(form, "ubtnQuitar");
+            Pantallas.Herramienta(form, "btonGuardar");
+            Pantallas.Herramienta(form, "btonLimpiar");
+
+            Elegir(form, "ugRamos", 9702);
+            Marcar(form, "ugObjetosGeneral", 97002);
+            Pulsar(form, "ubtnAgregar");
+            Pantallas.Herramienta(form, "btonLimpiar");
+            Pantallas.Herramienta(form, "btonGuardar");
+            Assert.Equal(0L, Asignado("OBJETOS", 9702, 97002));
+            form.Close();
+        }
+
         /// <summary>Opens the entry and expands its collapsed groups, as the user does to reach their grids.</summary>
         private static Form Abrir(string caption)
         {
