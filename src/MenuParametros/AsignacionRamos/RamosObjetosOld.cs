@@ -383,6 +383,12 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                                 MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 return;
             }
+            if (ugObjetosSucursal.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show("Escoja el objeto del ramo.", Text, MessageBoxButtons.OK,
+                                MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                return;
+            }
             var dv = (DataView) ugDesgloseRamo.DataSource;
             var dt = dv.Table;
             // The duplicate check ignores Deleted rows, so a breakdown removed in this session can

@@ -304,6 +304,19 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             form.Close();
         }
 
+        [Fact]
+        public void AgregarDesgloseSinObjetoElegidoLoPide()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_REFGENERICAS (tipo, id, descrip_Larga) VALUES ('SUBOBJETO', 97001, 'Subobjeto asig')");
+            var form = Abrir("Objetos con o sin desglose");
+            Elegir(form, "ugRamos", 9701);
+            Pantallas.Control<UltraComboEditor>(form, "uceDegloseRamo").Value = 97001;
+            Pulsar(form, "ultraButtonAgregarDesglose");
+            Assert.Equal(new[] { "Escoja el objeto del ramo." }, Pantallas.Mensajes);
+            Assert.Equal(0, Grilla(form, "ugDesgloseRamo").Rows.Count);
+            form.Close();
+        }
+
         /// <summary>Opens the entry and expands its collapsed groups, as the user does to reach their grids.</summary>
         private static Form Abrir(string caption)
         {
