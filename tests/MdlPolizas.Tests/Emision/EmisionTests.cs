@@ -22,6 +22,7 @@ namespace MdlPolizas.Tests.Emision
     public class EmisionTests : IDisposable
     {
         private const int Ramo = 930;
+        private int _polizaVida;
 
         public EmisionTests()
         {
@@ -39,7 +40,11 @@ namespace MdlPolizas.Tests.Emision
             foreach (Form vista in Application.OpenForms.OfType<PolizaVista>().ToList())
                 vista.Close();
             foreach (DataRow tabla in Bd.Tabla("SELECT tabla FROM SOL_SEGURO_POLIZAS_TABLAS").Rows)
+            {
                 Bd.Ejecutar("DELETE FROM " + tabla[0] + " WHERE sucursal = 1 AND ramo = 930");
+                if (_polizaVida > 0)
+                    Bd.Ejecutar("DELETE FROM " + tabla[0] + " WHERE sucursal = 1 AND ramo = 6 AND poliza = @p0", _polizaVida);
+            }
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_POLIZAS_CONSECUTIVOS WHERE sucursal = 1 AND ramo = 930");
             Bd.Ejecutar("DELETE FROM SOL_SEGURO_REASEGURO_CEDIDO_LIMITESRAMO WHERE ramo = 930");
             foreach (var tabla in new[] { "SOL_SEGURO_RAMOS_COBERTURAS", "SOL_SEGURO_RAMOS_OBJETOS", "SOL_SEGURO_RAMOS_DEDUCIBLES" })
@@ -391,6 +396,28 @@ namespace MdlPolizas.Tests.Emision
             var a = ((Poliza)vista.Tag).AnexoPrincipal;
             Assert.Equal(new int?[] { 1002, 1001, 1001 }, new[] { a.SolicitanteCodigo, a.AseguradoCodigo, a.BeneficiarioCodigo });
             Assert.Empty(Pantallas.Errores);
+        }
+
+        // Vida en grupo (ramo 6, sembrado): la póliza emitida con su asegurado (1001, elegido en Intervinientes); en su anexo de
+        // cambio de beneficiario solo se elige el beneficiario nuevo (1002), cuya fila apunta al asegurado de la póliza.
+        [Fact]
+        public void EnElCambioDeBeneficiarioDeUnaPolizaDeVidaElBeneficiarioApuntaAlAseguradoDeLaPoliza()
+        {
+            var vista = AbrirNueva(6);
+            var poliza = (Poliza)vista.Tag;
+            ElegirEntidad(Pantallas.Control<UserControl>(vista, "ucIntervinientes"), "btnListarAsegurados", "1712345678");
+            Llenar(poliza, 10000, 1.5m, true);
+            Pantallas.Herramienta(vista, "btonGuardar");
+            _polizaVida = poliza.AnexoPrincipal.Poliza;
+            Respuestas.Al<Busqueda_Polizas>(b => Elegir(b, _polizaVida, "0", 6));
+            var anexo = (FrmAnexoCambioBenef)Pantallas.Abrir("Anexo de cambio de beneficiario");
+
+            ElegirEntidad(anexo, "btnListarBeneficiarios", "1790012345001");
+            Pantallas.Herramienta(anexo, "btonGuardar");
+
+            Assert.Equal($"Se guardó la póliza {_polizaVida}, anexo 1.", Pantallas.Mensajes.Last());
+            Assert.Equal(new object[] { "1712345678", "1790012345001" }, Bd.Tabla("SELECT idAsegurado, idBeneficiario FROM SOL_SEGURO_ITEMS_VIDA_BENEFICIARIOS " +
+                                                                            "WHERE sucursal = 1 AND ramo = 6 AND poliza = @p0 AND anexo = '1'", _polizaVida).Rows[0].ItemArray);
         }
 
         // Items > Agregar: el diálogo T toma el objeto con su monto y su tasa (en el editor de ese nombre), lo agrega y se acepta.

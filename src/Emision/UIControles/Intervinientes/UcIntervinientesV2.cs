@@ -76,6 +76,14 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Intervinientes
             foreach (int i in Referencias.ReferenciasGenericas.NaturalezaDelNegocio.Keys)
                 cmbNegocioNaturaleza.Items.Add(i, Referencias.ReferenciasGenericas.NaturalezaDelNegocio[i]);
 
+            // The insured of a policy opened again is its ItemVidaAsegurado row (of this annex or, in a new annex, of
+            // the policy so far), so a beneficiary chosen without choosing the insured again points at it.
+            DataTable dtAsegurados = MPoliza.DatosDePoliza.Tables["ItemVidaAsegurado"].Rows.Count > 0
+                ? MPoliza.DatosDePoliza.Tables["ItemVidaAsegurado"]
+                : MPoliza.DatosAcumuladosDePoliza.Tables["ItemVidaAsegurado"];
+            if (dtAsegurados.Rows.Count > 0)
+                _numIdAsegurado = dtAsegurados.Rows[0]["idAsegurado"] as string;
+
             if (Referencias.Ramo.Grupo == "FI" || Referencias.Ramo.Id == 33)
             {
                 // Each party code is nullable; a null code shows an empty field instead of a
