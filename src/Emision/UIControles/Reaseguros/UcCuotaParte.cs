@@ -252,10 +252,13 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
                 // With none or with duplicates it is left as is.
                 if (dataRow.Length == 1)
                     dataRow[0]["porcentaje"] = porcentaje / 100;
+                // The grid is rebuilt first: the rebuild writes both editors from the stored reinsurance rows, so the
+                // entry and its amount are written into them after it.
+                DistribucionReaseguro();
+                txtPorcAplicado.Value = porcentaje;
                 txtValorAplicado.Value = aplicado;
                 // The header receives a fraction. For example, (50 + 25) / 100 = 0.75.
                 ucReasegurosCabecera.mostrarValores(Poliza.AnexoPrincipal.SumaAsegurada, Poliza.AnexoPrincipal.PrimaNeta, (porcentajeAplicado + porcentaje) / 100);
-                DistribucionReaseguro();
             }
         }
 
@@ -268,10 +271,12 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Reaseguros
             // 250,000 / 1,000,000 * 100 = 25.00. The result is then scaled down to a fraction for
             // the table and the header.
             var porcentaje = (float)Math.Round((aplicado / sumaAsegurada) * 100,2);
+            // The grid is rebuilt before the contract-53 row is updated. The rebuild writes both editors from the stored
+            // reinsurance rows, so the amount and its percentage are written into them after it.
+            DistribucionReaseguro();
+            txtValorAplicado.Value = aplicado;
             txtPorcAplicado.Value = porcentaje;
             porcentaje = porcentaje / 100;
-            // The grid is rebuilt before the contract-53 row is updated.
-            DistribucionReaseguro();
 
             //Actualizar tabla temporal
             DataTable dataTable = Poliza.DatosDePoliza.Tables["DistribucionReaseguros"];

@@ -80,6 +80,37 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal(0.25, Convert.ToDouble(cuotaParte["porcentaje"]), 6);
         }
 
+        // Con una suma de 20.000.000 (sobre el límite del contrato, los campos se pueden escribir), el 25 % escrito muestra su monto,
+        // 5.000.000, y al salir también del monto sin cambiarlo la distribución sigue en 0,25.
+        [Fact]
+        public void ElMontoDelPorcentajeEscritoSeVeYAlSalirDeEseMontoLaDistribucionNoCambia()
+        {
+            var vista = EmisionTests.AbrirNueva(9);
+            var poliza = (Poliza)vista.Tag;
+            var a = poliza.AnexoPrincipal;
+            var datos = poliza.DatosDePoliza;
+            datos.Tables["Items"].Rows.Add(Fila(datos, "Items", "secuencia", 1, "descripcion", "MAÍZ, 2.000 HA"));
+            datos.Tables["ItemObjetos"].Rows.Add(Fila(datos, "ItemObjetos", "secuenciaItem", 1, "objetoId", 108, "valorAsegurado", 20000000d,
+                "tasa", 2m, "incluirValor", true, "incluirPrima", true));
+            poliza.CalcularValoresItemObjetos();
+            poliza.CalcularValorDePoliza();
+            var cuotaParte = Fila(datos, "DistribucionReaseguros", "ciaId", a.CiaId, "sucursal", a.Sucursal, "ramo", a.Ramo,
+                "poliza", a.Poliza, "anexo", a.Anexo, "tipoContrato", 53, "porcentaje", 0.2);
+            datos.Tables["DistribucionReaseguros"].Rows.Add(cuotaParte);
+
+            vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
+            Application.DoEvents();
+            var panel = Pantallas.Campo<Control>(vista, "ucCuotaParte");
+            var monto = Pantallas.Control<UltraNumericEditor>(panel, "txtValorAplicado");
+            EmisionTests.Escribir(Pantallas.Control<UltraNumericEditor>(panel, "txtPorcAplicado"), 25);
+            var mostrado = Convert.ToDecimal(monto.Value);
+            EmisionTests.Escribir(monto, monto.Value);
+
+            Assert.Empty(Pantallas.Errores);
+            Assert.Equal(5000000m, mostrado);
+            Assert.Equal(0.25, Convert.ToDouble(cuotaParte["porcentaje"]), 6);
+        }
+
         private static DataRow Fila(DataSet datos, string tabla, params object[] valores)
         {
             var fila = datos.Tables[tabla].NewRow();
