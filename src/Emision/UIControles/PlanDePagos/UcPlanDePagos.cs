@@ -590,7 +590,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.PlanDePagos
 
 		private void cmbTipoPago_Leave(object sender, EventArgs e)
 		{
-			var didTipo = cmbTipoPago.Value as string;
+			var didTipo = cmbTipoPago.Value?.ToString();
 
 			_planDePagos.Tipo = didTipo;
 		}

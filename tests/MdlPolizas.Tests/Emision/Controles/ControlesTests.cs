@@ -75,6 +75,21 @@ namespace MdlPolizas.Tests.Emision.Controles
         }
 
         [Fact]
+        public void ElTipoDePagoElegidoQuedaEnElPlan()
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_PARAMETROS_GENERALES (ciaId, sucursal, tablaCodigo, id, codigo, descripcion, valor) VALUES " +
+                        "('POR', 920, 8, 1, 'EF', 'Efectivo', '1'), ('POR', 920, 8, 2, 'TC', 'Tarjeta', '2')");
+            var poliza = PolizaConPrima(10000, 10);
+            var plan = Alojar("PlanDePagos.UcPlanDePagos", ("PolizaDatos", poliza), ("Estilo", Enumeradores.EstadosAcciones.Editar));
+
+            var tipo = Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraComboEditor>(plan, "cmbTipoPago");
+            tipo.SelectedIndex = 1;
+            Dejar(tipo);
+
+            Assert.Equal("2", poliza.DatosDePoliza.Tables["PlanDePagos"].Rows[0]["tipo"]);
+        }
+
+        [Fact]
         public void LasCuentasPorCobrarMuestranCadaCuotaConSuSaldoYLosPagosQueSeLeAplicaron()
         {
             var emitida = PolizaConPrima(10000, 10);
