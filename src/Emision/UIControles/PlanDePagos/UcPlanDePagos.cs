@@ -196,8 +196,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.PlanDePagos
 
 					// Approximates the policy term in 30-day months and keeps one fewer instalment
 					// than that. Example: a 365-day term gives 365/30 = 12, so 11 payments. A term
-					// under 60 days yields zero or a negative count.
-					_planDePagos.NumeroPagos = tSpan.Days/30 - 1;
+					// under 60 days gets one payment and a term over 25 months 24, the limits of the
+					// number-of-payments field.
+					_planDePagos.NumeroPagos = (int) Math.Min(Math.Max(tSpan.Days/30 - 1, txtNoCuotas.Minimum), txtNoCuotas.Maximum);
 					_planDePagos.TasaCuotaInicial = 0;
 					// The financing rate is looked up by total months financed, i.e. number of
 					// payments times frequency in months.

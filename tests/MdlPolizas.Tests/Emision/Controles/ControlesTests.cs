@@ -89,6 +89,21 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Equal("2", poliza.DatosDePoliza.Tables["PlanDePagos"].Rows[0]["tipo"]);
         }
 
+        [Theory]
+        [InlineData(45, 1)]
+        [InlineData(1095, 24)]
+        public void UnaPolizaDeVigenciaFueraDelRangoDeCuotasPasaACuotasConElLimiteMasCercano(int dias, int cuotas)
+        {
+            var poliza = Pantallas.PolizaConUnObjeto(_ci, Ramo, 1, 0, DateTime.Today, DateTime.Today.AddDays(dias), 10000, 10,
+                p => p.AnexoPrincipal.DrAnexo["tipo_negocio"] = 1);
+            var plan = Alojar("PlanDePagos.UcPlanDePagos", ("PolizaDatos", poliza), ("Estilo", Enumeradores.EstadosAcciones.Editar));
+
+            Pantallas.Campo<Infragistics.Win.UltraWinEditors.UltraComboEditor>(plan, "uceFormaDePago").Value = "FC";
+
+            Assert.Equal(cuotas, Pantallas.Campo<NumericUpDown>(plan, "txtNoCuotas").Value);
+            Assert.Equal(cuotas, poliza.DatosDePoliza.Tables["PlanDePagos"].Rows[0]["numeroPagos"]);
+        }
+
         [Fact]
         public void LasCuentasPorCobrarMuestranCadaCuotaConSuSaldoYLosPagosQueSeLeAplicaron()
         {
