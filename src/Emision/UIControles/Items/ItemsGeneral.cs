@@ -635,14 +635,19 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
             }
 
             // Field<double>, Field<string> and Field<int> throw if the column types differ or if
-            // valorAsegurado or secuenciaItem is DBNull. The message built here is never shown,
-            // and the method returns true whether or not zero-valued objects were found.
+            // valorAsegurado or secuenciaItem is DBNull. An object of this annex and item with a
+            // zero insured value is reported and the item is not accepted, as in ItemsVida.
             var objCeroValorAsegurado = ucObjetos1.DtObjetos.AsEnumerable().Where(
                 d => d.Field<double>("valorAsegurado") == 0 && d.Field<string>("anexo") == _poliza.AnexoPrincipal.Anexo &&
                 d.Field<int>("secuenciaItem") == _secuencia).ToArray();
 
             if (objCeroValorAsegurado.Length != 0)
                 stMensaje += "\nLos objetos no deben tener valor asegurado igual a cero (0).\n";
+
+            if (!string.IsNullOrEmpty(stMensaje)) {
+                MessageBox.Show(stMensaje);
+                return false;
+            }
 
             return true;
         }

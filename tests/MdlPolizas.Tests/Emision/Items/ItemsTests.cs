@@ -134,6 +134,22 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Empty(poliza.DatosDePoliza.Tables["Items"].Rows);
         }
 
+        // Un objeto de valor asegurado 0 no se acepta: el mensaje se muestra y el item no pasa a la póliza.
+        [Fact]
+        public void ItemsGeneralNoAceptaUnObjetoSinValorAsegurado()
+        {
+            var poliza = Nueva(951, "N ");
+            var dialogo = Agregar(poliza);
+            AgregarObjeto(dialogo, 0m, 1.5m);
+
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+
+            Assert.Contains("Los objetos no deben tener valor asegurado igual a cero (0).", Pantallas.Mensajes.Single());
+            Assert.False(dialogo.IsDisposed);
+            Assert.Empty(poliza.DatosDePoliza.Tables["Items"].Rows);
+        }
+
         // En fianzas el item se ingresa en UcItemFianzas: 50.000 al 2 % dan una prima de 1.000.
         [Fact]
         public void EnFianzasElValorYLaTasaDeUcItemFianzasDanElItemYLaPrimaDeLaPoliza()
