@@ -287,7 +287,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
 
             // The item is looked up first in the policy data and then in the accumulated data. An
             // accumulated row has its amounts set to zero so that this endorsement starts without
-            // values. It goes into the accumulated dataset, so the check below copies the source
+            // values. It goes into the accumulated dataset, so the check below copies that zeroed
             // row into DsDatosTemporales as well.
             if (drfilas.Length == 0) {
                 drfilas = poliza.DatosAcumuladosDePoliza.Tables["Items"].Select($"secuencia={secuencia}");
@@ -313,10 +313,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
                 DsDatosTemporales.Tables["Items"].ImportRow(drfilas[0]);
             }
 
-            // This is reached only on the accumulated path. drfilas then holds the accumulated
-            // row, so Rows[0] below exists.
+            // This is reached only on the accumulated path. The accumulated dataset then holds the
+            // zeroed row, so Rows[0] below exists.
             if (DsDatosTemporales.Tables["Items"].Rows.Count == 0)
-                DsDatosTemporales.Tables["Items"].ImportRow(drfilas[0]);
+                DsDatosTemporales.Tables["Items"].ImportRow(_dsDatosAcumuladosTemporales.Tables["Items"].Rows[0]);
 
             dr = DsDatosTemporales.Tables["Items"].Rows[0];
             dr["anexo"] = poliza.AnexoPrincipal.Anexo;

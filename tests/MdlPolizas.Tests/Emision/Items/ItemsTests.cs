@@ -244,6 +244,45 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(new[] { 3m, 300m }, new[] { Convert.ToDecimal(modificado["tasa"]), Convert.ToDecimal(modificado["prima"]) });
         }
 
+        // En un incremento, el item de la emisión (10.000 al 1,5 %, prima 150) que solo está en el acumulado entra al anexo sin
+        // los importes acumulados: con un objeto de 2.000 agregado, el diálogo entrega el item del anexo con valor y prima 0
+        // (la póliza los calcula de los objetos del anexo), no con los 10.000 y 150 de la emisión.
+        [Fact]
+        public void ItemsGeneralNoPasaAlAnexoLosImportesDelItemAcumulado()
+        {
+            var emision = Nueva(951, "N ", false);
+            var item = emision.DatosDePoliza.Tables["Items"].NewRow();
+            item["secuencia"] = 1;
+            emision.DatosDePoliza.Tables["Items"].Rows.Add(item);
+            var objeto = emision.DatosDePoliza.Tables["ItemObjetos"].NewRow();
+            objeto["secuenciaItem"] = 1;
+            objeto["objetoId"] = Objeto;
+            objeto["valorAsegurado"] = 10000;
+            objeto["tasa"] = 1.5m;
+            objeto["incluirValor"] = objeto["incluirPrima"] = true;
+            emision.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
+            emision.CalcularValoresItemObjetos();
+            emision.Guardar();
+            var anexo = new Poliza(Pantallas.Principal.Conexion, 951, (int)TipoDeAnexo.Incremento);
+            anexo.Nuevo(emision.AnexoPrincipal.Poliza, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1));
+            var padre = new Form();
+            padre.Show();
+            var dialogo = new ItemsGeneral(padre, anexo, 1, TipoAccion.Accion.Incrementar, (int)TipoDeAnexo.Incremento) { Estilo = EstadosAcciones.Nuevo };
+            DataRow aceptado = null;
+            dialogo.AceptarClick += (s, e) => aceptado = dialogo.DsDatosTemporales.Tables["Items"].Rows.Cast<DataRow>().Single();
+            dialogo.Show();
+            Application.DoEvents();
+
+            AgregarObjeto(dialogo, 2000m, 1.5m);
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            padre.Close();
+
+            Assert.Empty(Pantallas.Mensajes);
+            Assert.Equal(new[] { 10000m, 150m }, new[] { Convert.ToDecimal(anexo.DatosAcumuladosDePoliza.Tables["Items"].Rows[0]["valor"]),
+                Convert.ToDecimal(anexo.DatosAcumuladosDePoliza.Tables["Items"].Rows[0]["prima"]) });
+            Assert.Equal(new[] { 0m, 0m }, new[] { Convert.ToDecimal(aceptado["valor"]), Convert.ToDecimal(aceptado["prima"]) });
+        }
+
         // Vida en grupo (ramo 6, sembrado) desde el inicio: en la pestaña Vida de los items se agregan tres items con ItemsVida,
         // los dos primeros con una de las coberturas básicas que siembra el ramo, el segundo se modifica (de 5.000
         // a 8.000) y el tercero se borra; la póliza se guarda con sus dos items, sus datos de vida y sus coberturas básicas.
