@@ -714,14 +714,16 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 datosIniciales.Tables["ItemCoberturas"].Rows.Count > 0)
                 foreach (DataRow dr in datosIniciales.Tables["ItemCoberturas"].Rows)
                 {
-                    // A coverage whose id already exists on this item in the policy data is updated
-                    // there and is not added to the temporary tables. Only coverages not found are
-                    // imported.
+                    // A coverage whose id already exists on this item in the policy data is copied
+                    // into the temporary tables and updated there, so the policy data changes only
+                    // when the item is accepted. Coverages not found are imported.
                     if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}")
                             .Any())
                     {
                         {
                             var d = _poliza.DatosDePoliza.Tables["ItemCoberturas"].Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}");
+                            foreach (var dr1 in d) DsDatosTemporales.Tables["ItemCoberturas"].ImportRow(dr1);
+                            d = DsDatosTemporales.Tables["ItemCoberturas"].Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}");
                             foreach (var dr1 in d)
                             {
                                 dr1["montoMaximo"] = dr["montoMaximo"];
