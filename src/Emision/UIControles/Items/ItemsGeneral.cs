@@ -522,8 +522,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
 
         /// <summary>
         /// The incoming rows get this policy's keys and the given sequence. Every object row is
-        /// imported. A coverage that already exists on this item of the policy is updated in place,
-        /// otherwise it is imported. Totals are recalculated at the end.
+        /// imported. A coverage that already exists on this item of the policy is copied into the
+        /// temporary tables and updated there, so the policy data changes only when the item is
+        /// accepted; otherwise it is imported. Totals are recalculated at the end.
         /// </summary>
         public void CargarDatosIniciales(DataSet datosIniciales, long sec) {
             if (datosIniciales.Tables["ItemObjetos"] != null && datosIniciales.Tables["ItemObjetos"].Rows.Count > 0)
@@ -549,6 +550,9 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items {
                     if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}")
                         .Any()) {
                         foreach (DataRow dr1 in _poliza.DatosDePoliza.Tables["ItemCoberturas"]
+                            .Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}"))
+                            DsDatosTemporales.Tables["ItemCoberturas"].ImportRow(dr1);
+                        foreach (DataRow dr1 in DsDatosTemporales.Tables["ItemCoberturas"]
                             .Select($"coberturaId = {dr["coberturaId"]} and secuenciaItem = {sec}")) {
                             dr1["montoMaximo"] = dr["montoMaximo"];
                             dr1["incluirMonto"] = dr["incluirMonto"];

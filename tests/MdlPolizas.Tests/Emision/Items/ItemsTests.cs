@@ -283,6 +283,24 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(new[] { 0m, 0m }, new[] { Convert.ToDecimal(aceptado["valor"]), Convert.ToDecimal(aceptado["prima"]) });
         }
 
+        // El item 1 (un objeto de 10.000) lleva la cobertura adicional 104 por 1.000; al incrementarlo, sus datos iniciales la
+        // traen por 5.000: el diálogo la suma al valor del item (15.000) y, cancelado, deja la de la póliza en 1.000.
+        [Fact]
+        public void ItemsGeneralNoPasaALaPolizaLaCoberturaDeLosDatosInicialesDeUnItemCancelado()
+        {
+            var poliza = Nueva(951, "N ");
+            var dialogo = IncrementarConCobertura<ItemsGeneral>(poliza);
+            var iniciales = poliza.DatosDePoliza.Clone();
+            iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
+
+            dialogo.CargarDatosIniciales(iniciales, 1);
+
+            Assert.Equal(15000m, Convert.ToDecimal(dialogo.DsDatosTemporales.Tables["Items"].Rows[0]["valor"]));
+            Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
+        }
+
         // Vida en grupo (ramo 6, sembrado) desde el inicio: en la pestaña Vida de los items se agregan tres items con ItemsVida,
         // los dos primeros con una de las coberturas básicas que siembra el ramo, el segundo se modifica (de 5.000
         // a 8.000) y el tercero se borra; la póliza se guarda con sus dos items, sus datos de vida y sus coberturas básicas.
@@ -506,6 +524,45 @@ namespace MdlPolizas.Tests.Emision.Items
             Application.DoEvents();
             Pantallas.Herramienta(vista, "tsbAgregar");
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Namespace == typeof(ItemsGeneral).Namespace);
+        }
+
+        // El item 1 aceptado en el diálogo con un objeto de 10.000, la cobertura adicional 104 por 1.000 puesta en la póliza y el
+        // item vuelto a abrir con Incrementar de UcItems.
+        private static T IncrementarConCobertura<T>(Poliza poliza) where T : Form
+        {
+            var dialogo = Agregar(poliza);
+            AgregarObjeto(dialogo, 10000m, 1.5m);
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
+            coberturas.Rows.Add(Cobertura(coberturas, poliza, 1000d));
+            coberturas.AcceptChanges();
+            var vista = Application.OpenForms.OfType<PolizaVista>().Single();
+            var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
+            items.ActiveRow = items.Rows[0];
+            items.Rows[0].Selected = true;
+            Pantallas.Herramienta(vista, "tsbIncrementar");
+            return Application.OpenForms.OfType<T>().Single();
+        }
+
+        // La cobertura adicional 104 del item 1 por el monto dado, sin prima.
+        private static DataRow Cobertura(DataTable tabla, Poliza poliza, double monto)
+        {
+            var fila = tabla.NewRow();
+            fila["ciaId"] = poliza.AnexoPrincipal.CiaId;
+            fila["sucursal"] = poliza.AnexoPrincipal.Sucursal;
+            fila["ramo"] = poliza.AnexoPrincipal.Ramo;
+            fila["poliza"] = poliza.AnexoPrincipal.Poliza;
+            fila["anexo"] = poliza.AnexoPrincipal.Anexo;
+            fila["secuenciaItem"] = 1;
+            fila["coberturaId"] = 104;
+            fila["montoMaximo"] = monto;
+            fila["incluirMonto"] = true;
+            fila["incluirPrima"] = true;
+            fila["esBasica"] = false;
+            fila["tasa"] = 0d;
+            fila["prima"] = 0d;
+            return fila;
         }
 
         // La pestaña de coberturas básicas del diálogo de vida, que carga su control al mostrarse.
