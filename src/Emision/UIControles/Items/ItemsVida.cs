@@ -506,8 +506,10 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
         }
         /// <summary>
         /// Seeds the item from an external data set. Every object, accessory, coverage and
-        /// deductible row is imported. The incoming rows themselves are changed to carry this
-        /// policy's keys and the sequence sec.
+        /// deductible row is imported, except that a coverage this item of the policy already has
+        /// is copied from the policy's row into the temporary tables and updated in the copy, so
+        /// the policy data changes only when the item is accepted. The incoming rows themselves
+        /// are changed to carry this policy's keys and the sequence sec.
         /// </summary>
         public void CargarDatosIniciales(DataSet datosIniciales, long sec)
         {
@@ -536,7 +538,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 foreach(DataRow dr in datosIniciales.Tables["ItemCoberturas"].Rows)
                     if (_poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"] + " and secuenciaItem = " + sec).Any())
                     {
-                        foreach (var row in _poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"] + " and secuenciaItem = " + sec))
+                        foreach (var row in _poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"] + " and secuenciaItem = " + sec)) DsDatosTemporales.Tables["ItemCoberturas"].ImportRow(row);
+                        foreach (var row in DsDatosTemporales.Tables["ItemCoberturas"].Select("coberturaId = " + dr["coberturaId"] + " and secuenciaItem = " + sec))
                         {
                             row["montoMaximo"] = dr["montoMaximo"];
                             row["incluirMonto"] = dr["incluirMonto"];

@@ -301,6 +301,23 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
         }
 
+        // Lo mismo en un ramo del grupo de vida, con ItemsVida.
+        [Fact]
+        public void ItemsVidaNoPasaALaPolizaLaCoberturaDeLosDatosInicialesDeUnItemCancelado()
+        {
+            var poliza = Nueva(952, "VI");
+            var dialogo = IncrementarConCobertura<ItemsVida>(poliza);
+            var iniciales = poliza.DatosDePoliza.Clone();
+            iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
+
+            dialogo.CargarDatosIniciales(iniciales, 1);
+
+            Assert.Equal(15000m, Convert.ToDecimal(dialogo.DsDatosTemporales.Tables["Items"].Rows[0]["valor"]));
+            Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
+        }
+
         // Vida en grupo (ramo 6, sembrado) desde el inicio: en la pestaña Vida de los items se agregan tres items con ItemsVida,
         // los dos primeros con una de las coberturas básicas que siembra el ramo, el segundo se modifica (de 5.000
         // a 8.000) y el tercero se borra; la póliza se guarda con sus dos items, sus datos de vida y sus coberturas básicas.
