@@ -50,6 +50,7 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
             Poliza.DatosParcialesDePoliza.Tables[nameof(TablasGeneradas.ItemObjetos)].Rows.Clear();
             Poliza.DatosParcialesDePoliza.Tables[nameof(TablasGeneradas.ItemObjetosSubRubros)].Rows.Clear();
             Poliza.DatosParcialesDePoliza.Tables[nameof(TablasGeneradas.ItemUbicaciones)].Rows.Clear();
+            Poliza.DatosParcialesDePoliza.Tables["ItemCoberturas"].Rows.Clear();
 
             // The item row comes from the saved policy data when one exists for this sequence.
             // Otherwise a new row keyed by the main annex and this sequence is added to the
@@ -287,10 +288,11 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                 datosIniciales.Tables["ItemCoberturas"].Rows.Count > 0)
                 foreach (DataRow cobertura in datosIniciales.Tables["ItemCoberturas"].Rows)
                 {
-                    // A coverage already present on this item of the policy has its amounts and
-                    // rates copied onto that row. Its own row in datosIniciales keeps its old keys.
-                    // Only coverages that are new to the item get restamped with this policy, annex
-                    // and sequence.
+                    // A coverage already present on this item of the policy is copied into the
+                    // partial policy data, which this dialog hands over when accepted, and its
+                    // amounts and rates are copied onto that copy. Its own row in datosIniciales
+                    // keeps its old keys. Only coverages that are new to the item get restamped
+                    // with this policy, annex and sequence.
                     if (
                         !Poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"] + " and secuenciaItem = " + sec)
                             .Any())
@@ -302,6 +304,8 @@ namespace MdlPolizasEmisionUI.Emision.UIControles.Items
                     else
                     {
                         foreach (DataRow coberturaTemp in Poliza.DatosDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"] + " and secuenciaItem = " + sec))
+                            Poliza.DatosParcialesDePoliza.Tables["ItemCoberturas"].ImportRow(coberturaTemp);
+                        foreach (DataRow coberturaTemp in Poliza.DatosParcialesDePoliza.Tables["ItemCoberturas"].Select("coberturaId = " + cobertura["coberturaId"] + " and secuenciaItem = " + sec))
                         {
                             coberturaTemp["montoMaximo"] = cobertura["montoMaximo"];
                             coberturaTemp["incluirMonto"] = cobertura["incluirMonto"];

@@ -69,6 +69,44 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal("AV AMAZONAS", poliza.DatosDePoliza.Tables["ItemUbicaciones"].Rows.Cast<DataRow>().Single()["interseccionPrincipal"]);
         }
 
+        // El item aceptado lleva en la póliza la cobertura 104 por 1.000; al incrementarlo, sus datos iniciales la traen por 5.000 y,
+        // cancelado, la de la póliza sigue en 1.000.
+        [Fact]
+        public void LaCoberturaDeLosDatosInicialesDeUnItemCanceladoNoPasaALaPoliza()
+        {
+            var dialogo = AgregarItem(out var vista);
+            var poliza = (Poliza)vista.Tag;
+            Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
+            Application.DoEvents();
+            var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
+            coberturas.Rows.Add(Cobertura(coberturas, 1000d));
+            coberturas.AcceptChanges();
+            var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
+            items.ActiveRow = items.Rows[0];
+            items.Rows[0].Selected = true;
+            Pantallas.Herramienta(vista, "tsbIncrementar");
+            dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
+            var iniciales = poliza.DatosDePoliza.Clone();
+            iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], 5000d));
+
+            dialogo.CargarDatosIniciales(iniciales, 1);
+
+            Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(1000d, Convert.ToDouble(coberturas.Rows.Cast<DataRow>().Single()["montoMaximo"]));
+        }
+
+        // La cobertura adicional 104 del item 1 por el monto dado.
+        private static DataRow Cobertura(DataTable tabla, double monto)
+        {
+            var fila = tabla.NewRow();
+            fila["secuenciaItem"] = 1;
+            fila["coberturaId"] = 104;
+            fila["montoMaximo"] = monto;
+            fila["esBasica"] = false;
+            return fila;
+        }
+
         // Una póliza nueva de incendio (ramo 1), abierta como en el inicio, con el diálogo de su primer item abierto.
         private static ItemsIncendio AgregarItem(out PolizaVista vista)
         {
