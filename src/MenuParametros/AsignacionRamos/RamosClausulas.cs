@@ -207,6 +207,11 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 MessageBox.Show(@"Debe seleccionar algún ramo de la tabla general para agregar a la sucursal.");
                 return;
             }
+            if (ugRamos.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show(@"Debe seleccionar el ramo al que desea agregar.");
+                return;
+            }
 
             foreach (UltraGridRow uRow in ugClausulasGeneral.Selected.Rows)
             {

@@ -208,6 +208,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 			{
 				MessageBox.Show("Debe seleccionar algún ramo de la tabla general para agregar a la sucursal.");
 			}
+			else if (ugRamos.Selected.Rows.Count == 0)
+			{
+				MessageBox.Show("Debe seleccionar el ramo al que desea agregar.");
+			}
 			else
 			{
 				foreach (UltraGridRow ugrFila in ugDeduciblesGeneral.Selected.Rows)
@@ -226,7 +230,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 						DataRow dtrNueva = _coberturasSucursal.NewRow();
 						dtrNueva["ciaId"] = _ciaId;
 						dtrNueva["sucursal"] = _sucursal;
-						// Assumes a ramo is selected. With none, Selected.Rows[0] throws.
+						// A ramo is selected here: with none, the add stopped above.
 						dtrNueva["ramoId"] = ugRamos.Selected.Rows[0].Cells["id"].Value;
 						dtrNueva["id"] = ugrFila.Cells["id"].Value;
 						_coberturasSucursal.Rows.Add(dtrNueva);

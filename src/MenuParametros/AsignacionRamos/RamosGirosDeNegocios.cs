@@ -167,6 +167,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             {
                 MessageBox.Show("Debe seleccionar algún ramo de la tabla general para agregar a la sucursal.");
             }
+            else if (ugRamos.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show("Debe seleccionar el ramo al que desea agregar.");
+            }
             else
             {
                 foreach (var row in ugGirosDeNegociosGeneral.Selected.Rows)

@@ -236,6 +236,11 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 MessageBox.Show("Debe seleccionar algún ramo de la tabla general para agregar a la sucursal.");
                 return;
             }
+            if (ugRamos.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show("Debe seleccionar el ramo al que desea agregar.");
+                return;
+            }
 
             foreach (UltraGridRow row in ugObjetosGeneral.Selected.Rows)
             {
@@ -389,6 +394,12 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                                 MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 return;
             }
+            if (ugRamos.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show("Escoja el ramo.", Text, MessageBoxButtons.OK,
+                                MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                return;
+            }
             var dv = (DataView) ugDesgloseRamo.DataSource;
             var dt = dv.Table;
             // The duplicate check ignores Deleted rows, so a breakdown removed in this session can
@@ -442,7 +453,7 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 
                 var dv = new DataView(_ramosDesglose)
                     {
-                        RowFilter = "ramoId=" + ugRamos.Selected.Rows[0].Cells["id"].Value?.ToString() + " and idObjeto=" +
+                        RowFilter = "ramoId=" + ugObjetosSucursal.Selected.Rows[0].Cells["ramoId"].Value?.ToString() + " and idObjeto=" +
                                     ugObjetosSucursal.Selected.Rows[0].Cells["id"].Value?.ToString()
                     };
                 ugDesgloseRamo.DataSource = dv;

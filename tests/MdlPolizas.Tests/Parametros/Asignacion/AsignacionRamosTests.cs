@@ -283,6 +283,31 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             form.Close();
         }
 
+        [Theory]
+        [InlineData("Giros de negocio por ramo", "GIROS_DE_NEGOCIOS", "ugGirosDeNegociosGeneral", "ugGirosDeNegociosSucursal")]
+        [InlineData("Cláusulas por ramo", "CLAUSULAS", "ugClausulasGeneral", "ugClausulasSucursal")]
+        [InlineData("Deducibles por ramo", "DEDUCIBLES", "ugDeduciblesGeneral", "ugDeduciblesSucursal")]
+        [InlineData("Objetos por ramo", "OBJETOS", "ugObjetosGeneral", "ugObjetosSucursal")]
+        [InlineData("Objetos con o sin desglose", "OBJETOS", "ugObjetosGeneral", "ugObjetosSucursal")]
+        public void AgregarSinRamoElegidoLoPide(string caption, string tabla, string libres, string asignados)
+        {
+            Bd.Ejecutar("INSERT INTO SOL_SEGURO_RAMOS_" + tabla + " (ciaId, sucursal, ramoId, id) VALUES ('POR', 1, 9701, 97002)");
+            var form = Abrir(caption);
+            Elegir(form, "ugRamos", 9701);
+            // As a Ctrl+click on the selected line does; the lists keep the line's, and a removed one becomes free.
+            Fila(Grilla(form, "ugRamos"), 9701).Selected = false;
+            Application.DoEvents();
+            Marcar(form, asignados, 97002);
+            Pulsar(form, "ubtnQuitar");
+            Marcar(form, libres, 97002);
+            Pulsar(form, "ubtnAgregar");
+            Assert.Equal(new[] { "Debe seleccionar el ramo al que desea agregar." }, Pantallas.Mensajes);
+            Assert.Contains(Grilla(form, libres).Rows, r => r.Cells["id"].Value.Equals(97002));
+            Assert.DoesNotContain(Grilla(form, asignados).Rows, r => r.Cells["id"].Value.Equals(97002));
+            Assert.Empty(Pantallas.Errores);
+            form.Close();
+        }
+
         [Fact]
         public void LimpiarDosVecesConElPrimerRamoSinObjetosDescartaLoPendiente()
         {
