@@ -415,11 +415,16 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
 
             if (ugOtrosServiciosLibres.Selected.Rows.Count > 0)
             {
+                if (ugRamos.Selected.Rows.Count == 0)
+                {
+                    mensaje("Debe seleccionar el ramo al que desea agregar.");
+                    return;
+                }
+
                 foreach (UltraGridRow ugr in ugOtrosServiciosLibres.Selected.Rows)
                 {
                     DataRow dr = _OtrosServiciosEnRamo.NewRow();
-                    // Adding uses the first selected ramo; a ramo must be selected or this index
-                    // fails.
+                    // Adding uses the first selected ramo; with none, the add stopped above.
                     dr["ramoId"] = ugRamos.Selected.Rows[0].Cells["id"].Value;
                     dr["id"] = ugr.Cells["id"].Value;
                     dr["impuestos"] = false;

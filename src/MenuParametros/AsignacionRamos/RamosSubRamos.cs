@@ -182,6 +182,10 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
             {
                 MessageBox.Show("Debe seleccionar algún ramo de la tabla general para agregar a la sucursal.");
             }
+            else if (ugRamos.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show("Debe seleccionar el ramo al que desea agregar.");
+            }
             else
             {
                 foreach (var rows in ugSubRamosGeneral.Selected.Rows)
@@ -272,6 +276,9 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         {
             try
             {
+                // A deselected line leaves nothing to list; the lists keep the last line's.
+                if (ugRamos.Selected.Rows.Count == 0) return;
+
                 Cursor.Current = Cursors.WaitCursor;
 
                 _subRamosLibres = new DataTable("SubRamosLibres");

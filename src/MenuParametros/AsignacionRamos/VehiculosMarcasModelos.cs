@@ -239,6 +239,11 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
                 MessageBox.Show("Debe seleccionar algún ramo de la tabla general para agregar a la sucursal.");
                 return;
             }
+            if(this.ugRamos.Selected.Rows.Count == 0)
+            {
+                MessageBox.Show("Debe seleccionar el ramo al que desea agregar.");
+                return;
+            }
 
             foreach(UltraGridRow gridRow in this.ugGirosDeNegociosGeneral.Selected.Rows)
             {
@@ -377,6 +382,12 @@ namespace MdlPolizasEmisionUI.MenuParametros.AsignacionRamos
         {
             try
             {
+                // A deselected ramo leaves nothing to list; the lists keep the last ramo's.
+                if(this.ugRamos.Selected.Rows.Count == 0)
+                {
+                    return;
+                }
+
                 this.BloquearBotones(true, true, true, true, true, true, true, false);
                 Cursor.Current = Cursors.Default;
 

@@ -272,6 +272,7 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
         [InlineData("Giros de negocio por ramo")]
         [InlineData("Cláusulas por ramo")]
         [InlineData("Objetos con o sin desglose")]
+        [InlineData("Subramos por ramo")]
         public void QuitarLaSeleccionDelRamoNoFalla(string caption)
         {
             var form = Abrir(caption);
@@ -304,6 +305,40 @@ namespace MdlPolizas.Tests.Parametros.Asignacion
             Assert.Equal(new[] { "Debe seleccionar el ramo al que desea agregar." }, Pantallas.Mensajes);
             Assert.Contains(Grilla(form, libres).Rows, r => r.Cells["id"].Value.Equals(97002));
             Assert.DoesNotContain(Grilla(form, asignados).Rows, r => r.Cells["id"].Value.Equals(97002));
+            Assert.Empty(Pantallas.Errores);
+            form.Close();
+        }
+
+        [Fact]
+        public void AgregarSubramoSinRamoElegidoLoPide()
+        {
+            var form = Abrir("Subramos por ramo");
+            Elegir(form, "ugRamos", 9701);
+            // As a Ctrl+click on the selected line does; the lists keep the line's.
+            Fila(Grilla(form, "ugRamos"), 9701).Selected = false;
+            Application.DoEvents();
+            Marcar(form, "ugSubRamosGeneral", "97A");
+            Pulsar(form, "ubtnAgregar");
+            Assert.Equal(new[] { "Debe seleccionar el ramo al que desea agregar." }, Pantallas.Mensajes);
+            Assert.Contains(Grilla(form, "ugSubRamosGeneral").Rows, r => "97A".Equals(r.Cells["id"].Value));
+            Assert.Empty(Grilla(form, "ugSubRamosSucursal").Rows);
+            Assert.Empty(Pantallas.Errores);
+            form.Close();
+        }
+
+        [Fact]
+        public void AgregarOtroServicioSinRamoElegidoLoPide()
+        {
+            var form = Abrir("Otros servicios por ramo");
+            Elegir(form, "ugRamos", 9701);
+            // As a Ctrl+click on the selected line does.
+            Fila(Grilla(form, "ugRamos"), 9701).Selected = false;
+            Application.DoEvents();
+            Marcar(form, "ugOtrosServiciosLibres", 97001);
+            Pulsar(form, "ubtnAgregar");
+            Assert.Equal("Debe seleccionar el ramo al que desea agregar.", Pantallas.Mensaje(form));
+            Assert.Contains(Grilla(form, "ugOtrosServiciosLibres").Rows, r => r.Cells["id"].Value.Equals(97001));
+            Assert.DoesNotContain(Grilla(form, "ugOtrosServiciosEnRamo").Rows, r => r.Cells["id"].Value.Equals(97001));
             Assert.Empty(Pantallas.Errores);
             form.Close();
         }
