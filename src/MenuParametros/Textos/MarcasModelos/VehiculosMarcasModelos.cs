@@ -527,7 +527,8 @@ namespace MdlPolizasEmisionUI.MenuParametros.Textos.MarcasModelos
                             dt.Columns.Add("id", typeof(string));
                             ds.Tables.Add(dt);
                             DataRow dr = dt.NewRow();
-                            dr["marcaId"] = ugMarcas.Selected.Rows[0].Cells["id"].Value;
+                            // The model's own brand: the brand row may have been deselected (Ctrl+click).
+                            dr["marcaId"] = ugModelos.Selected.Rows[0].Cells["marcaId"].Value;
                             dr["id"] = ugModelos.Selected.Rows[0].Cells["id"].Value;
                             dt.Rows.Add(dr);
 

@@ -214,5 +214,36 @@ namespace MdlPolizas.Tests.Parametros.VehiculosRamos
                 Bd.Ejecutar("DELETE FROM SOL_SEGURO_REFVEHICULOS_CARROCERIA WHERE id = @p0", carroceria);
             }
         }
+
+        [Fact]
+        public void UnModeloSeEliminaConSuMarcaSinElegir()
+        {
+            var marca = Unico();
+            var id = Convert.ToInt32(Bd.Escalar("INSERT INTO SOL_SEGURO_REFVEHICULOS_MARCA (marca) VALUES (@p0); SELECT LAST_INSERT_ID();", marca));
+            var modelo = Convert.ToInt32(Bd.Escalar("INSERT INTO SOL_SEGURO_REFVEHICULOS_MODELO (marcaId, modelo) VALUES (@p0, 'MODELO'); SELECT LAST_INSERT_ID();", id));
+            var form = Pantallas.Abrir("Marcas y modelos de vehículos");
+            try
+            {
+                var tabs = Pantallas.Control<UltraTabControl>(form, "ultraTabControl1");
+                var ugMarcas = Pantallas.Control<UltraGrid>(form, "ugMarcas");
+                var ugModelos = Pantallas.Control<UltraGrid>(form, "ugModelos");
+                tabs.SelectedTab = tabs.Tabs[1];
+                ugMarcas.ActiveRow = Fila(ugMarcas, "id", id);
+                ugModelos.ActiveRow = Fila(ugModelos, "id", modelo);
+                // As a Ctrl+click on the chosen brand does: its models stay listed.
+                Fila(ugMarcas, "id", id).Selected = false;
+                Pantallas.Herramienta(form, "btonEliminar");
+
+                Assert.Empty(Pantallas.Errores);
+                Assert.Null(Bd.Escalar("SELECT id FROM SOL_SEGURO_REFVEHICULOS_MODELO WHERE id = @p0", modelo));
+                Assert.Null(Fila(ugModelos, "id", modelo));
+            }
+            finally
+            {
+                form.Close();
+                Bd.Ejecutar("DELETE FROM SOL_SEGURO_REFVEHICULOS_MODELO WHERE marcaId = @p0", id);
+                Bd.Ejecutar("DELETE FROM SOL_SEGURO_REFVEHICULOS_MARCA WHERE id = @p0", id);
+            }
+        }
     }
 }
