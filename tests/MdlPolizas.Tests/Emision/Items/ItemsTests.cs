@@ -288,31 +288,25 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void ItemsGeneralNoPasaALaPolizaLaCoberturaDeLosDatosInicialesDeUnItemCancelado()
         {
-            var poliza = Nueva(951, "N ");
-            var dialogo = IncrementarConCobertura<ItemsGeneral>(poliza);
-            var iniciales = poliza.DatosDePoliza.Clone();
-            iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
-
-            dialogo.CargarDatosIniciales(iniciales, 1);
-
-            Assert.Equal(15000m, Convert.ToDecimal(dialogo.DsDatosTemporales.Tables["Items"].Rows[0]["valor"]));
-            Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
-            Application.DoEvents();
-            Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
+            CoberturaDeLosDatosInicialesDeUnItemCancelado<ItemsGeneral>(Nueva(951, "N "), (d, i) => d.CargarDatosIniciales(i, 1), d => d.DsDatosTemporales);
         }
 
         // Lo mismo en un ramo del grupo de vida, con ItemsVida.
         [Fact]
         public void ItemsVidaNoPasaALaPolizaLaCoberturaDeLosDatosInicialesDeUnItemCancelado()
         {
-            var poliza = Nueva(952, "VI");
-            var dialogo = IncrementarConCobertura<ItemsVida>(poliza);
+            CoberturaDeLosDatosInicialesDeUnItemCancelado<ItemsVida>(Nueva(952, "VI"), (d, i) => d.CargarDatosIniciales(i, 1), d => d.DsDatosTemporales);
+        }
+
+        private static void CoberturaDeLosDatosInicialesDeUnItemCancelado<T>(Poliza poliza, Action<T, DataSet> cargar, Func<T, DataSet> datos) where T : Form
+        {
+            var dialogo = IncrementarConCobertura<T>(poliza);
             var iniciales = poliza.DatosDePoliza.Clone();
             iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
 
-            dialogo.CargarDatosIniciales(iniciales, 1);
+            cargar(dialogo, iniciales);
 
-            Assert.Equal(15000m, Convert.ToDecimal(dialogo.DsDatosTemporales.Tables["Items"].Rows[0]["valor"]));
+            Assert.Equal(15000m, Convert.ToDecimal(datos(dialogo).Tables["Items"].Rows[0]["valor"]));
             Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
             Application.DoEvents();
             Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
@@ -563,7 +557,7 @@ namespace MdlPolizas.Tests.Emision.Items
         }
 
         // La cobertura adicional 104 del item 1 por el monto dado, sin prima.
-        private static DataRow Cobertura(DataTable tabla, Poliza poliza, double monto)
+        internal static DataRow Cobertura(DataTable tabla, Poliza poliza, double monto)
         {
             var fila = tabla.NewRow();
             fila["ciaId"] = poliza.AnexoPrincipal.CiaId;

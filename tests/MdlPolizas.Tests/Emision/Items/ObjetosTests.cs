@@ -79,7 +79,7 @@ namespace MdlPolizas.Tests.Emision.Items
             Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
             Application.DoEvents();
             var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
-            coberturas.Rows.Add(Cobertura(coberturas, 1000d));
+            coberturas.Rows.Add(ItemsTests.Cobertura(coberturas, poliza, 1000d));
             coberturas.AcceptChanges();
             var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
             items.ActiveRow = items.Rows[0];
@@ -87,24 +87,13 @@ namespace MdlPolizas.Tests.Emision.Items
             Pantallas.Herramienta(vista, "tsbIncrementar");
             dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
             var iniciales = poliza.DatosDePoliza.Clone();
-            iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], 5000d));
+            iniciales.Tables["ItemCoberturas"].Rows.Add(ItemsTests.Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
 
             dialogo.CargarDatosIniciales(iniciales, 1);
 
             Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
             Application.DoEvents();
             Assert.Equal(1000d, Convert.ToDouble(coberturas.Rows.Cast<DataRow>().Single()["montoMaximo"]));
-        }
-
-        // La cobertura adicional 104 del item 1 por el monto dado.
-        private static DataRow Cobertura(DataTable tabla, double monto)
-        {
-            var fila = tabla.NewRow();
-            fila["secuenciaItem"] = 1;
-            fila["coberturaId"] = 104;
-            fila["montoMaximo"] = monto;
-            fila["esBasica"] = false;
-            return fila;
         }
 
         // Una póliza nueva de incendio (ramo 1), abierta como en el inicio, con el diálogo de su primer item abierto.

@@ -127,7 +127,7 @@ namespace MdlPolizas.Tests.Emision.Items
             var poliza = (Poliza)vista.Tag;
             EmisionTests.AgregarItem<ItemTransporte>(vista, 103, 80000m, "uneTasa", 1m);
             var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
-            coberturas.Rows.Add(Cobertura(coberturas, poliza, 1000d));
+            coberturas.Rows.Add(ItemsTests.Cobertura(coberturas, poliza, 1000d));
             coberturas.AcceptChanges();
             var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
             items.ActiveRow = items.Rows[0];
@@ -135,7 +135,7 @@ namespace MdlPolizas.Tests.Emision.Items
             Pantallas.Herramienta(vista, "tsbIncrementar");
             var item = Application.OpenForms.OfType<ItemTransporte>().Single();
             var iniciales = poliza.DatosDePoliza.Clone();
-            iniciales.Tables["ItemCoberturas"].Rows.Add(Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
+            iniciales.Tables["ItemCoberturas"].Rows.Add(ItemsTests.Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
 
             item.CargarDatosIniciales(iniciales, 1);
 
@@ -143,26 +143,6 @@ namespace MdlPolizas.Tests.Emision.Items
             Pantallas.Control<Button>(item, "ubtnCancelar").PerformClick();
             Application.DoEvents();
             Assert.Equal(1000d, Convert.ToDouble(coberturas.Rows.Cast<DataRow>().Single()["montoMaximo"]));
-        }
-
-        // La cobertura adicional 104 del item 1 por el monto dado, sin prima.
-        private static DataRow Cobertura(DataTable tabla, Poliza poliza, double monto)
-        {
-            var fila = tabla.NewRow();
-            fila["ciaId"] = poliza.AnexoPrincipal.CiaId;
-            fila["sucursal"] = poliza.AnexoPrincipal.Sucursal;
-            fila["ramo"] = poliza.AnexoPrincipal.Ramo;
-            fila["poliza"] = poliza.AnexoPrincipal.Poliza;
-            fila["anexo"] = poliza.AnexoPrincipal.Anexo;
-            fila["secuenciaItem"] = 1;
-            fila["coberturaId"] = 104;
-            fila["montoMaximo"] = monto;
-            fila["incluirMonto"] = true;
-            fila["incluirPrima"] = true;
-            fila["esBasica"] = false;
-            fila["tasa"] = 0d;
-            fila["prima"] = 0d;
-            return fila;
         }
 
         // Un item: en la pestaña "Información funcional" sus límites y la vía elegida en su lista; luego su mercadería al 1 %.
