@@ -207,19 +207,7 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void ItemsTodoRiesgoExtRecalculaLaPrimaDelObjetoSobreSuValorAcumulado()
         {
-            var emision = Nueva(951, "N ", false);
-            var item = emision.DatosDePoliza.Tables["Items"].NewRow();
-            item["secuencia"] = 1;
-            emision.DatosDePoliza.Tables["Items"].Rows.Add(item);
-            var objeto = emision.DatosDePoliza.Tables["ItemObjetos"].NewRow();
-            objeto["secuenciaItem"] = 1;
-            objeto["objetoId"] = Objeto;
-            objeto["valorAsegurado"] = 10000;
-            objeto["tasa"] = 1.5m;
-            objeto["incluirValor"] = objeto["incluirPrima"] = true;
-            emision.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-            emision.CalcularValoresItemObjetos();
-            emision.Guardar();
+            var emision = EmitidaConUnItem();
             var anexo = new Poliza(Pantallas.Principal.Conexion, 951, 11);
             anexo.Nuevo(emision.AnexoPrincipal.Poliza, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1));
             anexo.PolizaAcumuladaSoloLectura = anexo.ConsolidarAcumulado();
@@ -250,19 +238,7 @@ namespace MdlPolizas.Tests.Emision.Items
         [Fact]
         public void ItemsGeneralNoPasaAlAnexoLosImportesDelItemAcumulado()
         {
-            var emision = Nueva(951, "N ", false);
-            var item = emision.DatosDePoliza.Tables["Items"].NewRow();
-            item["secuencia"] = 1;
-            emision.DatosDePoliza.Tables["Items"].Rows.Add(item);
-            var objeto = emision.DatosDePoliza.Tables["ItemObjetos"].NewRow();
-            objeto["secuenciaItem"] = 1;
-            objeto["objetoId"] = Objeto;
-            objeto["valorAsegurado"] = 10000;
-            objeto["tasa"] = 1.5m;
-            objeto["incluirValor"] = objeto["incluirPrima"] = true;
-            emision.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
-            emision.CalcularValoresItemObjetos();
-            emision.Guardar();
+            var emision = EmitidaConUnItem();
             var anexo = new Poliza(Pantallas.Principal.Conexion, 951, (int)TipoDeAnexo.Incremento);
             anexo.Nuevo(emision.AnexoPrincipal.Poliza, new DateTime(2025, 1, 1), new DateTime(2026, 1, 1));
             var padre = new Form();
@@ -554,6 +530,25 @@ namespace MdlPolizas.Tests.Emision.Items
             items.Rows[0].Selected = true;
             Pantallas.Herramienta(vista, "tsbIncrementar");
             return Application.OpenForms.OfType<T>().Single();
+        }
+
+        // Una póliza del ramo 951 emitida con un item de un objeto de 10.000 al 1,5 % (prima 150).
+        private static Poliza EmitidaConUnItem()
+        {
+            var emision = Nueva(951, "N ", false);
+            var item = emision.DatosDePoliza.Tables["Items"].NewRow();
+            item["secuencia"] = 1;
+            emision.DatosDePoliza.Tables["Items"].Rows.Add(item);
+            var objeto = emision.DatosDePoliza.Tables["ItemObjetos"].NewRow();
+            objeto["secuenciaItem"] = 1;
+            objeto["objetoId"] = Objeto;
+            objeto["valorAsegurado"] = 10000;
+            objeto["tasa"] = 1.5m;
+            objeto["incluirValor"] = objeto["incluirPrima"] = true;
+            emision.DatosDePoliza.Tables["ItemObjetos"].Rows.Add(objeto);
+            emision.CalcularValoresItemObjetos();
+            emision.Guardar();
+            return emision;
         }
 
         // La cobertura adicional 104 del item 1 por el monto dado, sin prima.
