@@ -32,11 +32,7 @@ namespace MdlPolizas.Tests.Emision.Controles
             var poliza = (Poliza)vista.Tag;
             var r = poliza.Referencias;
             var datos = poliza.DatosDePoliza;
-            datos.Tables["Items"].Rows.Add(Fila(datos, "Items", "secuencia", 1, "descripcion", "MAÍZ, 20 HA"));
-            datos.Tables["ItemObjetos"].Rows.Add(Fila(datos, "ItemObjetos", "secuenciaItem", 1, "objetoId", r.DtObjetos.Rows[0]["id"],
-                "valorAsegurado", 20000d, "tasa", 2m, "incluirValor", true, "incluirPrima", true));
-            poliza.CalcularValoresItemObjetos();
-            poliza.CalcularValorDePoliza();
+            ConUnItem(poliza, "MAÍZ, 20 HA", r.DtObjetos.Rows[0]["id"], 20000d);
 
             vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
             Application.DoEvents();
@@ -67,10 +63,7 @@ namespace MdlPolizas.Tests.Emision.Controles
         {
             var vista = EmisionTests.AbrirNueva(9);
             var poliza = (Poliza)vista.Tag;
-            var a = poliza.AnexoPrincipal;
-            var cuotaParte = Fila(poliza.DatosDePoliza, "DistribucionReaseguros", "ciaId", a.CiaId, "sucursal", a.Sucursal, "ramo", a.Ramo,
-                "poliza", a.Poliza, "anexo", a.Anexo, "tipoContrato", 53, "porcentaje", 0.2);
-            poliza.DatosDePoliza.Tables["DistribucionReaseguros"].Rows.Add(cuotaParte);
+            var cuotaParte = CuotaParte(poliza);
 
             vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
             Application.DoEvents();
@@ -87,16 +80,8 @@ namespace MdlPolizas.Tests.Emision.Controles
         {
             var vista = EmisionTests.AbrirNueva(9);
             var poliza = (Poliza)vista.Tag;
-            var a = poliza.AnexoPrincipal;
-            var datos = poliza.DatosDePoliza;
-            datos.Tables["Items"].Rows.Add(Fila(datos, "Items", "secuencia", 1, "descripcion", "MAÍZ, 2.000 HA"));
-            datos.Tables["ItemObjetos"].Rows.Add(Fila(datos, "ItemObjetos", "secuenciaItem", 1, "objetoId", 108, "valorAsegurado", 20000000d,
-                "tasa", 2m, "incluirValor", true, "incluirPrima", true));
-            poliza.CalcularValoresItemObjetos();
-            poliza.CalcularValorDePoliza();
-            var cuotaParte = Fila(datos, "DistribucionReaseguros", "ciaId", a.CiaId, "sucursal", a.Sucursal, "ramo", a.Ramo,
-                "poliza", a.Poliza, "anexo", a.Anexo, "tipoContrato", 53, "porcentaje", 0.2);
-            datos.Tables["DistribucionReaseguros"].Rows.Add(cuotaParte);
+            ConUnItem(poliza, "MAÍZ, 2.000 HA", 108, 20000000d);
+            var cuotaParte = CuotaParte(poliza);
 
             vista.uebMain.Groups["Negocio"].Items["cuotaParte"].Active = true;
             Application.DoEvents();
@@ -109,6 +94,27 @@ namespace MdlPolizas.Tests.Emision.Controles
             Assert.Empty(Pantallas.Errores);
             Assert.Equal(5000000m, mostrado);
             Assert.Equal(0.25, Convert.ToDouble(cuotaParte["porcentaje"]), 6);
+        }
+
+        // Un item de un objeto del valor dado al 2 %, con los valores de la póliza calculados.
+        private static void ConUnItem(Poliza poliza, string descripcion, object objetoId, double valor)
+        {
+            var datos = poliza.DatosDePoliza;
+            datos.Tables["Items"].Rows.Add(Fila(datos, "Items", "secuencia", 1, "descripcion", descripcion));
+            datos.Tables["ItemObjetos"].Rows.Add(Fila(datos, "ItemObjetos", "secuenciaItem", 1, "objetoId", objetoId, "valorAsegurado", valor,
+                "tasa", 2m, "incluirValor", true, "incluirPrima", true));
+            poliza.CalcularValoresItemObjetos();
+            poliza.CalcularValorDePoliza();
+        }
+
+        // La fila de cuota parte (contrato 53) de la distribución de la póliza, al 20 %.
+        private static DataRow CuotaParte(Poliza poliza)
+        {
+            var a = poliza.AnexoPrincipal;
+            var cuotaParte = Fila(poliza.DatosDePoliza, "DistribucionReaseguros", "ciaId", a.CiaId, "sucursal", a.Sucursal, "ramo", a.Ramo,
+                "poliza", a.Poliza, "anexo", a.Anexo, "tipoContrato", 53, "porcentaje", 0.2);
+            poliza.DatosDePoliza.Tables["DistribucionReaseguros"].Rows.Add(cuotaParte);
+            return cuotaParte;
         }
 
         private static DataRow Fila(DataSet datos, string tabla, params object[] valores)

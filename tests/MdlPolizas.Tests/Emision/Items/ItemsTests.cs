@@ -513,18 +513,22 @@ namespace MdlPolizas.Tests.Emision.Items
             return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Namespace == typeof(ItemsGeneral).Namespace);
         }
 
-        // El item 1 aceptado en el diálogo con un objeto de 10.000, la cobertura adicional 104 por 1.000 puesta en la póliza y el
-        // item vuelto a abrir con Incrementar de UcItems.
+        // El item 1 aceptado en el diálogo con un objeto de 10.000 y vuelto a abrir con la cobertura 104 (ReabrirConCobertura).
         private static T IncrementarConCobertura<T>(Poliza poliza) where T : Form
         {
             var dialogo = Agregar(poliza);
             AgregarObjeto(dialogo, 10000m, 1.5m);
             Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
             Application.DoEvents();
+            return ReabrirConCobertura<T>(Application.OpenForms.OfType<PolizaVista>().Single(), poliza);
+        }
+
+        // La cobertura adicional 104 por 1.000 puesta en el item 1 de la póliza y el item vuelto a abrir con Incrementar de UcItems.
+        internal static T ReabrirConCobertura<T>(PolizaVista vista, Poliza poliza) where T : Form
+        {
             var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
             coberturas.Rows.Add(Cobertura(coberturas, poliza, 1000d));
             coberturas.AcceptChanges();
-            var vista = Application.OpenForms.OfType<PolizaVista>().Single();
             var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
             items.ActiveRow = items.Rows[0];
             items.Rows[0].Selected = true;

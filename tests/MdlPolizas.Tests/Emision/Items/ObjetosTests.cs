@@ -78,14 +78,7 @@ namespace MdlPolizas.Tests.Emision.Items
             var poliza = (Poliza)vista.Tag;
             Pantallas.Control<Button>(dialogo, "ubtnAceptar").PerformClick();
             Application.DoEvents();
-            var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
-            coberturas.Rows.Add(ItemsTests.Cobertura(coberturas, poliza, 1000d));
-            coberturas.AcceptChanges();
-            var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
-            items.ActiveRow = items.Rows[0];
-            items.Rows[0].Selected = true;
-            Pantallas.Herramienta(vista, "tsbIncrementar");
-            dialogo = Application.OpenForms.OfType<ItemsIncendio>().Single();
+            dialogo = ItemsTests.ReabrirConCobertura<ItemsIncendio>(vista, poliza);
             var iniciales = poliza.DatosDePoliza.Clone();
             iniciales.Tables["ItemCoberturas"].Rows.Add(ItemsTests.Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
 
@@ -93,7 +86,7 @@ namespace MdlPolizas.Tests.Emision.Items
 
             Pantallas.Control<Button>(dialogo, "ubtnCancelar").PerformClick();
             Application.DoEvents();
-            Assert.Equal(1000d, Convert.ToDouble(coberturas.Rows.Cast<DataRow>().Single()["montoMaximo"]));
+            Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
         }
 
         // Una póliza nueva de incendio (ramo 1), abierta como en el inicio, con el diálogo de su primer item abierto.

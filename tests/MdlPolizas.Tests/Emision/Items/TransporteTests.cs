@@ -126,14 +126,7 @@ namespace MdlPolizas.Tests.Emision.Items
             var vista = EmisionTests.AbrirNueva("OD", 7, "ES");
             var poliza = (Poliza)vista.Tag;
             EmisionTests.AgregarItem<ItemTransporte>(vista, 103, 80000m, "uneTasa", 1m);
-            var coberturas = poliza.DatosDePoliza.Tables["ItemCoberturas"];
-            coberturas.Rows.Add(ItemsTests.Cobertura(coberturas, poliza, 1000d));
-            coberturas.AcceptChanges();
-            var items = Pantallas.Control<UltraGrid>(vista, "ugItemsAnexo");
-            items.ActiveRow = items.Rows[0];
-            items.Rows[0].Selected = true;
-            Pantallas.Herramienta(vista, "tsbIncrementar");
-            var item = Application.OpenForms.OfType<ItemTransporte>().Single();
+            var item = ItemsTests.ReabrirConCobertura<ItemTransporte>(vista, poliza);
             var iniciales = poliza.DatosDePoliza.Clone();
             iniciales.Tables["ItemCoberturas"].Rows.Add(ItemsTests.Cobertura(iniciales.Tables["ItemCoberturas"], poliza, 5000d));
 
@@ -142,7 +135,7 @@ namespace MdlPolizas.Tests.Emision.Items
             Assert.Equal(85000m, Convert.ToDecimal(item.DsDatosTemporales.Tables["Items"].Rows[0]["valor"]));
             Pantallas.Control<Button>(item, "ubtnCancelar").PerformClick();
             Application.DoEvents();
-            Assert.Equal(1000d, Convert.ToDouble(coberturas.Rows.Cast<DataRow>().Single()["montoMaximo"]));
+            Assert.Equal(1000d, Convert.ToDouble(poliza.DatosDePoliza.Tables["ItemCoberturas"].Rows.Cast<DataRow>().Single()["montoMaximo"]));
         }
 
         // Un item: en la pestaña "Información funcional" sus límites y la vía elegida en su lista; luego su mercadería al 1 %.
